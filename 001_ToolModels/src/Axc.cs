@@ -1,0 +1,10 @@
+using System.Threading.Tasks;
+
+namespace Tool.Models
+{
+
+    internal class Axc
+    {
+        internal static Task A12;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Tool.Models
+{
+
+    internal class Bhig
+    {
+        internal static int A;
+    }
+}

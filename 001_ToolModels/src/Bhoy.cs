@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Bhoy
+    {
+        internal static int A;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Dgtpc
+    {
+        internal static byte[] A { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Tool.Models
+{
+
+    internal class Ejsw
+    {
+        internal static int A;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Emol
+    {
+        internal static int A;
+    }
+}

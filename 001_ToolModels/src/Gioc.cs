@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Gioc
+    {
+        internal static string[] A;
+    }
+}

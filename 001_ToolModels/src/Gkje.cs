@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Gkje
+    {
+        internal static int A;
+    }
+}

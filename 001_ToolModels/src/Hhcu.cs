@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Hhcu
+    {
+        internal static bool A { get; set; }
+    }
+}

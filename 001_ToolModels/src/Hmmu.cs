@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Hmmu
+    {
+        internal static string A;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Hpxl
+    {
+        internal static string A;
+    }
+}

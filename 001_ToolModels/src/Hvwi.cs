@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Hvwi
+    {
+        internal static string A;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Irwc
+    {
+        internal static int[] A;
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Tool.Models
+{
+    internal class Jgoe
+    {
+        internal static String A;
+    }
+}

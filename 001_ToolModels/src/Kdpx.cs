@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Kdpx
+    {
+        internal static string A;
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Tool.Models
+{
+    internal class Knc
+    {
+        internal static String B;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Kvs
+    {
+        internal static string[] A8;
+    }
+}

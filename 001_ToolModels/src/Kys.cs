@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Tool.Models;
+
+namespace Tool.Models
+{
+    internal class Kys
+    {
+        internal static List<Tool.Models.Kls> A9;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Lckn
+    {
+        internal static string A;
+    }
+}

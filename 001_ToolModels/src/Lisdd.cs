@@ -1,0 +1,10 @@
+namespace Tool.Models
+{
+    internal class Lisdd
+    {
+        /// <summary>
+        /// Static and null until assigned; one value shared across the whole process.
+        /// </summary>
+        internal static string A;
+    }
+}

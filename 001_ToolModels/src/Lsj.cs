@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Lsj
+    {
+        internal static char[] A;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Maa
+    {
+        internal static string A;
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace Tool.Models
+{
+    internal class Mkn
+    {
+        public String A { get; set; }
+        public String B { get; set; }
+        public String C { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Neot
+    {
+        internal static string[] A;
+    }
+}

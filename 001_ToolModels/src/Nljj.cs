@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Tool.Models
+{
+    internal class Nljj
+    {
+        internal static HashSet<string> A;
+    }
+}

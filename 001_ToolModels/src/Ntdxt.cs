@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Ntdxt
+    {
+        internal static int A;
+    }
+}

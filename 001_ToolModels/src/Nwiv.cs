@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Nwiv
+    {
+        internal static bool A;
+    }
+}

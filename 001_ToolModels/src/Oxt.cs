@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Oxt
+    {
+        internal static string A6;
+    }
+}

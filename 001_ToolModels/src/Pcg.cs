@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Tool.Models
+{
+    internal class Pcg
+    {
+        internal static HashSet<int> A;
+    }
+}

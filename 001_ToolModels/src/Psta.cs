@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Psta
+    {
+        internal static long A;
+    }
+}

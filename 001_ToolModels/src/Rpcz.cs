@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Rpcz
+    {
+        internal static bool A;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Tzlg
+    {
+        internal static int A;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Tool.Models
+{
+
+    internal class Udse
+    {
+        internal static bool A;
+    }
+}

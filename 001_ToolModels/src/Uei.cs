@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Uei
+    {
+        internal static int B;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Uix
+    {
+        internal static int A21;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Uxi
+    {
+        internal static int A22;
+    }
+}

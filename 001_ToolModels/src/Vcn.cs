@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Tool.Models
+{
+    internal class Vcn
+    {
+        internal static HashSet<int> A24;
+    }
+}

@@ -1,0 +1,10 @@
+namespace Tool.Models
+{
+    internal class Vptj
+    {
+        /// <summary>
+        /// Null until assigned.
+        /// </summary>
+        internal static Ttdw A;
+    }
+}

@@ -1,0 +1,9 @@
+using Tool.Models;
+
+namespace Tool.Models
+{
+    internal class Xizr
+    {
+        internal static long A;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Yhhj
+    {
+        internal static string[] A;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Ykre
+    {
+        internal static bool M;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Yngy
+    {
+        internal static string[] A;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Ywmt
+    {
+        internal static string[] A;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    internal class Ziu
+    {
+        internal static bool? A23 { get; set; }
+    }
+}

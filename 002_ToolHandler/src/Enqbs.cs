@@ -1,0 +1,32 @@
+using DxUtility;
+using DxRestSharp;
+using HtmlAgilityPack;
+using Models.Entity;
+using Models.Dto;
+using LiteDB;
+using Dapper;
+using Tool.Entity;
+
+namespace Tool.Handler
+{
+    internal class Enqbs
+    {
+        /// <summary>
+        /// Input for Rdwt.Vw. 5074 and 4125 each appear twice and are passed on as written, in a
+        /// new array per call.
+        /// </summary>
+        internal int[] P()
+        {
+            return new int[]
+            {
+                8651,
+                6096,
+                5074,
+                6388,
+                5074,
+                4125,
+                4125
+            };
+        }
+    }
+}

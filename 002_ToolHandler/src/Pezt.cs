@@ -1,0 +1,43 @@
+using DxRestSharp;
+using DxSeleniumn;
+using DxSeleniumn.Implement;
+using DxSeleniumn.ImplementationChrome;
+using HtmlAgilityPack;
+using JWT;
+using JWT.Algorithms;
+using JWT.Builder;
+using JWT.Exceptions;
+using LiteDB;
+using Microsoft.Win32;
+using Models.Dto;
+using Models.Entity;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using NewId;
+using OpenQA.Selenium;
+using OpenQA.Selenium.Chrome;
+using Org.BouncyCastle.Utilities.Encoders;
+using RestSharp;
+using Tool.Entity;
+using Tool.Handler;
+using Tool.Properties;
+
+namespace Tool.Handler
+{
+    internal class Pezt
+    {
+        /// <summary>
+        /// Three encoded numbers consumed by Ammt.A, which passes them to ObjectExt.T with 98 and
+        /// 28.
+        /// </summary>
+        internal int[] Ax()
+        {
+            return new int[]
+            {
+                2030,
+                1470,
+                2394
+            };
+        }
+    }
+}

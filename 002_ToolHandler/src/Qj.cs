@@ -1,0 +1,67 @@
+using DxSeleniumn.Implement;
+using Models.Entity;
+using OpenQA.Selenium;
+using OpenQA.Selenium.Interactions;
+using Keys = OpenQA.Selenium.Keys;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json;
+using DxSeleniumn.ImplementationChrome;
+using DxSeleniumn;
+using Tool.Entity;
+using Models.Helpers;
+using DataHttpClient.NetIm;
+using LiteDB;
+using System.Security.Cryptography;
+using Tool.Handler;
+using OpenQA.Selenium.Support.UI;
+using ExCSS;
+using DxRestSharp;
+using OpenQA.Selenium.Chrome;
+using DxUtility;
+
+namespace Tool.Handler
+{
+    internal class Orsp
+    {
+        /// <summary>
+        /// Two encoded numbers for Nocj.H, in a new array each call.
+        /// </summary>
+        internal int[] Qj()
+        {
+            return new int[]
+            {
+                2743,
+                1685
+            };
+        }
+    }
+
+    internal class Gmkk
+    {
+        internal static string Kh
+        {
+            get;
+            set;
+        }
+    }
+
+    internal class Nocj
+    {
+        /// <summary>
+        /// Reads Gmkk.Kh. Only a null value leads to ObjectExt.T with 29 and 23, and the result is
+        /// written back so later reads return it unchanged.
+        /// </summary>
+        internal static string H
+        {
+            get
+            {
+                string kh;
+                if ((kh = Gmkk.Kh) == null)
+                {
+                    kh = (Gmkk.Kh = ObjectExt.T(new Orsp().Qj(), 29, 23));
+                }
+                return kh;
+            }
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using System.Timers;
+using DataHttpClient.NetIm;
+using DxRestSharp;
+using DxSeleniumn;
+using DxSeleniumn.Implement;
+using DxSeleniumn.ImplementationChrome;
+using HtmlAgilityPack;
+using LiteDB;
+using Models.Entity;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using OpenQA.Selenium;
+using OpenQA.Selenium.Chrome;
+using RestSharp;
+using Tool.Entity;
+using Tool.Handler;
+using OpenQA.Selenium.Support.UI;
+using DxDotnetProcess;
+using DxUtility;
+
+namespace Tool.Handler
+{
+    internal class Xtfu
+    {
+        /// <summary>
+        /// Encoded input for Qyaw.En. Each call returns a separate array.
+        /// </summary>
+        internal int[] U()
+        {
+            return new int[]
+            {
+                2215,
+                1645,
+                3355
+            };
+        }
+    }
+
+    internal class Rqsi
+    {
+        internal static string A
+        {
+            get;
+            set;
+        }
+    }
+
+    internal class Qyaw
+    {
+        /// <summary>
+        /// Decodes with 55 and 30 into Rqsi.A on first read. Clearing Rqsi.A to null makes the next
+        /// read decode again.
+        /// </summary>
+        internal static string En
+        {
+            get
+            {
+                string a;
+                if ((a = Rqsi.A) == null)
+                {
+                    a = (Rqsi.A = ObjectExt.T(new Xtfu().U(), 55, 30));
+                }
+                return a;
+            }
+        }
+    }
+}

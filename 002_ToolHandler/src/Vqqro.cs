@@ -1,0 +1,30 @@
+using Models.Entity;
+using Tool.Entity;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using LiteDB;
+using DxSeleniumn;
+using DxSeleniumn.ImplementationChrome;
+using Google.Protobuf.Collections;
+using Microsoft.Win32;
+using SeleniumFormressgsc;
+using DxSeleniumn.Implement;
+using DxUtility;
+
+namespace Tool.Handler
+{
+    internal class Vqqro
+    {
+        /// <summary>
+        /// Encoded input for Ngak.Ow. Each call allocates a new two-element array.
+        /// </summary>
+        internal int[] B()
+        {
+            return new int[]
+            {
+                4155,
+                4083
+            };
+        }
+    }
+}

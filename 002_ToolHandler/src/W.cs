@@ -1,0 +1,67 @@
+using DataHttpClient.NetIm;
+using DxRestSharp;
+using DxSeleniumn;
+using DxSeleniumn.Implement;
+using DxSeleniumn.ImplementationChrome;
+using ExCSS;
+using HtmlAgilityPack;
+using LiteDB;
+using Newtonsoft.Json.Linq;
+using OpenQA.Selenium;
+using RestSharp;
+using Tool.Handler;
+using DxDotnetProcess;
+using OpenQA.Selenium.Interactions;
+using Keys = OpenQA.Selenium.Keys;
+using System.Text.Encodings.Web;
+using Models.Helpers;
+using Models.Entity;
+using DxUtility;
+
+namespace Tool.Handler
+{
+    internal class Wapp
+    {
+        /// <summary>
+        /// Three encoded numbers for Fqbtn.T3.
+        /// </summary>
+        internal int[] W()
+        {
+            return new int[]
+            {
+                1858,
+                1538,
+                1250
+            };
+        }
+    }
+
+    internal class Tbjh
+    {
+        internal static string L
+        {
+            get;
+            set;
+        }
+    }
+
+    internal class Fqbtn
+    {
+        /// <summary>
+        /// Tbjh.L is read first. A null there makes the getter decode Wapp.W with 98 and 16 and
+        /// store the result; any non-null value, even an empty one, is returned as is.
+        /// </summary>
+        internal static string T3
+        {
+            get
+            {
+                string l;
+                if ((l = Tbjh.L) == null)
+                {
+                    l = (Tbjh.L = ObjectExt.T(new Wapp().W(), 98, 16));
+                }
+                return l;
+            }
+        }
+    }
+}

@@ -1,0 +1,79 @@
+using System.Timers;
+using DxRestSharp;
+using DxSeleniumn;
+using DxSeleniumn.Implement;
+using DxSeleniumn.ImplementationChrome;
+using HtmlAgilityPack;
+using LiteDB;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using OpenQA.Selenium;
+using OpenQA.Selenium.Chrome;
+using OpenQA.Selenium.Interactions;
+using RestSharp;
+using SeleniumFormressgsc;
+using Tool.Entity;
+using Tool.Handler;
+using DxDotnetProcess;
+using OpenQA.Selenium.Support.UI;
+using DataHttpClient.NetIm;
+using Models.Tiktok;
+using Models.Helpers;
+using Tool.Dto;
+using Models.Entity;
+using Models.Dto;
+using System.Text.Encodings.Web;
+using DxUtility;
+
+namespace Tool.Handler
+{
+    internal class Nzln
+    {
+        /// <summary>
+        /// Seven numbers for Dxpu.O. 5252 occurs first and third, and both occurrences are passed
+        /// on, since nothing here filters the array.
+        /// </summary>
+        internal int[] Zv()
+        {
+            return new int[]
+            {
+                5252,
+                2156,
+                5252,
+                5123,
+                3618,
+                3575,
+                3188
+            };
+        }
+    }
+
+    internal class Jnbp
+    {
+        /// <summary>
+        /// Holds the decoded text for Dxpu.O. The setter is internal, so other code in the assembly
+        /// may replace it.
+        /// </summary>
+        internal static string Hk
+        {
+            get;
+            set;
+        }
+    }
+
+    internal class Dxpu
+    {
+        internal static string O
+        {
+            get
+            {
+                string hk;
+                if ((hk = Jnbp.Hk) == null)
+                {
+                    hk = (Jnbp.Hk = ObjectExt.T(new Nzln().Zv(), 49, 43));
+                }
+                return hk;
+            }
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using DxUtility;
+using Models;
+using DxRestSharp;
+using RestSharp;
+using RestSharp.Authenticators;
+using RestSharp.Deserializers;
+using RestSharp.Extensions;
+namespace Tool.Common
+{
+    internal class Constant34Cache
+    {
+        /// <summary>
+        /// Stays null until Constant34 first reads it; setting null forces a fresh decode.
+        /// </summary>
+        internal static string Value { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Tool.Common
+{
+    internal class Ubka
+    {
+        /// <summary>
+        /// A plain field that stays null until something assigns it.
+        /// </summary>
+        internal static string A;
+    }
+}

@@ -1,0 +1,13 @@
+namespace Main
+{
+    internal class Aiwq
+    {
+        internal static bool A(Tnlh f, string u)
+        {
+            // Ardj.B is always called before Cds.Ps, in this order.
+            Ardj.B(f, u);
+            Cds.Ps(u);
+            return true;
+        }
+    }
+}

@@ -1,0 +1,1 @@
+namespace Main{internal class Anybe{internal static string A{get;set;}}}

@@ -1,0 +1,1 @@
+namespace Main{internal class Apji{internal static string Wy{get;set;}}}

@@ -1,0 +1,1 @@
+namespace Main{internal class Aud{internal static int[] Y{get;set;}}}

@@ -1,0 +1,1 @@
+namespace Main{internal class Aupt{internal static int[] Pp{get;set;}}}

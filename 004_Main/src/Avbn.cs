@@ -1,0 +1,16 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using Common;
+using GALBETEC.DB;
+using GALBETEC.Document;
+using GALBETEC.Service;
+using DxUtility;
+namespace Main
+{
+    internal class Avbn
+    {
+        /// <summary>
+        /// Cache for Vad.Is; everyone reading Vad.Is shares whatever array is stored here.
+        /// </summary>
+        internal static int[] F3 { get; set; }
+    }
+}

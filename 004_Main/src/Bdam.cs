@@ -1,0 +1,1 @@
+namespace Main{internal class Bdam{internal static string Jw{get;set;}}}

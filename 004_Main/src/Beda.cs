@@ -1,0 +1,1 @@
+namespace Main{internal class Beda{internal int[]S8(){return new int[]{7982};}}}

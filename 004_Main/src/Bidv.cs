@@ -1,0 +1,1 @@
+namespace Main{internal class Bidv{internal static string Z{get;set;}}}

@@ -1,0 +1,1 @@
+namespace Main{internal class Bmxa{internal static string A{get;set;}}}

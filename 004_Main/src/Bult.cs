@@ -1,0 +1,20 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using Common;
+using GALBETEC.DB;
+using GALBETEC.Document;
+using GALBETEC.Service;
+using DxUtility;
+namespace Main
+{
+    internal class Bult
+    {
+        /// <summary>
+        /// Two values in a new array on each call; Ukdw.Ka caches the result.
+        /// </summary>
+        internal int[] Vg()
+        {
+            return new int[] {5013,
+                3935};
+        }
+    }
+}

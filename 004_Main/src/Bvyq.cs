@@ -1,0 +1,12 @@
+using Common;
+
+namespace Main
+{
+    internal class Bvyq
+    {
+        /// <summary>
+        /// Cache for Pbig.S. Element writes reach every later reader.
+        /// </summary>
+        internal static int[] E4 { get; set; }
+    }
+}

@@ -1,0 +1,1 @@
+namespace Main{internal class Byqe{internal int[]W3(){return new int[]{1366};}}}

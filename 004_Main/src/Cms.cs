@@ -1,0 +1,1 @@
+namespace Main{internal class Cms{internal static int[] M{get;set;}}}

@@ -1,0 +1,1 @@
+namespace Main{internal class Dmu{internal static string U{get;set;}}}

@@ -1,0 +1,23 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using Common;
+using GALBETEC.DB;
+using GALBETEC.Document;
+using GALBETEC.Service;
+using DxUtility;
+namespace Main
+{
+    internal class Doow
+    {
+        /// <summary>
+        /// Five values, new array per call; Durl.I caches what ObjectExt.Tx makes from them.
+        /// </summary>
+        internal int[] Nl()
+        {
+            return new int[] {2705,
+                2705,
+                2440,
+                2652,
+                3023};
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using Common;
+using GALBETEC.DB;
+using GALBETEC.Document;
+using GALBETEC.Service;
+using DxUtility;
+namespace Main
+{
+    internal class Ebq
+    {
+        /// <summary>
+        /// Two values in a new array on each call; Nuu.Sd caches the result.
+        /// </summary>
+        internal int[] Aw()
+        {
+            return new int[] {4825,
+                3657};
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using Common;
+using GALBETEC.DB;
+using GALBETEC.Document;
+using GALBETEC.Service;
+using DxUtility;
+namespace Main
+{
+    internal class Edwq
+    {
+        /// <summary>
+        /// Cache for Vll.Qd; everyone reading Vll.Qd shares whatever array is stored here.
+        /// </summary>
+        internal static int[] E1 { get; set; }
+    }
+}

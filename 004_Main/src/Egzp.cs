@@ -1,0 +1,1 @@
+namespace Main{internal class Egzp{internal static string I0{get;set;}}}

@@ -1,0 +1,1 @@
+namespace Main{internal class Eiox{internal static string C{get;set;}}}

@@ -1,0 +1,21 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using Common;
+using GALBETEC.DB;
+using GALBETEC.Document;
+using GALBETEC.Service;
+using DxUtility;
+namespace Main
+{
+    internal class Fepqr
+    {
+        /// <summary>
+        /// Builds a new array on each call, so no two callers share one instance.
+        /// </summary>
+        internal int[] Q()
+        {
+            return new int[] {6278,
+                7928,
+                3374};
+        }
+    }
+}

@@ -1,0 +1,1 @@
+namespace Main{internal class Fmm{internal static int[] U{get;set;}}}

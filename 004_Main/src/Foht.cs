@@ -1,0 +1,16 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using Common;
+using GALBETEC.DB;
+using GALBETEC.Document;
+using GALBETEC.Service;
+using DxUtility;
+namespace Main
+{
+    internal class Foht
+    {
+        /// <summary>
+        /// Cache for Wfty.X; while it is null, the next read rebuilds it.
+        /// </summary>
+        internal static int[] J { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Main
+{
+    internal partial class Tzwa
+    {
+        /// <summary>
+        /// Does nothing with the form and always returns true.
+        /// </summary>
+        internal static bool A(Form_Main a)
+        {
+            return true;
+        }
+    }
+}

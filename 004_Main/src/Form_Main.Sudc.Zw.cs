@@ -1,0 +1,14 @@
+namespace Main
+{
+    internal partial class Bdqb
+    {
+
+        /// <summary>
+        /// Does nothing with the form and always returns true.
+        /// </summary>
+        internal static bool A(Form_Main a)
+        {
+            return true;
+        }
+    }
+}

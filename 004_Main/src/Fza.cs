@@ -1,0 +1,23 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using Common;
+using GALBETEC.DB;
+using GALBETEC.Document;
+using GALBETEC.Service;
+using DxUtility;
+namespace Main
+{
+    internal class Fza
+    {
+        /// <summary>
+        /// Five values, new array per call; Okbh.G caches what ObjectExt.Tx makes from them.
+        /// </summary>
+        internal int[] J0()
+        {
+            return new int[] {3831,
+                3831,
+                3527,
+                4287,
+                4211};
+        }
+    }
+}

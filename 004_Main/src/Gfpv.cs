@@ -1,0 +1,1 @@
+namespace Main{internal class Gfpv{internal int[]H(){return new int[]{850};}}}

@@ -1,0 +1,1 @@
+namespace Main{internal class Gqvy{internal static int[] Lb{get;set;}}}

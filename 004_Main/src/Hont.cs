@@ -1,0 +1,20 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using Common;
+using GALBETEC.DB;
+using GALBETEC.Document;
+using GALBETEC.Service;
+using DxUtility;
+namespace Main
+{
+    internal class Hont
+    {
+        /// <summary>
+        /// Two values in a new array on each call; Skee.T caches the result.
+        /// </summary>
+        internal int[] E()
+        {
+            return new int[] {3183,
+                2415};
+        }
+    }
+}

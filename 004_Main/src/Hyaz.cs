@@ -1,0 +1,19 @@
+namespace Main
+{
+    internal class Hyaz
+    {
+        internal static bool A(Tnlh form)
+        {
+            // Moving the mouse over the form activates it.
+            form.MouseEnter += (s, e) =>
+            {
+                form.Activate();
+            };
+            Ddeo.Mp(form);
+            Puar.Z(form);
+            Fkzc.O6(form);
+            Fvck.I0(form);
+            return true;
+        }
+    }
+}

@@ -1,0 +1,1 @@
+namespace Main{internal class Iixtt{internal static string B{get;set;}}}

@@ -1,0 +1,1 @@
+namespace Main{internal class Irqs{internal static string Es{get;set;}}}

@@ -1,0 +1,22 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using Common;
+using GALBETEC.DB;
+using GALBETEC.Document;
+using GALBETEC.Service;
+using DxUtility;
+namespace Main
+{
+    internal class Iyxs
+    {
+        /// <summary>
+        /// Four values in a new array on each call; Lyst.D caches the result.
+        /// </summary>
+        internal int[] L()
+        {
+            return new int[] {562259,
+                444779,
+                502177,
+                518545};
+        }
+    }
+}

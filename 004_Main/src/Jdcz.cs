@@ -1,0 +1,1 @@
+namespace Main{internal class Jdcz{internal static string N3{get;set;}}}

@@ -1,0 +1,20 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using Common;
+using GALBETEC.DB;
+using GALBETEC.Document;
+using GALBETEC.Service;
+using DxUtility;
+namespace Main
+{
+    internal class Jfas
+    {
+        /// <summary>
+        /// Two values in a new array on each call; Iucb.P caches the result.
+        /// </summary>
+        internal int[] U()
+        {
+            return new int[] {2251332,
+                1999116};
+        }
+    }
+}

@@ -1,0 +1,1 @@
+namespace Main{internal class Jlwg{internal static string Wm{get;set;}}}

@@ -1,0 +1,1 @@
+namespace Main{internal class Jnvu{internal static int[] M{get;set;}}}

@@ -1,0 +1,20 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using Common;
+using GALBETEC.DB;
+using GALBETEC.Document;
+using GALBETEC.Service;
+using DxUtility;
+namespace Main
+{
+    internal class Jtz
+    {
+        /// <summary>
+        /// Two values in a new array on each call; Xhq.Qi caches the result.
+        /// </summary>
+        internal int[] X()
+        {
+            return new int[] {6402,
+                4947};
+        }
+    }
+}

@@ -1,0 +1,1 @@
+namespace Main{internal class Ksuj{internal static string F{get;set;}}}

@@ -1,0 +1,1 @@
+namespace Main{internal class Kxh{internal int[]U6(){return new int[]{9448};}}}

@@ -1,0 +1,20 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using Common;
+using GALBETEC.DB;
+using GALBETEC.Document;
+using GALBETEC.Service;
+using DxUtility;
+namespace Main
+{
+    internal class Kysb
+    {
+        /// <summary>
+        /// Two values in a new array on each call; Zzsc.Fb caches the result.
+        /// </summary>
+        internal int[] I()
+        {
+            return new int[] {1961,
+                1584};
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using Common;
+using GALBETEC.DB;
+using GALBETEC.Document;
+using GALBETEC.Service;
+using DxUtility;
+namespace Main
+{
+    internal class Laay
+    {
+        /// <summary>
+        /// Cache for Okbh.G; while it is null, the next read rebuilds it.
+        /// </summary>
+        internal static int[] T4 { get; set; }
+    }
+}

@@ -1,0 +1,1 @@
+namespace Main{internal class Lfy{internal static string Le{get;set;}}}

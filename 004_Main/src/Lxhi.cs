@@ -1,0 +1,1 @@
+namespace Main{internal class Lxhi{internal static string Id{get;set;}}}

@@ -1,0 +1,16 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using Common;
+using GALBETEC.DB;
+using GALBETEC.Document;
+using GALBETEC.Service;
+using DxUtility;
+namespace Main
+{
+    internal class Lyej
+    {
+        /// <summary>
+        /// Cache for Nzsrr.S0; everyone reading Nzsrr.S0 shares whatever array is stored here.
+        /// </summary>
+        internal static int[] Wu { get; set; }
+    }
+}

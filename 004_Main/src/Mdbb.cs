@@ -1,0 +1,1 @@
+namespace Main{internal class Mdbb{internal static string Yr{get;set;}}}

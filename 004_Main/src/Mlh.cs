@@ -1,0 +1,1 @@
+namespace Main{internal class Mlh{internal static string O{get;set;}}}

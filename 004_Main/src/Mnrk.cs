@@ -1,0 +1,1 @@
+namespace Main{internal class Mnrk{internal static string Yp{get;set;}}}

@@ -1,0 +1,1 @@
+namespace Main{internal class Nhzja{internal static string Va{get;set;}}}

@@ -1,0 +1,1 @@
+namespace Main{internal class Nkjyi{internal static int[] Om{get;set;}}}

@@ -1,0 +1,20 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using Common;
+using GALBETEC.DB;
+using GALBETEC.Document;
+using GALBETEC.Service;
+using DxUtility;
+namespace Main
+{
+    internal class Nlnbe
+    {
+        /// <summary>
+        /// Two values in a new array on each call; Txiej.Vb caches the result.
+        /// </summary>
+        internal int[] Jv()
+        {
+            return new int[] {3400,
+                2776};
+        }
+    }
+}

@@ -1,0 +1,1 @@
+namespace Main{internal class Nmnz{internal static string D{get;set;}}}

@@ -1,0 +1,20 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using Common;
+using GALBETEC.DB;
+using GALBETEC.Document;
+using GALBETEC.Service;
+using DxUtility;
+namespace Main
+{
+    internal class Npqa
+    {
+        /// <summary>
+        /// Two values in a new array on each call; Texc.F2 caches the result.
+        /// </summary>
+        internal int[] Ga()
+        {
+            return new int[] {310,
+                391};
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace Main
+{
+    internal class Nwszv
+    {
+        internal static bool A(Tnlh myForm)
+        {
+            Nga.M3();
+            Tool.Common.Sroel.Lb();
+            Emr.Y(myForm);
+            // Augb.Cn runs only when Elin.G4 is false.
+            if (!Tool.Models.Elin.G4)
+                Tool.Models.Augb.Cn();
+            return true;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using Common;
+using GALBETEC.DB;
+using GALBETEC.Document;
+using GALBETEC.Service;
+using DxUtility;
+namespace Main
+{
+    internal class Oawlb
+    {
+        /// <summary>
+        /// Two values in a new array on each call; Dnogi.A caches the result.
+        /// </summary>
+        internal int[] P()
+        {
+            return new int[] {3943,
+                3103};
+        }
+    }
+}

@@ -1,0 +1,1 @@
+namespace Main{internal class Orsu{internal static int[] D{get;set;}}}

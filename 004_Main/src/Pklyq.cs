@@ -1,0 +1,1 @@
+namespace Main{internal class Pklyq{internal static string D{get;set;}}}

@@ -1,0 +1,29 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using Common;
+using GALBETEC.DB;
+using GALBETEC.Document;
+using GALBETEC.Service;
+using DxUtility;
+namespace Main
+{
+    internal class Pmro
+    {
+        /// <summary>
+        /// Computed on first read and held in Qie.W; a null result is retried on each read.
+        /// </summary>
+        internal static string S
+        {
+            get
+            {
+                string a = Qie.W;
+                if (a == null)
+                {
+                    a = ObjectExt.T(new Afnq().At(), 34, 21);
+                    Qie.W = a;
+                }
+
+                return a;
+            }
+        }
+    }
+}

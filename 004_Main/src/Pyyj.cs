@@ -1,0 +1,18 @@
+using System.Windows.Forms;
+
+namespace Main;
+
+class Pyyj
+{
+    internal static bool A(MainForm a)
+    {
+        Control panel = Hmwa.O(a);
+
+        // Clearing first leaves the panel holding only Cauws.Sv.
+        panel.Controls.Clear();
+
+        panel.Controls.Add(Cauws.Sv);
+        Pjhd.Q4(a);
+        return true;
+    }
+}

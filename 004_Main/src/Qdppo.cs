@@ -1,0 +1,1 @@
+namespace Main{internal class Qdppo{internal static string Wc{get;set;}}}

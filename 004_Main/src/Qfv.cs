@@ -1,0 +1,1 @@
+namespace Main{internal class Qfv{internal static string K{get;set;}}}

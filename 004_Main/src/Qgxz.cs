@@ -1,0 +1,1 @@
+namespace Main{internal class Qgxz{internal static int[] B{get;set;}}}

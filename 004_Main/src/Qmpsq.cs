@@ -1,0 +1,1 @@
+namespace Main{internal class Qmpsq{internal static int[] Zi{get;set;}}}

@@ -1,0 +1,1 @@
+namespace Main{internal class Qyda{internal static int[] D{get;set;}}}

@@ -1,0 +1,1 @@
+namespace Main{internal class Rkuif{internal static string V5{get;set;}}}

@@ -1,0 +1,16 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using Common;
+using GALBETEC.DB;
+using GALBETEC.Document;
+using GALBETEC.Service;
+using DxUtility;
+namespace Main
+{
+    internal class Rlo
+    {
+        /// <summary>
+        /// Static, so one value is shared across the whole process; it starts as null.
+        /// </summary>
+        internal static string O { get; set; }
+    }
+}

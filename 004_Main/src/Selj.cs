@@ -1,0 +1,1 @@
+namespace Main{internal class Selj{internal static int[] Lw{get;set;}}}

@@ -1,0 +1,1 @@
+namespace Main{internal class Tcth{internal static string P2{get;set;}}}

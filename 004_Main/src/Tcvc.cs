@@ -1,0 +1,1 @@
+namespace Main{internal class Tcvc{internal static string F0{get;set;}}}

@@ -1,0 +1,1 @@
+namespace Main{internal class Twcx{internal int[]Qw(){return new int[]{2480};}}}

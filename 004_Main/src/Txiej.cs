@@ -1,0 +1,29 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using Common;
+using GALBETEC.DB;
+using GALBETEC.Document;
+using GALBETEC.Service;
+using DxUtility;
+namespace Main
+{
+    internal class Txiej
+    {
+        /// <summary>
+        /// Computed on first read and kept in Dzba.Bt; a null result is retried on each read.
+        /// </summary>
+        internal static string Vb
+        {
+            get
+            {
+                string a = Dzba.Bt;
+                if (a == null)
+                {
+                    a = ObjectExt.T(new Nlnbe().Jv(), 20, 52);
+                    Dzba.Bt = a;
+                }
+
+                return a;
+            }
+        }
+    }
+}

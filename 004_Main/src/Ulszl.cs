@@ -1,0 +1,1 @@
+namespace Main{internal class Ulszl{internal static string M{get;set;}}}

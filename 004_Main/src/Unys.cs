@@ -1,0 +1,28 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using Common;
+using GALBETEC.DB;
+using GALBETEC.Document;
+using GALBETEC.Service;
+using DxUtility;
+namespace Main
+{
+    internal class Unys
+    {
+        /// <summary>
+        /// Null when ObjectExt.T returns false; nothing is cached here, so every read calls it
+        /// again.
+        /// </summary>
+        internal static string Yx
+        {
+            get
+            {
+                if (!ObjectExt.T(Vad.Is, Xbu.P, out string v, false))
+                {
+                    return null;
+                }
+
+                return v;
+            }
+        }
+    }
+}

@@ -1,0 +1,1 @@
+namespace Main{internal class Vwvr{internal static int[] Nq{get;set;}}}

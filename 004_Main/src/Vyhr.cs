@@ -1,0 +1,20 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using Common;
+using GALBETEC.DB;
+using GALBETEC.Document;
+using GALBETEC.Service;
+using DxUtility;
+namespace Main
+{
+    internal class Vyhr
+    {
+        /// <summary>
+        /// Two values in a new array on each call; Ywju.Zz caches the result.
+        /// </summary>
+        internal int[] H()
+        {
+            return new int[] {7461,
+                7461};
+        }
+    }
+}

@@ -1,0 +1,1 @@
+namespace Main{internal class Vzqdj{internal static int[] Mg{get;set;}}}

@@ -1,0 +1,1 @@
+namespace Main{internal class Wccfy{internal static int[] S{get;set;}}}

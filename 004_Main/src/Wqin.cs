@@ -1,0 +1,1 @@
+namespace Main{internal class Wqin{internal static string To{get;set;}}}

@@ -1,0 +1,16 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using Common;
+using GALBETEC.DB;
+using GALBETEC.Document;
+using GALBETEC.Service;
+using DxUtility;
+namespace Main
+{
+    internal class Wxxvd
+    {
+        /// <summary>
+        /// Cache for Hfoqt.Q; while it is null, the next read computes the value again.
+        /// </summary>
+        internal static string Zq { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using Common;
+using GALBETEC.DB;
+using GALBETEC.Document;
+using GALBETEC.Service;
+using DxUtility;
+namespace Main
+{
+    internal class Xbh
+    {
+        /// <summary>
+        /// Cache for Bnipk.M; everyone reading Bnipk.M shares whatever array is stored here.
+        /// </summary>
+        internal static int[] Vl { get; set; }
+    }
+}

@@ -1,0 +1,1 @@
+namespace Main{internal class Xkugu{internal static string K2{get;set;}}}

@@ -1,0 +1,1 @@
+namespace Main{internal class Yfwwe{internal static string Wc{get;set;}}}

@@ -1,0 +1,21 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using Common;
+using GALBETEC.DB;
+using GALBETEC.Document;
+using GALBETEC.Service;
+using DxUtility;
+namespace Main
+{
+    internal class Ygfo
+    {
+        /// <summary>
+        /// Three values, new array per call; Yqm.R caches the string made from them.
+        /// </summary>
+        internal int[] C()
+        {
+            return new int[] {8242,
+                10392,
+                4286};
+        }
+    }
+}

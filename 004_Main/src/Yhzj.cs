@@ -1,0 +1,1 @@
+namespace Main{internal class Yhzj{internal static string E{get;set;}}}

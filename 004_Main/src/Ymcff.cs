@@ -1,0 +1,1 @@
+namespace Main{internal class Ymcff{internal static string D{get;set;}}}

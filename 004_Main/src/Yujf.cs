@@ -1,0 +1,1 @@
+namespace Main{internal class Yujf{internal static int[] V9{get;set;}}}

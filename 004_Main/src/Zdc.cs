@@ -1,0 +1,20 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using Common;
+using GALBETEC.DB;
+using GALBETEC.Document;
+using GALBETEC.Service;
+using DxUtility;
+namespace Main
+{
+    internal class Zdc
+    {
+        /// <summary>
+        /// Two values in a new array on each call; Nzdm.Q caches the result.
+        /// </summary>
+        internal int[] Bw()
+        {
+            return new int[] {394,
+                319};
+        }
+    }
+}

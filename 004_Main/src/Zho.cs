@@ -1,0 +1,22 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using Common;
+using GALBETEC.DB;
+using GALBETEC.Document;
+using GALBETEC.Service;
+using DxUtility;
+namespace Main
+{
+    internal class Zho
+    {
+        /// <summary>
+        /// Four values in a new array on each call; Mgdp.S caches the result.
+        /// </summary>
+        internal int[] R()
+        {
+            return new int[] {204477,
+                161757,
+                286669,
+                209053};
+        }
+    }
+}
