@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using System.Net.NetworkInformation;
 using System.Security.Policy;
-using Org.BouncyCastle.Ocsp;
 using DxUtility;
 
 namespace Tool.Models {

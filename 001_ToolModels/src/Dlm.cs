@@ -1,9 +1,7 @@
 using DxRestSharp;
 using DxUtility;
 using HtmlAgilityPack;
-using MeasureParallel;
 using Newtonsoft.Json;
-using NodaTime;
 using RestSharp;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using DxUtility;
-using NodaTime;
 using System;
 
 namespace Tool.Models {

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using CsvHelper;
 
 namespace Tool.Models {
 	internal class Hznq {

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using HtmlAgilityPack;
-using Org.BouncyCastle.Asn1.Cms;
 using DxUtility;
 
 namespace Tool.Models {

@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using System.Web;
 using DxUtility;
-using Microsoft.Data.Sqlite;
 
 namespace Tool.Models {
 	internal class Vmx {

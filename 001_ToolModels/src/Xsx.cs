@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using System.Linq.Expressions;
-using Google.Protobuf.WellKnownTypes;
 using DxUtility;
 
 namespace Tool.Models {

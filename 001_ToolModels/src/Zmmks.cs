@@ -1,5 +1,4 @@
 using DxUtility;
-using NodaTime;
 
 namespace Tool.Models {
 	internal class Zmmks {

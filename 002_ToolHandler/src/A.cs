@@ -1,16 +1,6 @@
 using DxRestSharp;
-using DxSeleniumn;
 using HtmlAgilityPack;
-using Models.Entity;
-using Org.BouncyCastle.Asn1;
-using Org.BouncyCastle.Ocsp;
-using RedCorners.Models;
-using Tool.Entity;
-using DxSeleniumn.ImplementationChrome;
-using DxSeleniumn.Implement;
-using OpenQA.Selenium;
 using RestSharp;
-using OpenQA.Selenium.Chrome;
 using System.Timers;
 using DxUtility;
 

@@ -1,18 +1,10 @@
-using OpenQA.Selenium;
-using DataHttpClient.NetIm;
-using Models.Entity;
 using HtmlAgilityPack;
 using LiteDB;
-using Tool.Entity;
 using DxUtility;
-using DxSeleniumn;
-using DxSeleniumn.Implement;
-using DxSeleniumn.ImplementationChrome;
 using RestSharp;
 using DxRestSharp;
 using Newtonsoft.Json;
 using System.Net.Http.Headers;
-using Tool.Entity.TiktokConversation;
 
 namespace Tool.Handler
 {

@@ -1,18 +1,10 @@
 using System.Timers;
-using DataHttpClient.NetIm;
 using DxRestSharp;
-using DxSeleniumn;
-using DxSeleniumn.Implement;
-using DxSeleniumn.ImplementationChrome;
 using HtmlAgilityPack;
 using LiteDB;
-using Models.Entity;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using OpenQA.Selenium;
-using OpenQA.Selenium.Chrome;
 using RestSharp;
-using Tool.Entity;
 using Tool.Handler;
 using DxUtility;
 

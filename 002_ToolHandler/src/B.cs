@@ -1,9 +1,6 @@
-using DataHttpClient.NetIm;
 using DxRestSharp;
 using RestSharp;
 using HtmlAgilityPack;
-using Tool.Entity;
-using Models.Entity;
 using System.Security.Cryptography;
 using DxUtility;
 

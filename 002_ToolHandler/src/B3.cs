@@ -1,12 +1,6 @@
-using Tool.Entity;
-using OpenQA.Selenium;
-using DxSeleniumn;
-using OpenQA.Selenium.Interactions;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Models.Entity;
 using HtmlAgilityPack;
-using DataHttpClient.NetIm;
 using DxUtility;
 
 namespace Tool.Handler

@@ -1,25 +1,10 @@
 using RestSharp;
-using DxSeleniumn;
-using DxSeleniumn.Implement;
-using DxSeleniumn.ImplementationChrome;
 using HtmlAgilityPack;
 using Newtonsoft.Json.Linq;
-using OpenQA.Selenium;
 using LiteDB;
 using DxRestSharp;
-using OpenQA.Selenium.Chrome;
 using System.Timers;
-using OpenQA.Selenium.Interactions;
-using Tool.Properties;
 using Newtonsoft.Json;
-using OpenQA.Selenium.Support.UI;
-using Models.Entity;
-using Models.Dto;
-using Models.Dto.Campaign;
-using Tool.Entity;
-using DataHttpClient.NetIm;
-using System.Net.Http.Json;
-using Tool.Dto;
 using DxUtility;
 
 namespace Tool.Handler

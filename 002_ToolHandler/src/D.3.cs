@@ -1,7 +1,5 @@
 using DxRestSharp;
-using DxSeleniumn;
 using HtmlAgilityPack;
-using DataHttpClient.NetIm;
 using DxUtility;
 
 namespace Tool.Handler

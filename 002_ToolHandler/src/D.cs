@@ -1,22 +1,12 @@
 using System.Timers;
-using DxSeleniumn.Implement;
-using DxSeleniumn.ImplementationChrome;
-using DxSeleniumn;
 using HtmlAgilityPack;
-using OpenQA.Selenium;
-using OpenQA.Selenium.Interactions;
 using Tool.Handler;
 using DxRestSharp;
-using OpenQA.Selenium.DevTools;
-using Models.Entity;
 using LiteDB;
 using Microsoft.Win32;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using RestSharp;
-using DataHttpClient.NetIm;
-using Models.Dto;
-using OpenQA.Selenium.Chrome;
 using DxUtility;
 
 namespace Tool.Handler

@@ -1,8 +1,5 @@
-using DataHttpClient.NetIm;
 using HtmlAgilityPack;
 using DxRestSharp;
-using Models.Entity;
-using Tool.Entity;
 using Microsoft.Win32;
 using DxUtility;
 

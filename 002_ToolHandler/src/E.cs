@@ -1,15 +1,10 @@
-using DataHttpClient.NetIm;
 using DxRestSharp;
 using HtmlAgilityPack;
 using LiteDB;
-using Models.Dto;
-using Models.Entity;
-using Models.Tiktok;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using RestSharp;
 using System.Timers;
-using Tool.Entity;
 using DxUtility;
 
 namespace Tool.Handler

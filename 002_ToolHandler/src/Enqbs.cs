@@ -1,11 +1,7 @@
 using DxUtility;
 using DxRestSharp;
 using HtmlAgilityPack;
-using Models.Entity;
-using Models.Dto;
 using LiteDB;
-using Dapper;
-using Tool.Entity;
 
 namespace Tool.Handler
 {

@@ -1,7 +1,3 @@
-using DxSeleniumn.Implement;
-using DxSeleniumn.ImplementationChrome;
-using DxSeleniumn;
-using OpenQA.Selenium.Chrome;
 using DxUtility;
 
 namespace Tool.Handler

@@ -1,10 +1,6 @@
-using DataHttpClient.NetIm;
 using DxRestSharp;
 using HtmlAgilityPack;
 using LiteDB;
-using Models.Dto;
-using Models.Entity;
-using Tool.Entity;
 using DxUtility;
 
 namespace Tool.Handler

@@ -1,11 +1,7 @@
-using Models.Entity;
-using Tool.Entity;
-using DataHttpClient.NetIm;
 using LiteDB;
 using RestSharp;
 using DxRestSharp;
 using HtmlAgilityPack;
-using RedCorners.Chromium;
 using Newtonsoft.Json;
 using DxUtility;
 

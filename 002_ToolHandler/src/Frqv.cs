@@ -2,7 +2,6 @@ using System.Data.SqlClient;
 using static DxUtility.ObjectExt;
 using DxUtility;
 using RestSharp;
-using Models;
 
 namespace Tool.Handler
 {

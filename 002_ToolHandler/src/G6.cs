@@ -1,18 +1,6 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Models.Entity;
 using LiteDB;
-using OpenQA.Selenium;
-using DxSeleniumn;
-using DxSeleniumn.ImplementationChrome;
-using DxSeleniumn.Implement;
-using OpenQA.Selenium.Interactions;
-using OpenQA.Selenium.Chrome;
-using System.Reactive.Linq;
-using System.Reactive.Disposables;
-using Tool.Entity;
-using Tool.Dto;
-using SeleniumFormressgsc;
 using DxUtility;
 
 namespace Tool.Handler

@@ -1,30 +1,14 @@
 using System.Timers;
-using DataHttpClient.NetIm;
 using DxRestSharp;
-using DxSeleniumn;
-using DxSeleniumn.Implement;
-using DxSeleniumn.ImplementationChrome;
 using HtmlAgilityPack;
 using LiteDB;
 using Microsoft.Win32;
-using Models.Dto;
-using Models.Entity;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using OpenQA.Selenium;
-using OpenQA.Selenium.Chrome;
-using OpenQA.Selenium.Interactions;
 using RestSharp;
-using Tool.Entity;
 using Tool.Handler;
-using Keys = OpenQA.Selenium.Keys;
-using Models.Entity.Xieyi;
-using Models.Helpers;
 using System.Net.Http;
-using Tool.Patch;
-using Microsoft.AspNetCore.Http;
 using DxUtility;
-using OpenQA.Selenium.DevTools;
 
 namespace Tool.Handler
 {

@@ -1,13 +1,7 @@
-using DataHttpClient.NetIm;
 using DxRestSharp;
 using HtmlAgilityPack;
 using LiteDB;
-using Models.Dto;
-using Models.Entity;
-using Models.Tiktok;
-using Models.Tiktok.TiktokUsers;
 using System.Collections.Concurrent;
-using Tool.Entity;
 using DxUtility;
 
 namespace Tool.Handler

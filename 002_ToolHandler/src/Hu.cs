@@ -1,19 +1,10 @@
-using DxSeleniumn;
-using DxSeleniumn.Implement;
-using DxSeleniumn.ImplementationChrome;
 using HtmlAgilityPack;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using OpenQA.Selenium;
 using LiteDB;
 using DxRestSharp;
 using RestSharp;
 using System.Runtime.CompilerServices;
-using OpenQA.Selenium.Chrome;
-using DataHttpClient.NetIm;
-using Models.Entity;
-using Tool.Entity;
-using Models.Tiktok;
 using DxUtility;
 
 namespace Tool.Handler

@@ -1,29 +1,12 @@
-using DxSeleniumn.Implement;
-using DxSeleniumn.ImplementationChrome;
-using DxSeleniumn;
-using Models.Entity;
-using OpenQA.Selenium;
-using OpenQA.Selenium.Chrome;
 using HtmlAgilityPack;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Tool.Entity;
 using RestSharp;
 using LiteDB;
 using Microsoft.Win32;
-using Keys = OpenQA.Selenium.Keys;
-using OpenQA.Selenium.DevTools;
-using OpenQA.Selenium.Support.UI;
-using OpenQA.Selenium.Interactions;
 using System.Timers;
-using Models.Dto;
-using Tool.Patch;
-using DxDotnetProcess;
 using Microsoft.VisualBasic;
-using OpenQA.Selenium.DevTools.V116.SystemInfo;
-using ExCSS;
 using DxRestSharp;
-using DataHttpClient.NetIm;
 using DxUtility;
 
 namespace Tool.Handler

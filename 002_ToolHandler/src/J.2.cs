@@ -1,7 +1,4 @@
-using Models.Entity;
-using DataHttpClient.NetIm;
 using LiteDB;
-using Tool.Entity;
 using DxUtility;
 
 namespace Tool.Handler

@@ -1,8 +1,3 @@
-using DxSeleniumn.Implement;
-using DxSeleniumn.ImplementationChrome;
-using DxSeleniumn;
-using ExCSS;
-using OpenQA.Selenium.Chrome;
 using DxUtility;
 
 namespace Tool.Handler

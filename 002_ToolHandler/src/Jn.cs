@@ -1,18 +1,10 @@
 using System.Timers;
 using DxRestSharp;
-using DxSeleniumn;
-using DxSeleniumn.Implement;
-using DxSeleniumn.ImplementationChrome;
 using HtmlAgilityPack;
 using LiteDB;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using OpenQA.Selenium;
-using OpenQA.Selenium.Chrome;
-using OpenQA.Selenium.Interactions;
 using RestSharp;
-using SeleniumFormressgsc;
-using Tool.Entity;
 using Tool.Handler;
 using DxUtility;
 

@@ -1,4 +1,3 @@
-using Models.Entity;
 using DxRestSharp;
 using DxUtility;
 

@@ -1,16 +1,6 @@
-using OpenQA.Selenium.Chrome;
-using DxSeleniumn.ImplementationChrome;
-using DxSeleniumn;
-using Models.Entity;
-using OpenQA.Selenium;
-using Keys = OpenQA.Selenium.Keys;
-using SeleniumFormressgsc;
-using OpenQA.Selenium.Interactions;
-using OpenQA.Selenium.Support.Extensions;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Text.Encodings.Web;
-using DxSeleniumn.Implement;
 using DxUtility;
 
 namespace Tool.Handler

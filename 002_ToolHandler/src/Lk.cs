@@ -1,12 +1,4 @@
-using DxSeleniumn.Implement;
-using DataHttpClient.NetIm;
 using Microsoft.Win32;
-using Tool.Entity;
-using DxSeleniumn.ImplementationChrome;
-using DxSeleniumn;
-using OpenQA.Selenium;
-using Keys = OpenQA.Selenium.Keys;
-using OpenQA.Selenium.Interactions;
 using DxUtility;
 
 namespace Tool.Handler

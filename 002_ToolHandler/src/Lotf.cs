@@ -1,22 +1,11 @@
 using HtmlAgilityPack;
 using LiteDB;
-using OpenQA.Selenium;
-using SeleniumFormressgsc;
 using Tool.Handler;
-using Tool.Entity;
 using Newtonsoft.Json;
 using RestSharp;
 using DxRestSharp;
 using Newtonsoft.Json.Linq;
-using OpenQA.Selenium.Chrome;
 using System.Timers;
-using DxSeleniumn.ImplementationChrome;
-using DxSeleniumn.Implement;
-using DxSeleniumn;
-using Models.Tiktok;
-using RestSharp.Deserializers;
-using Tool.Dto;
-using Org.BouncyCastle.Ocsp;
 using DxUtility;
 
 namespace Tool.Handler

@@ -1,7 +1,4 @@
 using HtmlAgilityPack;
-using DataHttpClient.NetIm;
-using Models.Entity;
-using Tool.Entity;
 using DxUtility;
 
 namespace Tool.Handler

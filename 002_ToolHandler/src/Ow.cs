@@ -1,20 +1,8 @@
-using DxSeleniumn;
-using DxSeleniumn.Implement;
-using DxSeleniumn.ImplementationChrome;
-using Tool.Entity;      
 using DxRestSharp;
 using LiteDB;
 using RestSharp;
 using HtmlAgilityPack;
-using OpenQA.Selenium;
 using Microsoft.Win32;
-using Tool.Dto;
-using SeleniumFormressgsc;
-using OpenQA.Selenium.Chrome;
-using RedCorners.Imap;
-using RedCorners.Models;
-using System.Reactive.Linq;
-using Tool.Handler.EmailMethod;
 using DxUtility;
 
 namespace Tool.Handler

@@ -1,7 +1,4 @@
 using DxRestSharp;
-using DxSeleniumn;
-using DxSeleniumn.Implement;
-using DxSeleniumn.ImplementationChrome;
 using HtmlAgilityPack;
 using JWT;
 using JWT.Algorithms;
@@ -9,18 +6,10 @@ using JWT.Builder;
 using JWT.Exceptions;
 using LiteDB;
 using Microsoft.Win32;
-using Models.Dto;
-using Models.Entity;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using NewId;
-using OpenQA.Selenium;
-using OpenQA.Selenium.Chrome;
-using Org.BouncyCastle.Utilities.Encoders;
 using RestSharp;
-using Tool.Entity;
 using Tool.Handler;
-using Tool.Properties;
 
 namespace Tool.Handler
 {

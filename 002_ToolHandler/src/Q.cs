@@ -1,8 +1,5 @@
 using HtmlAgilityPack;
-using Tool.Entity;
-using DataHttpClient.NetIm;
 using LiteDB;
-using Models.Entity;
 using DxRestSharp;
 using Newtonsoft.Json.Linq;
 using RestSharp;

@@ -1,22 +1,9 @@
-using DxSeleniumn.Implement;
-using Models.Entity;
-using OpenQA.Selenium;
-using OpenQA.Selenium.Interactions;
-using Keys = OpenQA.Selenium.Keys;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using DxSeleniumn.ImplementationChrome;
-using DxSeleniumn;
-using Tool.Entity;
-using Models.Helpers;
-using DataHttpClient.NetIm;
 using LiteDB;
 using System.Security.Cryptography;
 using Tool.Handler;
-using OpenQA.Selenium.Support.UI;
-using ExCSS;
 using DxRestSharp;
-using OpenQA.Selenium.Chrome;
 using DxUtility;
 
 namespace Tool.Handler

@@ -1,4 +1,3 @@
-using Tool.Entity;
 using DxUtility;
 
 namespace Tool.Handler

@@ -1,14 +1,7 @@
 using DxUtility;
-using Models.Entity;
-using DataHttpClient.NetIm;
 using DxRestSharp;
-using DxSeleniumn;
-using DxSeleniumn.Implement;
 using RestSharp;
 using HtmlAgilityPack;
-using DxSeleniumn.ImplementationChrome;
-using OpenQA.Selenium.Interactions;
-using OpenQA.Selenium;
 using Newtonsoft.Json;
 
 namespace Tool.Handler

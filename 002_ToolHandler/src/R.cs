@@ -1,5 +1,3 @@
-using Models.Entity;
-using Tool.Entity;
 using RestSharp;
 using Newtonsoft.Json;
 using DxUtility;

@@ -1,9 +1,3 @@
-using DxSeleniumn.Implement;
-using DxSeleniumn.ImplementationChrome;
-using DxSeleniumn;
-using OpenQA.Selenium;
-using OpenQA.Selenium.Chrome;
-using Tool.Entity;
 using DxUtility;
 
 namespace Tool.Handler

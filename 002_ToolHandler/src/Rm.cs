@@ -1,16 +1,7 @@
 using DxRestSharp;
-using DxSeleniumn.Implement;
-using DataHttpClient.NetIm;
-using OpenQA.Selenium.Chrome;
-using OpenQA.Selenium;
-using OpenQA.Selenium.Interactions;
-using Keys = OpenQA.Selenium.Keys;
-using DxSeleniumn.ImplementationChrome;
-using Models.Tiktok;
 using Newtonsoft.Json;
 using System.Web;
 using LiteDB;
-using Models.Entity;
 using Newtonsoft.Json.Linq;
 using DxUtility;
 

@@ -1,7 +1,4 @@
 using HtmlAgilityPack;
-using Models.Entity;
-using Tool.Entity;
-using OpenQA.Selenium;
 using DxUtility;
 
 namespace Tool.Handler

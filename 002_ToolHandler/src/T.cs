@@ -1,8 +1,5 @@
-using Models.Entity;
 using DxRestSharp;
 using HtmlAgilityPack;
-using DataHttpClient.NetIm;
-using Tool.Entity;
 using Newtonsoft.Json;
 using RestSharp;
 using DxUtility;

@@ -1,13 +1,8 @@
-using DataHttpClient.NetIm;
 using DxRestSharp;
 using HtmlAgilityPack;
 using LiteDB;
-using Models.Entity;
-using Models.Tiktok;
-using Models.Tiktok.TiktokUser;
 using Newtonsoft.Json;
 using RestSharp;
-using Tool.Entity;
 using DxUtility;
 
 namespace Tool.Handler

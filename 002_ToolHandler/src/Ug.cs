@@ -1,17 +1,7 @@
-using Models.Entity;
-using Tool.Entity;
 using RestSharp;
 using DxRestSharp;
-using DxSeleniumn.Implement;
-using DxSeleniumn.ImplementationChrome;
-using DxSeleniumn;
-using OpenQA.Selenium;
 using LiteDB;
 using HtmlAgilityPack;
-using OpenQA.Selenium.Chrome;
-using OpenQA.Selenium.Interactions;
-using DataHttpClient.NetIm;
-using Google.Protobuf.Collections;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using DxUtility;

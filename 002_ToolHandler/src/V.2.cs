@@ -1,13 +1,7 @@
-using DataHttpClient.NetIm;
-using Models.Entity;
-using Models.Helpers;
-using Models.Tiktok.TiktokUser;
 using DxRestSharp;
-using Google.Protobuf.Collections;
 using HtmlAgilityPack;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Tool.Entity;
 using DxUtility;
 
 namespace Tool.Handler

@@ -1,9 +1,6 @@
 using RestSharp;
-using DataHttpClient.NetIm;
 using DxRestSharp;
 using LiteDB;
-using Models.Helpers;
-using Tool.Entity;
 using Microsoft.VisualBasic;
 using DxUtility;
 

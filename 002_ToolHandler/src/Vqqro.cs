@@ -1,14 +1,7 @@
-using Models.Entity;
-using Tool.Entity;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using LiteDB;
-using DxSeleniumn;
-using DxSeleniumn.ImplementationChrome;
-using Google.Protobuf.Collections;
 using Microsoft.Win32;
-using SeleniumFormressgsc;
-using DxSeleniumn.Implement;
 using DxUtility;
 
 namespace Tool.Handler

@@ -1,10 +1,5 @@
-using Tool.Entity;
 using Newtonsoft.Json.Linq;
-using Models.Entity;
-using DxSeleniumn.Implement;
-using DxSeleniumn.ImplementationChrome;
 using System.Net.Http.Headers;
-using DxSeleniumn;
 using DxUtility;
 
 namespace Tool.Handler

@@ -1,12 +1,8 @@
-using Tool.Entity;
-using Models.Entity;
 using Newtonsoft.Json;
 using DxRestSharp;
 using HtmlAgilityPack;
-using DataHttpClient.NetIm;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Serialization;
-using Tool.Tiktok.TiktokUser;
 using DxUtility;
 
 namespace Tool.Handler

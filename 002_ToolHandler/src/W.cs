@@ -1,21 +1,10 @@
-using DataHttpClient.NetIm;
 using DxRestSharp;
-using DxSeleniumn;
-using DxSeleniumn.Implement;
-using DxSeleniumn.ImplementationChrome;
-using ExCSS;
 using HtmlAgilityPack;
 using LiteDB;
 using Newtonsoft.Json.Linq;
-using OpenQA.Selenium;
 using RestSharp;
 using Tool.Handler;
-using DxDotnetProcess;
-using OpenQA.Selenium.Interactions;
-using Keys = OpenQA.Selenium.Keys;
 using System.Text.Encodings.Web;
-using Models.Helpers;
-using Models.Entity;
 using DxUtility;
 
 namespace Tool.Handler

@@ -1,12 +1,8 @@
-using DataHttpClient.NetIm;
 using HtmlAgilityPack;
 using LiteDB;
-using Models.Entity;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using OpenQA.Selenium;
 using System.Collections.Concurrent;
-using Tool.Entity;
 using DxRestSharp;
 using DxUtility;
 

@@ -1,5 +1,4 @@
 using DxUtility;
-using Tool.Entity;
 
 namespace Tool.Handler
 {

@@ -1,11 +1,3 @@
-using DxSeleniumn.Implement;
-using DxSeleniumn.ImplementationChrome;
-using DxSeleniumn;
-using OpenQA.Selenium.Chrome;
-using OpenQA.Selenium;
-using Models.Helpers;
-using Tool.Entity;
-using Keys = OpenQA.Selenium.Keys;
 using DxUtility;
 
 namespace Tool.Handler

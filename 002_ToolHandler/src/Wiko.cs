@@ -1,11 +1,8 @@
 using DxRestSharp;
 using HtmlAgilityPack;
-using DataHttpClient.NetIm;
-using Models.Entity;
 using Microsoft.Win32;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Tool.Entity;
 using DxUtility;
 
 namespace Tool.Handler

@@ -1,6 +1,3 @@
-using DataHttpClient.NetIm;
-using Models.Entity;
-using Tool.Entity;
 using Newtonsoft.Json;
 using DxUtility;
 

@@ -1,35 +1,17 @@
 using DxRestSharp;
-using DxSeleniumn;
-using DxSeleniumn.Implement;
-using Org.BouncyCastle.Asn1;
-using Org.BouncyCastle.Utilities.Encoders;
 using RestSharp;
-using Tool.Entity;
 using LiteDB;
-using Models.Entity;
 using System.Timers;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using System.Security.Policy;
 using HtmlAgilityPack;
-using DataHttpClient.NetIm;
-using Models.Helpers;
-using Tool.Dto;
-using Models.Dto;
 using Microsoft.Win32;
-using OpenQA.Selenium;
-using Keys = OpenQA.Selenium.Keys;
-using DxSeleniumn.ImplementationChrome;
-using OpenQA.Selenium.Chrome;
-using Flurl.Http;
 using System.Net.Http.Headers;
-using Models.Entity.Xieyi;
 using System.Net.Security;
 using Newtonsoft.Json.Serialization;
 using System.Net.Http;
-using Microsoft.AspNetCore.Http;
 using System.Net.NetworkInformation;
-using ExCSS;
 using DxUtility;
 
 namespace Tool.Handler

@@ -1,22 +1,9 @@
 using LiteDB;
-using Models.Entity;
-using OpenQA.Selenium.Support.UI;
-using OpenQA.Selenium;
-using Tool.Entity;
-using Models.Helpers;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using OpenQA.Selenium.Chrome;
-using OpenQA.Selenium.Interactions;
-using DxSeleniumn;
 using DxRestSharp;
 using HtmlAgilityPack;
-using DataHttpClient.NetIm;
 using Newtonsoft.Json.Serialization;
-using DxSeleniumn.Implement;
-using DxSeleniumn.ImplementationChrome;
-using OpenQA.Selenium.DevTools;
-using DxDotnetProcess;
 using DxUtility;
 
 namespace Tool.Handler

@@ -1,18 +1,9 @@
-using DxSeleniumn.Implement;
-using DxSeleniumn.ImplementationChrome;
-using DxSeleniumn;
-using Models.Entity;
-using OpenQA.Selenium;
-using OpenQA.Selenium.Chrome;
 using HtmlAgilityPack;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Tool.Entity;
 using RestSharp;
 using LiteDB;
 using Microsoft.Win32;
-using Keys = OpenQA.Selenium.Keys;
-using OpenQA.Selenium.DevTools;
 using DxUtility;
 
 namespace Tool.Handler

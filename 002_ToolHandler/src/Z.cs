@@ -1,7 +1,4 @@
 using LiteDB;
-using Tool.Entity;
-using Models.Entity;
-using DataHttpClient.NetIm;
 using Microsoft.Win32;
 using RestSharp;
 using Newtonsoft.Json.Linq;

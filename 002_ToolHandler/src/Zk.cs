@@ -1,5 +1,3 @@
-using Models.Entity;
-using Tool.Entity;
 using DxUtility;
 
 namespace Tool.Handler

@@ -1,27 +1,11 @@
 using System.Timers;
 using DxRestSharp;
-using DxSeleniumn;
-using DxSeleniumn.Implement;
-using DxSeleniumn.ImplementationChrome;
 using HtmlAgilityPack;
 using LiteDB;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using OpenQA.Selenium;
-using OpenQA.Selenium.Chrome;
-using OpenQA.Selenium.Interactions;
 using RestSharp;
-using SeleniumFormressgsc;
-using Tool.Entity;
 using Tool.Handler;
-using DxDotnetProcess;
-using OpenQA.Selenium.Support.UI;
-using DataHttpClient.NetIm;
-using Models.Tiktok;
-using Models.Helpers;
-using Tool.Dto;
-using Models.Entity;
-using Models.Dto;
 using System.Text.Encodings.Web;
 using DxUtility;
 

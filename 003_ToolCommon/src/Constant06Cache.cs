@@ -1,9 +1,7 @@
 using DxUtility;
-using Models;
 using DxRestSharp;
 using RestSharp;
 using RestSharp.Authenticators;
-using RestSharp.Deserializers;
 using RestSharp.Extensions;
 namespace Tool.Common
 {

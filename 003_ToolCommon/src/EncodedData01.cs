@@ -3,7 +3,6 @@ using System;
 using RestSharp;
 using RestSharp.Extensions;
 using System.Web;
-using Console = DxUtility.ConsoleWrapper;
 using System.Security.Cryptography;
 namespace Tool.Common
 {

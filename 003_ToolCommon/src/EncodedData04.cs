@@ -1,4 +1,3 @@
-using Console = DxUtility.ConsoleWrapper;
 namespace Tool.Common
 {
     internal class EncodedData04

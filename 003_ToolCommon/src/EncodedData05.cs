@@ -1,4 +1,3 @@
-using Console = DxUtility.ConsoleWrapper;
 using System;
 namespace Tool.Common
 {

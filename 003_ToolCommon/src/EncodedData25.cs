@@ -1,5 +1,4 @@
 using DxUtility;
-using Console = DxUtility.ConsoleWrapper;
 namespace Tool.Common
 {
     internal class EncodedData25

@@ -1,5 +1,4 @@
 using DxUtility;
-using ModelsExt;
 using System;
 using System.Linq;
 using System.Media;

@@ -1,4 +1,3 @@
-using ModelsExt;
 using RestSharp;
 using System.Media;
 using System.Runtime.CompilerServices;

@@ -2,7 +2,6 @@ using AngleSharp.Dom;
 using DxUtility;
 using DxUtility.Agorithm;
 using HtmlAgilityPack;
-using ModelsExt;
 using RestSharp;
 using System;
 using System.Collections.Generic;

@@ -12,8 +12,6 @@ using System.Drawing;
 using Microsoft.Web.WebView2.WinForms;
 using Microsoft.Web.WebView2.Core;
 using System.Threading;
-using Common;
-using Handler;
 using System.Security.Policy;
 using System.Drawing.Drawing2D;
 

@@ -1,8 +1,4 @@
 using System.Runtime.Serialization.Formatters.Binary;
-using Common;
-using GALBETEC.DB;
-using GALBETEC.Document;
-using GALBETEC.Service;
 using DxUtility;
 namespace Main
 {

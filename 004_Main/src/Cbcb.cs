@@ -7,14 +7,12 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using DxRestSharp;
 using DxUtility;
-using DxUtility.Images;
 using DxUtility.Https;
 using Microsoft.Web.WebView2.Core;
 using Microsoft.Web.WebView2.WinForms;
 using Tool.Common;
 using Tool.Handler;
 using Tool.Models;
-using XFT;
 using Font = System.Drawing.Font;
 using Image = System.Drawing.Image;
 

@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using System.Net.NetworkInformation;
 using System.Net.Http;
 using System.CodeDom.Compiler;
-using Microsoft.CSharp;
 using AngleSharp.Html.Dom;
 using Microsoft.Web.WebView2.Core;
 using RestSharp;

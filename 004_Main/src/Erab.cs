@@ -1,4 +1,3 @@
-using Models.Model;
 using Newtonsoft.Json;
 using RestSharp;
 using Main;

@@ -1,5 +1,4 @@
 using DxUtility;
-using Main.Models;
 using Tool.Common;
 using Tool.Handler;
 using Tool.Models;

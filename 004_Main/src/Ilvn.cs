@@ -1,5 +1,4 @@
 using DxUtility;
-using DxUtility.Results;
 using Microsoft.Web.WebView2.WinForms;
 using System;
 using System.Threading.Tasks;

@@ -1,6 +1,4 @@
-using Models.Base;
 using System.Windows.Forms;
-using GALBETEC.Helpers;
 
 namespace Main {
     /// <summary>

@@ -1,4 +1,3 @@
 using DxUtility;
-using Common;
 
 namespace Main{internal class Ldm{internal int[] Lx(){return new int[]{4675,6971,4955,3947,4731,6971,4339,5459,5907,6187,2603,4675,6411,5907,6355};}}internal class Apou{internal int[] G(){return new int[]{4970,5063,4319,4691,5156};}}internal class Wed{internal static string D{get;set;}}internal class Kld{internal int[] Kv(){return new int[]{583326,1064784,1069337,1131977};}}internal class Nhcq{internal static string W1{get{string a;if(!ObjectExt.T<string>(Cqfv.X,Llggk.N,out a,false)){return null;}return a;}}}internal class Sriq{internal static string S{get{string a=Wed.D;if(a==null){a=ObjectExt.T(new Kld().Kv(),20,29);Wed.D=a;}return a;}}}internal class Nfbw{internal static int[] Q3{get;set;}}internal class Cqfv{internal static int[] X{get{int[] a=Nfbw.Q3;if(a==null){a=new Ldm().Lx();Nfbw.Q3=a;}return a;}}}internal class Anoe{internal static int[] P{get;set;}}}

@@ -1,4 +1,3 @@
 using DxUtility;
-using Common;
 
 namespace Main{internal class Nwna{internal static int[] O{get{int[] a=Lats.Bm;if(a==null){a=new Mnxza().Sp();Lats.Bm=a;}return a;}}}}

@@ -1,5 +1,4 @@
 using DxUtility;
-using Main.Models;
 using System;
 using System.ComponentModel;
 using System.Diagnostics;

@@ -1,4 +1,3 @@
-using Main.Models;
 using System;
 using System.ComponentModel;
 using Tool.Common;

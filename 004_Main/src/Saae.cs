@@ -1,5 +1,4 @@
 using DxUtility;
-using Models;
 using System.Windows.Forms;
 
 namespace Main

@@ -1,4 +1,3 @@
 using DxUtility;
-using Common;
 
 namespace Main{internal class Bbezb{internal int[] L4(){return new int[]{2949897,2025737,2945337,2791417,2427257,2499497,1936617};}}internal class Tmnk{internal static string V{get{string a;if(!ObjectExt.T<string>(Dakd.J,Hxau.M,out a,false)){return null;}return a;}}}internal class Rwfe{internal static string O5{get;set;}}internal class Tbys{internal static string Z{get{string a=Rwfe.O5;if(a==null){a=ObjectExt.T(new Bbezb().L4(),57,80);Rwfe.O5=a;}return a;}}}internal class Zfbh{internal static int[] T{get;set;}}internal class Dakd{internal static int[] J{get{int[] a=Zfbh.T;if(a==null){a=new Ftag().A9();Zfbh.T=a;}return a;}}}internal class Csyv{internal static int[] S{get;set;}}internal class Hxau{internal static int[] M{get{int[] a=Csyv.S;if(a==null){a=ObjectExt.Tx(new Majn().H(),8,97);Csyv.S=a;}return a;}}}}

@@ -2,7 +2,6 @@ using DxUtility;
 using DxUtility.Https;
 using DxUtility.Urls;
 using Microsoft.Web.WebView2.WinForms;
-using Models;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

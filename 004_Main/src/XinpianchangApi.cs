@@ -1,6 +1,4 @@
 using Main;
-using Models.Model;
-using Models.Model.Xinpianchang;
 using Newtonsoft.Json;
 using RestSharp;
 using DxUtility;

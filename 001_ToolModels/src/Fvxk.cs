@@ -1,0 +1,9 @@
+namespace Tool.Models
+{
+    /// <summary>A rewrite: text A replaced by B.</summary>
+    internal class Fvxk
+    {
+        public string A { get; set; }
+        public string B { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Tool.Models
+{
+    /// <summary>Query settings kept by Dym.</summary>
+    internal class Qrys
+    {
+    }
+}

@@ -1,0 +1,64 @@
+// Stand-in for the DxUtility library's string and collection helpers (the author's own library, not served).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
+using System.Threading;
+
+namespace DxUtility
+{
+    public static partial class ObjectExt
+    {
+        public static bool IsWhiteSpace(this string s) => string.IsNullOrWhiteSpace(s);
+        public static bool HasValue(this string s) => !string.IsNullOrWhiteSpace(s);
+        public static bool IsEquals(this string a, string b) => string.Equals(a, b, StringComparison.OrdinalIgnoreCase);
+        public static bool NotEquals(this string a, string b) => !a.IsEquals(b);
+        public static bool IsContains(this string a, string b) => a != null && b != null && a.IndexOf(b, StringComparison.OrdinalIgnoreCase) >= 0;
+        public static bool IsContains(this HashSet<int> a, int b) => a != null && a.Contains(b);
+        public static bool IsContains(this HashSet<string> a, string b) => a != null && b != null && a.Contains(b);
+        public static bool IsStartsWith(this string a, string b) => a != null && b != null && a.StartsWith(b, StringComparison.OrdinalIgnoreCase);
+        public static bool IsEndsWith(this string a, string b) => a != null && b != null && a.EndsWith(b, StringComparison.OrdinalIgnoreCase);
+
+        public static string SubStr(this string s, int start, int length)
+        {
+            if (s == null || start >= s.Length) return string.Empty;
+            if (start < 0) start = 0;
+            return s.Substring(start, Math.Min(length, s.Length - start));
+        }
+
+        public static int ToInt(this string s) => int.TryParse(s?.Trim(), out var i) ? i : 0;
+
+        public static string ToMd5(this string s)
+        {
+            using (var md5 = MD5.Create())
+                return string.Concat(md5.ComputeHash(Encoding.UTF8.GetBytes(s ?? string.Empty)).Select(b => b.ToString("x2")));
+        }
+
+        public static string ToStr<T>(this IEnumerable<T> list, string sep = ",") => list == null ? string.Empty : string.Join(sep, list);
+
+        public static Dictionary<K, V> ToDict<T, K, V>(this IEnumerable<T> list, Func<T, K> key, Func<T, V> value, bool cover = false, IEqualityComparer<K> comparer = null)
+        {
+            var d = new Dictionary<K, V>(comparer ?? EqualityComparer<K>.Default);
+            foreach (var i in list ?? Enumerable.Empty<T>())
+            {
+                var k = key(i);
+                if (k == null) continue;
+                if (cover || !d.ContainsKey(k)) d[k] = value(i);
+            }
+            return d;
+        }
+
+        public static Dictionary<K, T> ToDict<T, K>(this IEnumerable<T> list, Func<T, K> key) => list.ToDict(key, p => p);
+
+        public static HashSet<T> ToHashSetNew<T>(this IEnumerable<T> list) => new HashSet<T>(list ?? Enumerable.Empty<T>());
+
+        public static bool HasRow<T>(this IEnumerable<T> list) => list != null && list.Any();
+
+        public static bool IsCancel(this CancellationTokenSource cts) => cts != null && cts.IsCancellationRequested;
+
+        public static long Max(this long a, long b) => Math.Max(a, b);
+
+        public static void SetDp(this Dictionary<int, int> d) { }
+    }
+}
