@@ -70,6 +70,11 @@ namespace Tool.Common
     {
     }
 
+    internal class ConvertUnicodeModel
+    {
+        public int Result { get; set; }
+    }
+
     internal interface ITs
     {
     }
