@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
 
@@ -29,11 +28,7 @@ namespace DxUtility
 
         public static int ToInt(this string s) => int.TryParse(s?.Trim(), out var i) ? i : 0;
 
-        public static string ToMd5(this string s)
-        {
-            using (var md5 = MD5.Create())
-                return string.Concat(md5.ComputeHash(Encoding.UTF8.GetBytes(s ?? string.Empty)).Select(b => b.ToString("x2")));
-        }
+        public static string ToMd5(this string s) => Encoding.UTF8.GetBytes(s ?? string.Empty).ToStreamMd5();
 
         public static string ToStr<T>(this IEnumerable<T> list, string sep = ",") => list == null ? string.Empty : string.Join(sep, list);
 
