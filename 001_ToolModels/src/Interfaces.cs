@@ -33,7 +33,11 @@ namespace Tool.Models
     }
 
     /// <summary>An object record that is downloaded to a file.</summary>
-    internal interface IVd { }
+    internal interface IVd
+    {
+        string FilePath { get; set; }
+        string FileName { get; set; }
+    }
 
     /// <summary>A failed visit record.</summary>
     internal interface IDe { }

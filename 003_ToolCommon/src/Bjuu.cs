@@ -1,4 +1,5 @@
 using DxUtility;
+using HtmlAgilityPack;
 using System.Collections.Generic;
 using Tool.Models;
 using static Tool.Models.Mtb;

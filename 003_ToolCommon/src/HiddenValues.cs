@@ -1,6 +1,8 @@
 // Holders and providers of hidden values that the code reads and that stand nowhere else.
 // Each is written in its plainest form: no value is invented for it (see DESIGN.md).
+using System;
 using System.Collections.Generic;
+using Tool.Models;
 
 namespace Tool.Common
 {
@@ -267,10 +269,6 @@ namespace Tool.Common
     {
         internal static string Rt { get; set; }
     }
-    internal class ClassList
-    {
-        internal static void Contains(object o) { }
-    }
     internal class Cmf
     {
         internal int[] Nu() => new int[0];
@@ -292,19 +290,19 @@ namespace Tool.Common
         internal static string Com_COL { get; set; }
         internal static string Com_DEX { get; set; }
         internal static string Com_EQU { get; set; }
-        internal static string Com_GEN { get; set; }
-        internal static string Com_HAO { get; set; }
+        internal static char Com_GEN { get; set; }
+        internal static char Com_HAO { get; set; }
         internal static string Com_HOX { get; set; }
-        internal static string Com_JF { get; set; }
+        internal static char Com_JF { get; set; }
         internal static string Com_OG { get; set; }
         internal static string Com_QU { get; set; }
-        internal static string Com_QU2 { get; set; }
+        internal static char Com_QU2 { get; set; }
         internal static string Com_TIAO_HAO2 { get; set; }
         internal static string Com_WEN { get; set; }
-        internal static string Com_YH { get; set; }
+        internal static char Com_YH { get; set; }
         internal static string DATA_ID { get; set; }
         internal static char DIR_SPLIT { get; set; }
-        internal static string DIR_SPLIT2 { get; set; }
+        internal static char DIR_SPLIT2 { get; set; }
         internal static string DIR_SPLIT_STR { get; set; }
         internal static string DOT_JOIN { get; set; }
         internal static char Dot { get; set; }
@@ -320,7 +318,7 @@ namespace Tool.Common
         internal static string Gn { get; set; }
         internal static char HOST_SPLIT { get; set; }
         internal static string HREF { get; set; }
-        internal static string IO_FILE_INVALIDCHARS2 { get; set; }
+        internal static string[] IO_FILE_INVALIDCHARS2 { get; set; }
         internal static string IO_PATH_INVALIDCHARS { get; set; }
         internal static string LOG_ATEXT { get; set; }
         internal static string LOG_ATEXT_Error { get; set; }
@@ -363,8 +361,8 @@ namespace Tool.Common
         internal static string QUEUE_NAME { get; set; }
         internal static int RC { get; set; }
         internal static string SPLIDER_PREX { get; set; }
-        internal static string SX_SPLIT { get; set; }
-        internal static string SplitOptions { get; set; }
+        internal static char SX_SPLIT { get; set; }
+        internal static StringSplitOptions SplitOptions { get; set; }
         internal static int StrComparer { get; set; }
         internal static string Tds { get; set; }
         internal static string URLADD { get; set; }
@@ -427,7 +425,7 @@ namespace Tool.Common
     }
     internal class Dar
     {
-        internal static string K { get; set; }
+        internal static long K { get; set; }
     }
     internal class Dbni
     {
@@ -439,7 +437,7 @@ namespace Tool.Common
     }
     internal class Dhct
     {
-        internal static string Or { get; set; }
+        internal static char Or { get; set; }
     }
     internal class Dhjo
     {
@@ -463,7 +461,7 @@ namespace Tool.Common
     }
     internal class Dlcx
     {
-        internal static string C { get; set; }
+        internal static long C { get; set; }
     }
     internal class Dmcs
     {
@@ -483,7 +481,7 @@ namespace Tool.Common
     }
     internal class Dop
     {
-        internal static string Z5 { get; set; }
+        internal static long Z5 { get; set; }
     }
     internal class Dpuk
     {
@@ -559,7 +557,7 @@ namespace Tool.Common
     }
     internal class Eeh
     {
-        internal static string Lc { get; set; }
+        internal static long Lc { get; set; }
     }
     internal class Ef
     {
@@ -647,11 +645,11 @@ namespace Tool.Common
     }
     internal class Etxm
     {
-        internal static string R { get; set; }
+        internal static bool R { get; set; }
     }
     internal class Evvc
     {
-        internal static string P { get; set; }
+        internal static Guid P { get; set; }
     }
     internal class Exfk
     {
@@ -683,7 +681,7 @@ namespace Tool.Common
     }
     internal class Fawj
     {
-        internal static string Hm { get; set; }
+        internal static char Hm { get; set; }
     }
     internal class Fbifi
     {
@@ -717,13 +715,9 @@ namespace Tool.Common
     {
         internal static string Os { get; set; }
     }
-    internal class Fle
-    {
-        internal static string E { get; set; }
-    }
     internal class Flt
     {
-        internal static string Ja { get; set; }
+        internal static bool Ja { get; set; }
     }
     internal class Fnxt
     {
@@ -739,7 +733,7 @@ namespace Tool.Common
     }
     internal class Froz
     {
-        internal static string Jo { get; set; }
+        internal static char Jo { get; set; }
     }
     internal class Fs
     {
@@ -780,15 +774,11 @@ namespace Tool.Common
     }
     internal class Ftg
     {
-        internal static string S { get; set; }
+        internal static char S { get; set; }
     }
     internal class Ftui
     {
         internal static string M5 { get; set; }
-    }
-    internal class Function
-    {
-        internal static string I() => null;
     }
     internal class Fvtl
     {
@@ -813,14 +803,6 @@ namespace Tool.Common
     internal class Fzgi
     {
         internal static string Zz { get; set; }
-    }
-    internal class G
-    {
-        internal static string A5() => null;
-    }
-    internal class GInfo
-    {
-        internal static string Ins { get; set; }
     }
     internal class Gabwi
     {
@@ -868,7 +850,7 @@ namespace Tool.Common
     }
     internal class Gigzd
     {
-        internal static string T { get; set; }
+        internal static bool T { get; set; }
     }
     internal class Giws
     {
@@ -884,7 +866,7 @@ namespace Tool.Common
     }
     internal class Gphc
     {
-        internal static string Xi { get; set; }
+        internal static char Xi { get; set; }
     }
     internal class Gpom
     {
@@ -930,11 +912,6 @@ namespace Tool.Common
     {
         internal int[] Jr() => new int[0];
     }
-    internal class H
-    {
-        internal static string A1() => null;
-        internal static string A2() => null;
-    }
     internal class Hask
     {
         internal static int[] Dm { get; set; }
@@ -942,10 +919,6 @@ namespace Tool.Common
     internal class Hbm
     {
         internal static string Q { get; set; }
-    }
-    internal class Hdh
-    {
-        internal static void H1(object o) { }
     }
     internal class Hga
     {
@@ -961,11 +934,11 @@ namespace Tool.Common
     }
     internal class Hjko
     {
-        internal static string T { get; set; }
+        internal static char T { get; set; }
     }
     internal class Hlng
     {
-        internal static string Gr { get; set; }
+        internal static char Gr { get; set; }
     }
     internal class Hlp
     {
@@ -1037,7 +1010,7 @@ namespace Tool.Common
     }
     internal class Huvz
     {
-        internal static string N { get; set; }
+        internal static char N { get; set; }
     }
     internal class Hvu
     {
@@ -1071,10 +1044,6 @@ namespace Tool.Common
     {
         internal static string N { get; set; }
     }
-    internal class Iepxm
-    {
-        internal static void B(object o) { }
-    }
     internal class Iesy
     {
         internal static string H { get; set; }
@@ -1082,11 +1051,6 @@ namespace Tool.Common
     internal class Ieu
     {
         internal static string Mq { get; set; }
-    }
-    internal class Iexn
-    {
-        internal static void A(object o) { }
-        internal static void B(object o) { }
     }
     internal class Ifq
     {
@@ -1110,11 +1074,11 @@ namespace Tool.Common
     }
     internal class Ijql
     {
-        internal static string Xn { get; set; }
+        internal static long Xn { get; set; }
     }
     internal class Ilke
     {
-        internal static string Uk { get; set; }
+        internal static long Uk { get; set; }
     }
     internal class Ioa
     {
@@ -1174,7 +1138,7 @@ namespace Tool.Common
     }
     internal class Jipk
     {
-        internal static string Q { get; set; }
+        internal static char Q { get; set; }
     }
     internal class Jkn
     {
@@ -1206,7 +1170,7 @@ namespace Tool.Common
     }
     internal class Jqbxs
     {
-        internal static string F { get; set; }
+        internal static char F { get; set; }
     }
     internal class Jsxr
     {
@@ -1230,7 +1194,7 @@ namespace Tool.Common
     }
     internal class Juwz
     {
-        internal static string I { get; set; }
+        internal static char I { get; set; }
     }
     internal class Jvc
     {
@@ -1294,7 +1258,7 @@ namespace Tool.Common
     }
     internal class Kih
     {
-        internal static string Ib { get; set; }
+        internal static bool Ib { get; set; }
     }
     internal class Kkec
     {
@@ -1342,7 +1306,7 @@ namespace Tool.Common
     }
     internal class Ksvi
     {
-        internal static string B { get; set; }
+        internal static bool B { get; set; }
     }
     internal class Ksxm
     {
@@ -1394,7 +1358,7 @@ namespace Tool.Common
     }
     internal class Lcpzp
     {
-        internal static string L8 { get; set; }
+        internal static bool L8 { get; set; }
     }
     internal class Lctu
     {
@@ -1410,7 +1374,7 @@ namespace Tool.Common
     }
     internal class Lesr
     {
-        internal static string Mp { get; set; }
+        internal static bool Mp { get; set; }
     }
     internal class Lkg
     {
@@ -1438,7 +1402,7 @@ namespace Tool.Common
     }
     internal class Lryj
     {
-        internal static string V2 { get; set; }
+        internal static char V2 { get; set; }
     }
     internal class Ltlj
     {
@@ -1470,7 +1434,7 @@ namespace Tool.Common
     }
     internal class Mafe
     {
-        internal static string Y { get; set; }
+        internal static char Y { get; set; }
     }
     internal class Maxl
     {
@@ -1478,7 +1442,7 @@ namespace Tool.Common
     }
     internal class Mayf
     {
-        internal static string Ji { get; set; }
+        internal static char Ji { get; set; }
     }
     internal class Mbd
     {
@@ -1487,11 +1451,6 @@ namespace Tool.Common
     internal class Mbdz
     {
         internal int[] Zn() => new int[0];
-    }
-    internal class Mdwx
-    {
-        internal static void A(object o) { }
-        internal static void B(object o) { }
     }
     internal class Mej
     {
@@ -1507,7 +1466,7 @@ namespace Tool.Common
     }
     internal class Mlmo
     {
-        internal static string Kp { get; set; }
+        internal static char Kp { get; set; }
     }
     internal class Mmb
     {
@@ -1571,7 +1530,7 @@ namespace Tool.Common
     }
     internal class Mvgi
     {
-        internal static string Vq { get; set; }
+        internal static char Vq { get; set; }
     }
     internal class Mxst
     {
@@ -1595,7 +1554,7 @@ namespace Tool.Common
     }
     internal class Ncbn
     {
-        internal static string C7 { get; set; }
+        internal static bool C7 { get; set; }
     }
     internal class Nche
     {
@@ -1603,7 +1562,7 @@ namespace Tool.Common
     }
     internal class Ncia
     {
-        internal static string Ld { get; set; }
+        internal static bool Ld { get; set; }
     }
     internal class Ncy
     {
@@ -1659,7 +1618,7 @@ namespace Tool.Common
     }
     internal class Nlc
     {
-        internal static string H { get; set; }
+        internal static char H { get; set; }
     }
     internal class Nmba
     {
@@ -1695,7 +1654,7 @@ namespace Tool.Common
     }
     internal class Nynr
     {
-        internal static string Uc { get; set; }
+        internal static char Uc { get; set; }
     }
     internal class Nyvf
     {
@@ -1739,25 +1698,6 @@ namespace Tool.Common
     {
         internal static string Rr { get; set; }
     }
-    internal class Obc
-    {
-        internal static void Rq(object o) { }
-    }
-    internal class Obe
-    {
-        internal static string Clone { get; set; }
-        internal static void Gfn(object o) { }
-        internal static void Ihu(object o) { }
-        internal static void Msg(object o) { }
-        internal static void Stl(object o) { }
-        internal static void Tes(object o) { }
-        internal static void ToUr(object o) { }
-        internal static void Tpu(object o) { }
-        internal static void Tql(object o) { }
-        internal static void Tru(object o) { }
-        internal static void Tsg(object o) { }
-        internal static void Tu(object o) { }
-    }
     internal class Obih
     {
         internal static string Z { get; set; }
@@ -1766,17 +1706,13 @@ namespace Tool.Common
     {
         internal static int[] F6 { get; set; }
     }
-    internal class Ocsa
-    {
-        internal static void B(object o) { }
-    }
     internal class Oed
     {
         internal static string H { get; set; }
     }
     internal class Oedm
     {
-        internal static string R { get; set; }
+        internal static char R { get; set; }
     }
     internal class Oetwu
     {
@@ -1800,7 +1736,7 @@ namespace Tool.Common
     }
     internal class Ojqm
     {
-        internal static string O { get; set; }
+        internal static char O { get; set; }
     }
     internal class Ojqud
     {
@@ -1828,7 +1764,7 @@ namespace Tool.Common
     }
     internal class Orxpu
     {
-        internal static string Pl { get; set; }
+        internal static char Pl { get; set; }
     }
     internal class Osn
     {
@@ -1880,15 +1816,11 @@ namespace Tool.Common
     }
     internal class Oytaj
     {
-        internal static string Ki { get; set; }
+        internal static long Ki { get; set; }
     }
     internal class Ozjr
     {
         internal static string L7 { get; set; }
-    }
-    internal class P2
-    {
-        internal static string ToHashSetNew() => null;
     }
     internal class Pal
     {
@@ -1982,10 +1914,6 @@ namespace Tool.Common
     {
         internal static int[] Zu { get; set; }
     }
-    internal class Pyw
-    {
-        internal static void Ud(object o) { }
-    }
     internal class Pzv
     {
         internal static string Um { get; set; }
@@ -2012,7 +1940,7 @@ namespace Tool.Common
     }
     internal class Qeth
     {
-        internal static string E { get; set; }
+        internal static bool E { get; set; }
     }
     internal class Qgkh
     {
@@ -2322,7 +2250,7 @@ namespace Tool.Common
     }
     internal class Tcev
     {
-        internal static string U4 { get; set; }
+        internal static char U4 { get; set; }
     }
     internal class Tdwk
     {
@@ -2415,7 +2343,7 @@ namespace Tool.Common
     }
     internal class Tnju
     {
-        internal static string U6 { get; set; }
+        internal static char U6 { get; set; }
     }
     internal class Tpqmo
     {
@@ -2455,7 +2383,7 @@ namespace Tool.Common
     }
     internal class Tzqh
     {
-        internal static string F { get; set; }
+        internal static bool F { get; set; }
     }
     internal class Uas
     {
@@ -2467,7 +2395,7 @@ namespace Tool.Common
     }
     internal class Ubqo
     {
-        internal static string N { get; set; }
+        internal static char N { get; set; }
     }
     internal class Uch
     {
@@ -2599,7 +2527,7 @@ namespace Tool.Common
     }
     internal class Usz
     {
-        internal static string Mc { get; set; }
+        internal static char Mc { get; set; }
     }
     internal class Utau
     {
@@ -2732,7 +2660,7 @@ namespace Tool.Common
     }
     internal class Vrhie
     {
-        internal static string Fa { get; set; }
+        internal static string[] Fa { get; set; }
     }
     internal class Vtqz
     {
@@ -2748,11 +2676,11 @@ namespace Tool.Common
     }
     internal class Vvsm
     {
-        internal static string N { get; set; }
+        internal static int N { get; set; }
     }
     internal class Vwgg
     {
-        internal static string Ha { get; set; }
+        internal static char Ha { get; set; }
     }
     internal class Vydde
     {
@@ -2798,17 +2726,13 @@ namespace Tool.Common
     {
         internal static int[] O { get; set; }
     }
-    internal class Wlcb
-    {
-        internal static void Tgp(object o) { }
-    }
     internal class Wlydg
     {
         internal static char Hj { get; set; }
     }
     internal class Wmmc
     {
-        internal static string F { get; set; }
+        internal static bool F { get; set; }
     }
     internal class Woqw
     {
@@ -2836,7 +2760,7 @@ namespace Tool.Common
     }
     internal class Wwhr
     {
-        internal static string K9 { get; set; }
+        internal static char K9 { get; set; }
     }
     internal class Wxtw
     {
@@ -2848,7 +2772,7 @@ namespace Tool.Common
     }
     internal class Xaum
     {
-        internal static string Ro { get; set; }
+        internal static List<string> Ro { get; set; }
     }
     internal class Xez
     {
@@ -2916,7 +2840,7 @@ namespace Tool.Common
     }
     internal class Xqkxt
     {
-        internal static string Qh { get; set; }
+        internal static char Qh { get; set; }
     }
     internal class Xree
     {
@@ -2932,7 +2856,7 @@ namespace Tool.Common
     }
     internal class Xuhy
     {
-        internal static string N { get; set; }
+        internal static char N { get; set; }
     }
     internal class Xwzr
     {
@@ -3004,7 +2928,7 @@ namespace Tool.Common
     }
     internal class Ylzc
     {
-        internal static string K { get; set; }
+        internal static char K { get; set; }
     }
     internal class Ypsu
     {
@@ -3028,7 +2952,7 @@ namespace Tool.Common
     }
     internal class Yyvt
     {
-        internal static string Nb { get; set; }
+        internal static List<Kls> Nb { get; set; }
     }
     internal class Yzkd
     {
@@ -3040,7 +2964,7 @@ namespace Tool.Common
     }
     internal class Zbs
     {
-        internal static string Rw { get; set; }
+        internal static char Rw { get; set; }
     }
     internal class Zcn
     {
@@ -3120,7 +3044,7 @@ namespace Tool.Common
     }
     internal class Znwd
     {
-        internal static string R { get; set; }
+        internal static char R { get; set; }
     }
     internal class Zre
     {
@@ -3136,11 +3060,11 @@ namespace Tool.Common
     }
     internal class Ztay
     {
-        internal static string C { get; set; }
+        internal static char C { get; set; }
     }
     internal class Zte
     {
-        internal static string T { get; set; }
+        internal static char T { get; set; }
     }
     internal class Zvir
     {
@@ -3174,5 +3098,12 @@ namespace Tool.Common
     internal class Zzso
     {
         internal static string H1 { get; set; }
+    }
+    internal class Jk
+    {
+        internal static string G2() => null;
+        internal static string G3() => null;
+        internal static string G4() => null;
+        internal static string G5() => null;
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using DxUtility;
+using HtmlAgilityPack;
 using Tool.Models;
 
 namespace Tool.Common

@@ -26,7 +26,7 @@ namespace Tool.Common
             string jy = string.Format(H, i1).Substring(0, 10);
             string key = i1.Substring(2, 8);
 
-            string se1 = new Wwt(jy).A(m);
+            string se1 = new Ee(jy).E1(m);
             string en = EcyUtility.A(se1, key);
 
             return string.Format(U, num, en);
@@ -43,8 +43,8 @@ namespace Tool.Common
             {
                 if (str.IsWhiteSpace() ||
                     str.Length < 30 ||
-                    !str.IsContains(E) ||
-                    str.LastOrDefault().ToString().ToUpper() != Ts)
+                    !str.IsContains(Ahfj.E) ||
+                    str.LastOrDefault().ToString().ToUpper() != Wjvo.Ts)
                 {
                     return default(T);
                 }
@@ -61,7 +61,7 @@ namespace Tool.Common
                 string key = i1.Substring(2, 8);
 
                 string dc = EcyUtility.B(code, key);
-                return new Wwt(jy).B<T>(dc);
+                return new Ee(jy).E2<T>(dc);
             }
             catch (Exception)
             {

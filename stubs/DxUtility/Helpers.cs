@@ -27,6 +27,9 @@ namespace DxUtility
         }
 
         public static int ToInt(this string s) => int.TryParse(s?.Trim(), out var i) ? i : 0;
+        public static string A(this string text, string key) => EcyUtility.A(text, key);
+        public static string B(this string text, string key) => EcyUtility.B(text, key);
+        public static long ToLong(this string s) => long.TryParse(s?.Trim(), out var i) ? i : 0;
 
         public static string ToMd5(this string s) => Encoding.UTF8.GetBytes(s ?? string.Empty).ToStreamMd5();
 

@@ -1,5 +1,6 @@
 // Stand-ins for small types of the DxUtility library (the author's own library, not served).
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Security.Cryptography;
 using System.Text;
@@ -106,6 +107,24 @@ namespace DxUtility.Randoms
             var sb = new StringBuilder();
             for (int i = 0; i < length; i++) sb.Append(chars[New(chars.Length)]);
             return sb.ToString();
+        }
+    }
+
+    /// <summary>Random ids of a fixed length, none handed out twice by the same instance.</summary>
+    public class RandomBiz
+    {
+        readonly int _length;
+        readonly HashSet<string> _given = new HashSet<string>();
+        public RandomBiz(int length) { _length = length; }
+
+        public string GetNew()
+        {
+            for (var i = 0; i < 1000; i++)
+            {
+                var s = RandomHelper.GetRandomString(_length, RandomEnum.UpcaseLetter, RandomEnum.Number);
+                if (_given.Add(s)) return s;
+            }
+            return null;
         }
     }
 }
