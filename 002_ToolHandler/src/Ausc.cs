@@ -2,7 +2,6 @@ using HtmlAgilityPack;
 using LiteDB;
 using DxUtility;
 using RestSharp;
-using DxRestSharp;
 using Newtonsoft.Json;
 using System.Net.Http.Headers;
 

@@ -1,4 +1,3 @@
-using DxRestSharp;
 using RestSharp;
 using HtmlAgilityPack;
 using System.Security.Cryptography;

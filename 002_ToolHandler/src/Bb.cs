@@ -1,6 +1,5 @@
 using System.Security.Cryptography;
 using RestSharp;
-using DxRestSharp;
 using DxUtility;
 
 namespace Tool.Handler

@@ -6,7 +6,6 @@ using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using System.Timers;
 using Tool.Handler;
-using DxRestSharp;
 using DxUtility;
 
 namespace Tool.Handler

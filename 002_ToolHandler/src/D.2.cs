@@ -2,7 +2,6 @@ using RestSharp;
 using HtmlAgilityPack;
 using Newtonsoft.Json.Linq;
 using LiteDB;
-using DxRestSharp;
 using System.Timers;
 using Newtonsoft.Json;
 using DxUtility;

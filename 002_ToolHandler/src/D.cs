@@ -1,7 +1,6 @@
 using System.Timers;
 using HtmlAgilityPack;
 using Tool.Handler;
-using DxRestSharp;
 using LiteDB;
 using Microsoft.Win32;
 using Newtonsoft.Json;

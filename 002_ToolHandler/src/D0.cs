@@ -1,5 +1,4 @@
 using HtmlAgilityPack;
-using DxRestSharp;
 using Microsoft.Win32;
 using DxUtility;
 

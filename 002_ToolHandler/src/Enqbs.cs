@@ -1,5 +1,4 @@
 using DxUtility;
-using DxRestSharp;
 using HtmlAgilityPack;
 using LiteDB;
 

@@ -1,6 +1,5 @@
 using LiteDB;
 using RestSharp;
-using DxRestSharp;
 using HtmlAgilityPack;
 using Newtonsoft.Json;
 using DxUtility;

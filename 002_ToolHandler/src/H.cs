@@ -1,4 +1,3 @@
-using DxRestSharp;
 using HtmlAgilityPack;
 using LiteDB;
 using System.Collections.Concurrent;

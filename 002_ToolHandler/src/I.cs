@@ -6,7 +6,6 @@ using LiteDB;
 using Microsoft.Win32;
 using System.Timers;
 using Microsoft.VisualBasic;
-using DxRestSharp;
 using DxUtility;
 
 namespace Tool.Handler

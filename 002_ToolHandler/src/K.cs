@@ -1,4 +1,3 @@
-using DxRestSharp;
 using DxUtility;
 
 namespace Tool.Handler

@@ -3,7 +3,6 @@ using LiteDB;
 using Tool.Handler;
 using Newtonsoft.Json;
 using RestSharp;
-using DxRestSharp;
 using Newtonsoft.Json.Linq;
 using System.Timers;
 using DxUtility;

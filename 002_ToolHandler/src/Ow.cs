@@ -1,4 +1,3 @@
-using DxRestSharp;
 using LiteDB;
 using RestSharp;
 using HtmlAgilityPack;

@@ -1,6 +1,5 @@
 using HtmlAgilityPack;
 using LiteDB;
-using DxRestSharp;
 using Newtonsoft.Json.Linq;
 using RestSharp;
 using DxUtility;

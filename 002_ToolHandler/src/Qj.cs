@@ -3,7 +3,6 @@ using Newtonsoft.Json;
 using LiteDB;
 using System.Security.Cryptography;
 using Tool.Handler;
-using DxRestSharp;
 using DxUtility;
 
 namespace Tool.Handler

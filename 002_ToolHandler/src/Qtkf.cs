@@ -1,5 +1,4 @@
 using DxUtility;
-using DxRestSharp;
 using RestSharp;
 using HtmlAgilityPack;
 using Newtonsoft.Json;

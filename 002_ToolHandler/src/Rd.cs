@@ -2,7 +2,6 @@ using HtmlAgilityPack;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using LiteDB;
-using DxRestSharp;
 using RestSharp;
 using System.Runtime.CompilerServices;
 using DxUtility;

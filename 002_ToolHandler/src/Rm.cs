@@ -1,4 +1,3 @@
-using DxRestSharp;
 using Newtonsoft.Json;
 using System.Web;
 using LiteDB;

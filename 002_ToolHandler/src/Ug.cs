@@ -1,5 +1,4 @@
 using RestSharp;
-using DxRestSharp;
 using LiteDB;
 using HtmlAgilityPack;
 using Newtonsoft.Json;

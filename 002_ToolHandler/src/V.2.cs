@@ -1,4 +1,3 @@
-using DxRestSharp;
 using HtmlAgilityPack;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

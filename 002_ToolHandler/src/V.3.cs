@@ -1,5 +1,4 @@
 using RestSharp;
-using DxRestSharp;
 using LiteDB;
 using Microsoft.VisualBasic;
 using DxUtility;

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using DxRestSharp;
 using HtmlAgilityPack;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Serialization;

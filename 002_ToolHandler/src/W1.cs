@@ -3,7 +3,6 @@ using LiteDB;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Collections.Concurrent;
-using DxRestSharp;
 using DxUtility;
 
 namespace Tool.Handler

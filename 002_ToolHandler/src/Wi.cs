@@ -1,5 +1,4 @@
 using System.Timers;
-using DxRestSharp;
 using HtmlAgilityPack;
 using LiteDB;
 using Newtonsoft.Json;

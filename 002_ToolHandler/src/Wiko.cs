@@ -1,4 +1,3 @@
-using DxRestSharp;
 using HtmlAgilityPack;
 using Microsoft.Win32;
 using Newtonsoft.Json;

@@ -1,4 +1,3 @@
-using DxRestSharp;
 using RestSharp;
 using LiteDB;
 using System.Timers;

@@ -1,7 +1,6 @@
 using LiteDB;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using DxRestSharp;
 using HtmlAgilityPack;
 using Newtonsoft.Json.Serialization;
 using DxUtility;

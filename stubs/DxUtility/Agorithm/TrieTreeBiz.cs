@@ -45,6 +45,7 @@ namespace DxUtility.Agorithm
 
         char Fold(char c) => ignoreCase ? char.ToLowerInvariant(c) : c;
 
+        /// <summary>The longest key at each place, hits not overlapping, the last hit first so that a caller may replace them in order.</summary>
         public List<PositionKeywordModel<T>> GetPosition(string text)
         {
             var list = new List<PositionKeywordModel<T>>();
@@ -52,11 +53,16 @@ namespace DxUtility.Agorithm
             for (int i = 0; i < text.Length; i++)
             {
                 var n = root;
+                Node hit = null;
                 for (int j = i; j < text.Length && n.Next.TryGetValue(Fold(text[j]), out n); j++)
                 {
-                    if (n.End) list.Add(new PositionKeywordModel<T> { Position = i, Keyword = n.Keyword, Obj = n.Obj });
+                    if (n.End) hit = n;
                 }
+                if (hit == null) continue;
+                list.Add(new PositionKeywordModel<T> { Position = i, Keyword = text.Substring(i, hit.Keyword.Length), Obj = hit.Obj });
+                i += hit.Keyword.Length - 1;
             }
+            list.Reverse();
             return list;
         }
     }

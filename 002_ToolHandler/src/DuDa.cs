@@ -1,0 +1,69 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using LiteDB;
+using Tool.Models;
+
+namespace Tool.Handler
+{
+    /// <summary>
+    /// 采集结果库（数据文件夹中的 LiteDB 文件，每种记录一张表）
+    /// </summary>
+    internal class DuDa
+    {
+        private string Path { get; }
+
+        internal DuDa() : this(Gv.Dr)
+        {
+        }
+
+        internal DuDa(string dir)
+        {
+            Path = System.IO.Path.Combine(dir ?? Directory.GetCurrentDirectory(), nameof(DuDa) + ".db");
+        }
+
+        internal List<T> GetList<T>()
+        {
+            if (!File.Exists(Path))
+            {
+                return new List<T>();
+            }
+            using (var db = new LiteDatabase(Path))
+            {
+                return db.GetCollection<T>().FindAll().ToList();
+            }
+        }
+
+        internal void InsertBulk<T>(List<T> list)
+        {
+            if (list == null || list.Count == 0)
+            {
+                return;
+            }
+            Directory.CreateDirectory(System.IO.Path.GetDirectoryName(Path));
+            using (var db = new LiteDatabase(Path))
+            {
+                db.GetCollection<T>().InsertBulk(list);
+            }
+        }
+    }
+
+    internal class DuDa6 : DuDa
+    {
+        internal List<D6> GetListD6() => GetList<D6>();
+    }
+
+    internal class DuDa16 : DuDa
+    {
+        internal List<D16> GetListD16() => GetList<D16>();
+
+        internal void InsertBulkD16(List<D16> list) => InsertBulk(list);
+    }
+
+    internal class DuDa17 : DuDa
+    {
+        internal List<D17> GetListD17() => GetList<D17>();
+
+        internal void InsertBulkD17(List<D17> list) => InsertBulk(list);
+    }
+}
