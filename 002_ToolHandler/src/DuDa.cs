@@ -34,6 +34,18 @@ namespace Tool.Handler
             }
         }
 
+        internal void Update<T>(List<T> list)
+        {
+            if (list == null || list.Count == 0)
+            {
+                return;
+            }
+            using (var db = new LiteDatabase(Path))
+            {
+                db.GetCollection<T>().Update(list);
+            }
+        }
+
         internal void InsertBulk<T>(List<T> list)
         {
             if (list == null || list.Count == 0)

@@ -94,11 +94,11 @@ namespace Tool.Handler
 
             string filepath, filename;
 
-            Brr.Gpnbu(url, out filepath, out filename, defaultName, te, item.FileHeaderName, fe, asValue, iwv, item.Qy, pm);
+            UrlFilePathResolver.Resolve(url, out filepath, out filename, defaultName, te, item.FileHeaderName, fe, asValue, iwv, item.Qy, pm);
 
             if (te == 3)
             {
-                // Script items may take their folder from the referring script; the name from Brr
+                // Script items may take their folder from the referring script; the name from Resolve
                 // is kept.
                 D11 jsItem = item as D11;
                 if (jsItem != null && jsItem.IcJp)
@@ -114,9 +114,9 @@ namespace Tool.Handler
 
 
             string dir = Ind.Sd;
-            // When Ppswt.C succeeds it replaces both path and name; otherwise the sanitized values
+            // When TrySplit succeeds it replaces both path and name; otherwise the sanitized values
             // stand.
-            if (Ppswt.C(string.Format(Lzaek.Yc, item.FilePath, item.FileName, item.FileExtensionName), dir, out string filepath2, out string filename2))
+            if (PageFileSplitter.TrySplit(string.Format(Lzaek.Yc, item.FilePath, item.FileName, item.FileExtensionName), dir, out string filepath2, out string filename2))
             {
                 item.FilePath = filepath2;
                 item.FileName = filename2;

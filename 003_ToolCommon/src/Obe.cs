@@ -110,6 +110,11 @@ namespace Tool.Common
         internal static T Clone<T>(T m) => m.Tos().Tod<T>();
 
         /// <summary>
+        /// 已取消
+        /// </summary>
+        internal static bool Cc(this Cts c) => c?.M?.IsCancellationRequested ?? false;
+
+        /// <summary>
         /// 报告操作日志
         /// </summary>
         internal static void Msg(this Rpt rpt, string msg) => rpt?.Rt?.Invoke(new D22 { Type = 2, Message = msg });

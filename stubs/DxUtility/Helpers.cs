@@ -29,6 +29,14 @@ namespace DxUtility
         public static int ToInt(this string s) => int.TryParse(s?.Trim(), out var i) ? i : 0;
         public static string A(this string text, string key) => EcyUtility.A(text, key);
         public static string B(this string text, string key) => EcyUtility.B(text, key);
+        /// <summary>Items of a whose key is not the key of any item of b.</summary>
+        public static IEnumerable<T> Except<T, T2, K>(this IEnumerable<T> a, IEnumerable<T2> b, Func<T, K> ka, Func<T2, K> kb)
+        {
+            var keys = new HashSet<K>(b.Select(kb));
+            return a.Where(p => !keys.Contains(ka(p)));
+        }
+        /// <summary>Removes the characters a file name can't hold.</summary>
+        public static string Rsc(this string s) => s == null ? null : new string(s.Where(c => Array.IndexOf(System.IO.Path.GetInvalidFileNameChars(), c) < 0 && c != '\\' && c != '/').ToArray());
         public static long ToLong(this string s) => long.TryParse(s?.Trim(), out var i) ? i : 0;
 
         public static string ToMd5(this string s) => Encoding.UTF8.GetBytes(s ?? string.Empty).ToStreamMd5();

@@ -27,11 +27,13 @@ namespace DxUtility
 
         static readonly Dictionary<Key, object> Store = new Dictionary<Key, object>();
 
-        public static string T(this int[] a, int b, int c) => null;
-        public static int[] Tx(this int[] a, int b, int c) => null;
-        public static long T(this int[] a, int b, int c, bool d) => 0;
-        public static object T(this int[] a, int b, int c, int d) => null;
-        public static long T(this string a, string b, string c) => 0;
+        // Plain static forms, for callers that import ObjectExt with using static; the extension
+        // forms are in ObjectExtForms.
+        public static string T(int[] a, int b, int c) => null;
+        public static int[] Tx(int[] a, int b, int c) => null;
+        public static long T(int[] a, int b, int c, bool d) => 0;
+        public static object T(int[] a, int b, int c, int d) => null;
+        public static long T(string a, string b, string c) => 0;
         public static int[] Dp(int[] a, int b) => null;
 
         public static void T(int[] a, int[] b, object value, bool d)
@@ -56,5 +58,14 @@ namespace DxUtility
 
         /// <summary>Reads a member by hidden name: it can't be resolved, so nothing is found.</summary>
         public static object T(object target, int[] a, int[] b) => null;
+    }
+
+    public static class ObjectExtForms
+    {
+        public static string T(this int[] a, int b, int c) => ObjectExt.T(a, b, c);
+        public static int[] Tx(this int[] a, int b, int c) => ObjectExt.Tx(a, b, c);
+        public static long T(this int[] a, int b, int c, bool d) => ObjectExt.T(a, b, c, d);
+        public static object T(this int[] a, int b, int c, int d) => ObjectExt.T(a, b, c, d);
+        public static long T(this string a, string b, string c) => ObjectExt.T(a, b, c);
     }
 }
