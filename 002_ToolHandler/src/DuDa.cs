@@ -11,16 +11,21 @@ namespace Tool.Handler
     /// </summary>
     internal class DuDa
     {
-        private string Path { get; }
+        private readonly string dir;
 
-        internal DuDa() : this(Gv.Dr)
+        /// <summary>
+        /// 当前数据文件夹（每次使用时读 Gv.Dr，静态保存的实例也跟着切换）
+        /// </summary>
+        internal DuDa() : this(null)
         {
         }
 
         internal DuDa(string dir)
         {
-            Path = System.IO.Path.Combine(dir ?? Directory.GetCurrentDirectory(), nameof(DuDa) + ".db");
+            this.dir = dir;
         }
+
+        private string Path => System.IO.Path.Combine(dir ?? Gv.Dr ?? Directory.GetCurrentDirectory(), nameof(DuDa) + ".db");
 
         internal List<T> GetList<T>()
         {

@@ -184,6 +184,7 @@ namespace Tool.Handler
                         item.FileName = filename + i.ToString();  //避免目录重复
                         i++;
                     }
+                    pm.Ds.Add(string.Format(Bthns.G, item.FilePath, item.FileName, item.FileExtensionName));
                 }
             }, cts.M);
 

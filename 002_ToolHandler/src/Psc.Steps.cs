@@ -135,12 +135,20 @@ namespace Tool.Handler
                 if (src == null || !p.FileName.HasValue())
                     continue;
                 var html = File.ReadAllText(src);
-                if (Lqu.B(html, p.ObjectUrl, data.Dict.A8ObjectUrl, out var ns))
+                var rw = Lqu.B(html, p.ObjectUrl, data.Dict.A8ObjectUrl, out var ns);
+                if (rw)
                     html = ns;
                 if (Lqu.C(html, p.ObjectUrl, data.Dict.A11ObjectUrl, out ns))
+                {
                     html = ns;
+                    rw = true;
+                }
                 var dst = Dst(p);
-                File.WriteAllText(dst, html, Encoding.UTF8);
+                // 没有改写的文件原样复制（不是页面的记录也在这个列表里）
+                if (rw)
+                    File.WriteAllText(dst, html, Encoding.UTF8);
+                else
+                    File.Copy(src, dst, true);
                 rpt.Rt?.Invoke(new D22 { Type = 1, Message = dst });
             }
         });

@@ -250,6 +250,7 @@ namespace System
 
     internal class G
     {
-        internal static List<string> A5() => null;
+        internal static List<string> A5() => L;
+        internal static List<string> L { get; set; }
     }
 }

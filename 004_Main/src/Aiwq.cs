@@ -2,7 +2,7 @@ namespace Main
 {
     internal class Aiwq
     {
-        internal static bool A(Tnlh f, string u)
+        internal static bool A(Form_Main f, string u)
         {
             // Ardj.B is always called before Cds.Ps, in this order.
             Ardj.B(f, u);

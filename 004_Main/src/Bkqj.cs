@@ -6,8 +6,8 @@ namespace Main
 {
     internal class Bkqj
     {
-        Tnlh A { get; set; }
-        internal Bkqj(Tnlh form)
+        Form_Main A { get; set; }
+        internal Bkqj(Form_Main form)
         {
             A = form;
         }

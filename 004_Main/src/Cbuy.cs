@@ -4,7 +4,7 @@ using Microsoft.Web.WebView2.WinForms;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using static Oen;
+using static Main.Oen;
 using static Tool.Common.Obe;
 using static Tool.Common.Ro;
 using static Tool.Common.Ss;

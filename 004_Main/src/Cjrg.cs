@@ -10,7 +10,7 @@ namespace Main
         /// </summary>
         /// <param name="form"></param>
         /// <returns></returns>
-        internal static bool A(Tnlh form)
+        internal static bool A(Form_Main form)
         {
             var rs = Fqvp.S;
             if (rs != null)

@@ -9,7 +9,7 @@ namespace Main;
 
 class Divi
 {
-    internal static bool A(MainForm a)
+    internal static bool A(Form_Main a)
     {
         // Returns early, leaving Geoy.Xm unchanged, when Fcqq.E8 is false.
         if (!Fcqq.E8)

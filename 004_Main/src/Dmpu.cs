@@ -9,7 +9,7 @@ namespace Main
 {
     internal class Dmpu
     {
-        internal static async Task<bool> A(Tnlh form)
+        internal static async Task<bool> A(Form_Main form)
         {
             ToolStripStatusLabel label = Orou.Qr(form);
             // A first reading runs at once. If it fails, the label is hidden and no timer is

@@ -7,9 +7,9 @@ namespace Main
     {
         internal static bool A(object target)
         {
-            // Only a Tnlh gets these wiring steps, in this fixed order. Any other target is
+            // Only a Form_Main gets these wiring steps, in this fixed order. Any other target is
             // ignored and true is still returned.
-            if (target is Tnlh form)
+            if (target is Form_Main form)
             {
                 Yfbi.N();
                 Nmpx.G9(target);
@@ -29,7 +29,7 @@ namespace Main
             }
             return true;
         }
-        static void B(Tnlh form)
+        static void B(Form_Main form)
         {
             Obe.Wt(Ohjj.X, null);
             Paj.Ua(form);

@@ -5,7 +5,7 @@ namespace Main
 {
     internal class Fiqp
     {
-        internal static object A(Tnlh mainForm)
+        internal static object A(Form_Main mainForm)
         {
             // When Yaeh.B() is false, the dialog is 800 wide, 40 shorter than the main form, and
             // placed 15 lower.

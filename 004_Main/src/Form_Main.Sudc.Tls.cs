@@ -1,5 +1,4 @@
 using System.Drawing;
-using GALBETEC.Properties;
 
 namespace Main
 {

@@ -8,7 +8,7 @@ namespace Main;
 
 class Fuem
 {
-    internal static bool A(MainForm a)
+    internal static bool A(Form_Main a)
     {
         // Replaces Geoy.Xm with only these three entries.
         Geoy.Xm = new List<Hyge>()

@@ -7,7 +7,7 @@ namespace Main
 {
     internal class Gebi
     {
-        internal static bool A(Tnlh form)
+        internal static bool A(Form_Main form)
         {
             var kps = new Dictionary<ToolStripItem, string>();
             // Dictionary.Add throws on a duplicate key, so these four items must be distinct. The

@@ -5,7 +5,7 @@ namespace Main
 {
     internal class Gtai
     {
-        internal static bool A(Tnlh form)
+        internal static bool A(Form_Main form)
         {
             if (Izh.Z9(form) is ToolStripMenuItem mi1)
             {

@@ -4,7 +4,7 @@ namespace Main
 {
     internal class Gtxr
     {
-        internal static void Op(Tnlh form)
+        internal static void Op(Form_Main form)
         {
             // Only a minimized window is restored. A normal or maximized window is left unchanged.
             if (form.WindowState != FormWindowState.Minimized)

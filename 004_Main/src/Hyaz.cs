@@ -2,7 +2,7 @@ namespace Main
 {
     internal class Hyaz
     {
-        internal static bool A(Tnlh form)
+        internal static bool A(Form_Main form)
         {
             // Moving the mouse over the form activates it.
             form.MouseEnter += (s, e) =>

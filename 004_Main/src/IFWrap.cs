@@ -94,87 +94,87 @@ namespace Main
         /// The explicit object cast means overload resolution sees the argument only as object. It
         /// then picks the T overload whose first parameter is object.
         /// </summary>
-        internal static object S6(Tnlh a) { return ObjectExt.T((object)a, Amcy.B, Uxbv.D); }
+        internal static object S6(Form_Main a) { return ObjectExt.T((object)a, Amcy.B, Uxbv.D); }
     }
     internal class Ebv
     {
-        internal static object Q(Tnlh a) { return ObjectExt.T((object)a, Wafb.M8, Cmq.Oh); }
+        internal static object Q(Form_Main a) { return ObjectExt.T((object)a, Wafb.M8, Cmq.Oh); }
     }
     internal class Snjx
     {
-        internal static object Z0(Tnlh a) { return ObjectExt.T((object)a, Jej.Zr, Ahq.G); }
+        internal static object Z0(Form_Main a) { return ObjectExt.T((object)a, Jej.Zr, Ahq.G); }
     }
     internal class Wzuz
     {
-        internal static object D(Tnlh a) { return ObjectExt.T((object)a, Uts.D, Ryo.V); }
+        internal static object D(Form_Main a) { return ObjectExt.T((object)a, Uts.D, Ryo.V); }
     }
     internal class Oew
     {
-        internal static object M(Tnlh a) { return ObjectExt.T((object)a, Nuzw.Ez, Ihcz.B); }
+        internal static object M(Form_Main a) { return ObjectExt.T((object)a, Nuzw.Ez, Ihcz.B); }
     }
     internal class Hsd
     {
-        internal static object Iy(Tnlh a) { return ObjectExt.T((object)a, Xtii.Y, Lxxh.J); }
+        internal static object Iy(Form_Main a) { return ObjectExt.T((object)a, Xtii.Y, Lxxh.J); }
     }
     internal class Ncce
     {
-        internal static object J(Tnlh a) { return ObjectExt.T((object)a, Elp.Ps, Clxo.Xn); }
+        internal static object J(Form_Main a) { return ObjectExt.T((object)a, Elp.Ps, Clxo.Xn); }
     }
     internal class Zla
     {
-        internal static object B6(Tnlh a) { return ObjectExt.T((object)a, Paut.C5, Myi.N); }
+        internal static object B6(Form_Main a) { return ObjectExt.T((object)a, Paut.C5, Myi.N); }
     }
     internal class Mbaz
     {
-        internal static object Ru(Tnlh a) { return ObjectExt.T((object)a, Wsmo.I, Armq.Sd); }
+        internal static object Ru(Form_Main a) { return ObjectExt.T((object)a, Wsmo.I, Armq.Sd); }
     }
     internal class Fbg
     {
-        internal static object H(Tnlh a) { return ObjectExt.T((object)a, Lqopd.A8, Cavm.D4); }
+        internal static object H(Form_Main a) { return ObjectExt.T((object)a, Lqopd.A8, Cavm.D4); }
     }
     internal class Khquj
     {
-        internal static object Ug(Tnlh a) { return ObjectExt.T((object)a, Ymgpt.Uh, Ltn.Q9); }
+        internal static object Ug(Form_Main a) { return ObjectExt.T((object)a, Ymgpt.Uh, Ltn.Q9); }
     }
     internal class Mmpf
     {
-        internal static object H(Tnlh a) { return ObjectExt.T((object)a, Leva.Ur, Ozqo.Jg); }
+        internal static object H(Form_Main a) { return ObjectExt.T((object)a, Leva.Ur, Ozqo.Jg); }
     }
     internal class Ihy
     {
-        internal static object T(Tnlh a) { return ObjectExt.T((object)a, Tzur.I, Ahm.Ui); }
+        internal static object T(Form_Main a) { return ObjectExt.T((object)a, Tzur.I, Ahm.Ui); }
     }
     internal class Rllp
     {
-        internal static object K(Tnlh a) { return ObjectExt.T((object)a, Lcyl.Ad, Xjh.G); }
+        internal static object K(Form_Main a) { return ObjectExt.T((object)a, Lcyl.Ad, Xjh.G); }
     }
     internal class Ojaw
     {
-        internal static object W(Tnlh a) { return ObjectExt.T((object)a, Xgmjb.Zh, Wty.Vb); }
+        internal static object W(Form_Main a) { return ObjectExt.T((object)a, Xgmjb.Zh, Wty.Vb); }
     }
     internal class Zxo
     {
-        internal static object G(Tnlh a) { return ObjectExt.T((object)a, Vhxy.Z, Ilbp.E); }
+        internal static object G(Form_Main a) { return ObjectExt.T((object)a, Vhxy.Z, Ilbp.E); }
     }
     internal class Tln
     {
-        internal static object Jp(Tnlh a) { return ObjectExt.T((object)a, Qgj.U, Mdw.S); }
+        internal static object Jp(Form_Main a) { return ObjectExt.T((object)a, Qgj.U, Mdw.S); }
     }
     internal class Gctw
     {
-        internal static object Q(Tnlh a) { return ObjectExt.T((object)a, Tvzt.I, Kdfu.L); }
+        internal static object Q(Form_Main a) { return ObjectExt.T((object)a, Tvzt.I, Kdfu.L); }
     }
     internal class Rsuj
     {
-        internal static object Qd(Tnlh a) { return ObjectExt.T((object)a, Lag.O8, Wql.Z); }
+        internal static object Qd(Form_Main a) { return ObjectExt.T((object)a, Lag.O8, Wql.Z); }
     }
     internal class Zfk
     {
-        internal static object F(Tnlh a) { return ObjectExt.T((object)a, Cuy.C8, Zyt.Fj); }
+        internal static object F(Form_Main a) { return ObjectExt.T((object)a, Cuy.C8, Zyt.Fj); }
     }
     internal class Wvsn
     {
-        internal static object M(Tnlh a) { return ObjectExt.T((object)a, Zwjn.R, Bsrr.A); }
+        internal static object M(Form_Main a) { return ObjectExt.T((object)a, Zwjn.R, Bsrr.A); }
     }
     internal class Cmxe
     {
@@ -263,7 +263,7 @@ namespace Main
     }
     internal class Zbpb
     {
-        internal static object Eg(Tnlh a) { return ObjectExt.T((object)a, Vqu.Rf, Yltq.E1); }
+        internal static object Eg(Form_Main a) { return ObjectExt.T((object)a, Vqu.Rf, Yltq.E1); }
     }
     internal class Abate
     {
@@ -312,15 +312,15 @@ namespace Main
         /// The "as" cast gives null both when the call returns null and when it returns a
         /// non-ToolStripItem, so callers must null-check before touching the item.
         /// </summary>
-        internal static ToolStripItem L(Tnlh a) { return ObjectExt.T((object)a, Cbt.F0, Shqf.Yv) as ToolStripItem; }
+        internal static ToolStripItem L(Form_Main a) { return ObjectExt.T((object)a, Cbt.F0, Shqf.Yv) as ToolStripItem; }
     }
     internal class Kvim
     {
-        internal static ToolStripItem L(Tnlh a) { return ObjectExt.T((object)a, Oprw.P, Tquz.U) as ToolStripItem; }
+        internal static ToolStripItem L(Form_Main a) { return ObjectExt.T((object)a, Oprw.P, Tquz.U) as ToolStripItem; }
     }
     internal class Clyt
     {
-        internal static bool G(Tnlh a) { return ObjectExt.T2(Wyiv.A, Agae.A, new object[] { a }) is bool result && result; }
+        internal static bool G(Form_Main a) { return ObjectExt.T2(Wyiv.A, Agae.A, new object[] { a }) is bool result && result; }
     }
     internal class Bhorw
     {
@@ -332,19 +332,19 @@ namespace Main
     }
     internal class Nuon
     {
-        internal static ToolStripItem A(Tnlh a) { return ObjectExt.T((object)a, Vserc.I, Vzneq.Fv) as ToolStripItem; }
+        internal static ToolStripItem A(Form_Main a) { return ObjectExt.T((object)a, Vserc.I, Vzneq.Fv) as ToolStripItem; }
     }
     internal class Kvbj
     {
-        internal static bool X6(Tnlh a) { return ObjectExt.T2(Tpj.H, Ackf.I, new object[] { a }) is bool result && result; }
+        internal static bool X6(Form_Main a) { return ObjectExt.T2(Tpj.H, Ackf.I, new object[] { a }) is bool result && result; }
     }
     internal class Zkfuo
     {
-        internal static bool Mj(Tnlh a) { return ObjectExt.T2(Ezkm.Js, Tku.Cw, new object[] { a }) is bool result && result; }
+        internal static bool Mj(Form_Main a) { return ObjectExt.T2(Ezkm.Js, Tku.Cw, new object[] { a }) is bool result && result; }
     }
     internal class Xqap
     {
-        internal static bool Kc(Tnlh a) { return ObjectExt.T2(Hhps.Fs, Xgy.I9, new object[] { a }) is bool result && result; }
+        internal static bool Kc(Form_Main a) { return ObjectExt.T2(Hhps.Fs, Xgy.I9, new object[] { a }) is bool result && result; }
     }
     internal class Yay
     {
@@ -392,7 +392,7 @@ namespace Main
     }
     internal class Lvvns
     {
-        internal static object H(Tnlh a) { return ObjectExt.T((object)a, Zmmi.Mo, Bpzq.Nj); }
+        internal static object H(Form_Main a) { return ObjectExt.T((object)a, Zmmi.Mo, Bpzq.Nj); }
     }
     internal class Akzr
     {
@@ -456,31 +456,31 @@ namespace Main
     }
     internal class Kmdth
     {
-        internal static bool En(Tnlh a) { return ObjectExt.T2(Mtr.I6, Unsdw.I, new object[] { a }) is bool result && result; }
+        internal static bool En(Form_Main a) { return ObjectExt.T2(Mtr.I6, Unsdw.I, new object[] { a }) is bool result && result; }
     }
     internal class Bmhj
     {
-        internal static bool Sq(Tnlh a) { return ObjectExt.T2(Fqzjb.Cb, Nlkk.Ry, new object[] { a }) is bool result && result; }
+        internal static bool Sq(Form_Main a) { return ObjectExt.T2(Fqzjb.Cb, Nlkk.Ry, new object[] { a }) is bool result && result; }
     }
     internal class Wkig
     {
-        internal static bool Z5(Tnlh a) { return ObjectExt.T2(Rokj.T, Nfto.C, new object[] { a }) is bool result && result; }
+        internal static bool Z5(Form_Main a) { return ObjectExt.T2(Rokj.T, Nfto.C, new object[] { a }) is bool result && result; }
     }
     internal class Emr
     {
-        internal static bool Y(Tnlh a) { return ObjectExt.T2(Hthld.O, Xfjz.Ks, new object[] { a }) is bool result && result; }
+        internal static bool Y(Form_Main a) { return ObjectExt.T2(Hthld.O, Xfjz.Ks, new object[] { a }) is bool result && result; }
     }
     internal class Frsd
     {
-        internal static bool W(Tnlh a) { return ObjectExt.T2(Antr.Zi, Yabi.T, new object[] { a }) is bool result && result; }
+        internal static bool W(Form_Main a) { return ObjectExt.T2(Antr.Zi, Yabi.T, new object[] { a }) is bool result && result; }
     }
     internal class Rne
     {
-        internal static bool Ju(Tnlh a) { return ObjectExt.T2(Tifp.L, Irjo.Vh, new object[] { a }) is bool result && result; }
+        internal static bool Ju(Form_Main a) { return ObjectExt.T2(Tifp.L, Irjo.Vh, new object[] { a }) is bool result && result; }
     }
     internal class Tqz
     {
-        internal static bool Ui(Tnlh a) { return ObjectExt.T2(Edhf.Y, Kdg.W6, new object[] { a }) is bool result && result; }
+        internal static bool Ui(Form_Main a) { return ObjectExt.T2(Edhf.Y, Kdg.W6, new object[] { a }) is bool result && result; }
     }
     internal class Ssyd
     {
@@ -492,11 +492,11 @@ namespace Main
     }
     internal class Znn
     {
-        internal static object G(Tnlh a) { return ObjectExt.T((object)a, Rfda.Ef, Nstd.Ha); }
+        internal static object G(Form_Main a) { return ObjectExt.T((object)a, Rfda.Ef, Nstd.Ha); }
     }
     internal class Dsnb
     {
-        internal static object L(Tnlh a) { return ObjectExt.T((object)a, Pzdig.Y, Rsed.I); }
+        internal static object L(Form_Main a) { return ObjectExt.T((object)a, Pzdig.Y, Rsed.I); }
     }
     internal class Zxdp
     {
@@ -509,7 +509,7 @@ namespace Main
         /// ToolStripItem, but it passes null through unchanged. Uqts, Kvim and Nuon use "as" and
         /// turn a wrong type into null as well.
         /// </summary>
-        internal static ToolStripItem S(Tnlh a) { return (ToolStripItem)ObjectExt.T((object)a, Bmar.U, Belxn.H); }
+        internal static ToolStripItem S(Form_Main a) { return (ToolStripItem)ObjectExt.T((object)a, Bmar.U, Belxn.H); }
     }
     internal class Gufs
     {
@@ -537,7 +537,7 @@ namespace Main
     }
     internal class Qwzs
     {
-        internal static bool Qg(Tnlh a) { return ObjectExt.T2(Ggpo.P, Nwkr.G, new object[] { a }) is bool result && result; }
+        internal static bool Qg(Form_Main a) { return ObjectExt.T2(Ggpo.P, Nwkr.G, new object[] { a }) is bool result && result; }
     }
     internal class Rcfrl
     {

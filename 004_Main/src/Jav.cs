@@ -12,7 +12,7 @@ namespace Main
         /// page when it closes; later ones show 1 second and open at once.
         /// </summary>
         private static bool? F { get; set; }
-        internal static bool A(Tnlh a)
+        internal static bool A(Form_Main a)
         {
             Nghml pt = new Nghml
             {
@@ -71,7 +71,7 @@ namespace Main
 
             return true;
         }
-        private static void T(Tnlh a, string tx)
+        private static void T(Form_Main a, string tx)
         {
             var urt = string.Format(Thv.Q, tx);
             if (F != null)

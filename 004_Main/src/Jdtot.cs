@@ -7,7 +7,7 @@ namespace Main
 {
     internal class Jdtot
     {
-        internal static bool A(Tnlh form)
+        internal static bool A(Form_Main form)
         {
             Action<bool, Ehwr> fun = (fill, uh) =>
             {

@@ -9,7 +9,7 @@ class Kxe
     /// <summary>
     /// Runs its three steps in order and always returns true.
     /// </summary>
-    internal static bool A(MainForm a)
+    internal static bool A(Form_Main a)
     {
         Obe.Wt(Gamt.H, null);
         Sea.S4(a);

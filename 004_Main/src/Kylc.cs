@@ -9,7 +9,7 @@ namespace Main;
 
 class Kylc
 {
-    internal static bool A(MainForm a)
+    internal static bool A(Form_Main a)
     {
         // When Ycgn.Bf is false, no handler is attached and the submenus stay empty.
         if (!Ycgn.Bf)
@@ -42,7 +42,7 @@ class Kylc
         return true;
     }
 
-    private static List<ToolStripItem> A4(MainForm a)
+    private static List<ToolStripItem> A4(Form_Main a)
     {
         return new List<ToolStripItem>
         {
@@ -50,7 +50,7 @@ class Kylc
         };
     }
 
-    private static List<ToolStripItem> A3(MainForm a)
+    private static List<ToolStripItem> A3(Form_Main a)
     {
         return new List<ToolStripItem>
         {
@@ -58,7 +58,7 @@ class Kylc
         };
     }
 
-    private static List<ToolStripItem> A2(MainForm a)
+    private static List<ToolStripItem> A2(Form_Main a)
     {
         return new List<ToolStripItem>
         {
@@ -66,7 +66,7 @@ class Kylc
         };
     }
 
-    private static List<ToolStripItem> A1(MainForm a)
+    private static List<ToolStripItem> A1(Form_Main a)
     {
         return new List<ToolStripItem>
         {

@@ -6,7 +6,7 @@ namespace Main
 {
     internal class Lzh
     {
-        internal static bool A(Tnlh form)
+        internal static bool A(Form_Main form)
         {
             // Does nothing unless Fvei.Gc is set.
             if (!Fvei.Gc)

@@ -11,7 +11,7 @@ namespace Main
         /// 自动决定显示窗口大小
         /// </summary>
         /// <param name="form"></param>
-        internal static async Task A(Tnlh form)
+        internal static async Task A(Form_Main form)
         {
             Rectangle rt = Screen.PrimaryScreen.WorkingArea;
             // The compact layout is used when the working area is under 1024 wide or under 728
@@ -26,7 +26,7 @@ namespace Main
     internal class Ogol
     {
 
-        internal static async Task A(Tnlh form)
+        internal static async Task A(Form_Main form)
         {
             // The compact layout makes the panel scroll and shows toolbar items as text only to
             // save width.

@@ -2,7 +2,7 @@ namespace Main
 {
     internal class Nwszv
     {
-        internal static bool A(Tnlh myForm)
+        internal static bool A(Form_Main myForm)
         {
             Nga.M3();
             Tool.Common.Sroel.Lb();

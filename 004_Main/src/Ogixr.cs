@@ -11,7 +11,7 @@ namespace Main
 {
     internal class Ogixr
     {
-        internal static void A(Tnlh a, TextBox tb, ListBox lb, Action<string> at)
+        internal static void A(Form_Main a, TextBox tb, ListBox lb, Action<string> at)
         {
             // The word table starts loading on a worker thread at once. The first keystroke awaits
             // it, and later ones reuse ds.

@@ -13,7 +13,7 @@ class Oyg
     /// If Bidr.S7 accepts the form, it runs three setups and stores a new GUID string in Fxkp.Jp.
     /// Otherwise only Qxcc.Pv runs. Always returns true.
     /// </summary>
-    internal static bool Gm(MainForm a)
+    internal static bool Gm(Form_Main a)
     {
         if (Bidr.S7(a))
         {

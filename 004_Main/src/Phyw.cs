@@ -17,7 +17,7 @@ namespace Main
         /// <param name="mainForm"></param>
         /// <param name="menu"></param>
         /// <returns></returns>
-        internal static bool Cm(Tnlh mainForm, Kve menu)
+        internal static bool Cm(Form_Main mainForm, Kve menu)
         {
             if (menu == null)
                 return false;

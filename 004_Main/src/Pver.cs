@@ -4,7 +4,7 @@ namespace Main
 {
     internal class Pver
     {
-        internal static bool A(Tnlh form)
+        internal static bool A(Form_Main form)
         {
             // Passes p with Nz.Rx and h with Nz.Cb to Oen.Tip.
             Oen.Tip(form.p,Nz.Rx);

@@ -4,7 +4,7 @@ namespace Main;
 
 class Pyyj
 {
-    internal static bool A(MainForm a)
+    internal static bool A(Form_Main a)
     {
         Control panel = Hmwa.O(a);
 

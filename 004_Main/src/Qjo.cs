@@ -6,7 +6,7 @@ namespace Main
 {
     internal class Qjo
     {
-        internal static bool Vet(Tnlh form)
+        internal static bool Vet(Form_Main form)
         {
             Kmdth.En(form);
             var fms = Immd.A;

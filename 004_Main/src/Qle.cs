@@ -14,7 +14,7 @@ class Qle
     /// Returns true when the file is absent. Returns false, keeping the file, when Vmwc.Y lacks a
     /// long enough entry at Kazk.I.
     /// </summary>
-    internal static bool A(MainForm a)
+    internal static bool A(Form_Main a)
     {
         var path = string.Format(Yqz.L, E.D5);
         if (!File.Exists(path))

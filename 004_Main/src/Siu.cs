@@ -13,7 +13,7 @@ namespace Main
         /// </summary>
         /// <param name="self"></param>
         /// <returns></returns>
-        internal static bool Def(Tnlh self)
+        internal static bool Def(Form_Main self)
         {
             // When Bjyxu.P is false, no menu is restored and no default page is opened.
             if (!Bjyxu.P)

@@ -8,7 +8,7 @@ namespace Main
 {
     internal class Tejd
     {
-        internal static bool B(Tnlh form)
+        internal static bool B(Form_Main form)
         {
             if (Vyxp.O)
             {

@@ -7,7 +7,7 @@ namespace Main;
 
 class Vgjr
 {
-    internal static bool A(MainForm a)
+    internal static bool A(Form_Main a)
     {
         // Each entry receives a lambda rather than a value, so the target is read only when Kve
         // invokes it. Cbfb.Fr(a) is the only one that takes the form.

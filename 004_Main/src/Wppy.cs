@@ -7,7 +7,7 @@ namespace Main
 {
     internal class Wppy
     {
-        internal static bool A(Tnlh form)
+        internal static bool A(Form_Main form)
         {
             // Gisyd.Je is checked at each click, so later changes to it take effect.
             System.Func<bool> act = () =>

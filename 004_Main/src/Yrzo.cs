@@ -5,7 +5,7 @@ namespace Main
 {
     internal class Yrzo
     {
-        internal static bool A(Tnlh form)
+        internal static bool A(Form_Main form)
         {
             var window = form;
             // minItem is used without a null check, so Dwns.Ck must return an item.

@@ -1,0 +1,6 @@
+namespace Tool.Handler
+{
+    internal class Wst
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Tool.Common.CustomControl
+{
+    internal class Hyge
+    {
+    }
+}

@@ -1,0 +1,3013 @@
+// Holders and providers of hidden values that the code reads and that stand nowhere else.
+// Each is written in its plainest form: no value is invented for it (see DESIGN.md).
+using System;
+using System.Collections.Generic;
+
+namespace Main
+{
+    internal class Aasc
+    {
+        internal static string J { get; set; }
+    }
+    internal class Abak
+    {
+        internal static string P { get; set; }
+    }
+    internal class Ackf
+    {
+        internal static string I { get; set; }
+    }
+    internal class Acmw
+    {
+        internal static string Xy { get; set; }
+    }
+    internal class Acntk
+    {
+        internal int[] Tg() => new int[0];
+    }
+    internal class Acwx
+    {
+        internal static string F { get; set; }
+    }
+    internal class Aezy
+    {
+        internal static string C { get; set; }
+    }
+    internal class Agae
+    {
+        internal static string A { get; set; }
+    }
+    internal class Agc
+    {
+        internal static string Gt { get; set; }
+    }
+    internal class Agyo
+    {
+        internal static string H { get; set; }
+    }
+    internal class Ahm
+    {
+        internal static string Ui { get; set; }
+    }
+    internal class Ahq
+    {
+        internal static string G { get; set; }
+    }
+    internal class Aikl
+    {
+        internal int[] G() => new int[0];
+    }
+    internal class Aipz
+    {
+        internal static string Mq { get; set; }
+    }
+    internal class Aiyh
+    {
+        internal static string Z { get; set; }
+    }
+    internal class Ajof
+    {
+        internal static string T { get; set; }
+    }
+    internal class Ajrw
+    {
+        internal static string Yv { get; set; }
+    }
+    internal class Akej
+    {
+        internal static string V { get; set; }
+    }
+    internal class Amcy
+    {
+        internal static string B { get; set; }
+    }
+    internal class Amuq
+    {
+        internal int[] Ai() => new int[0];
+    }
+    internal class Antr
+    {
+        internal static string Zi { get; set; }
+    }
+    internal class Aoth
+    {
+        internal static string V { get; set; }
+    }
+    internal class Apen
+    {
+        internal static string Vo { get; set; }
+    }
+    internal class Apzw
+    {
+        internal static string U5 { get; set; }
+    }
+    internal class Arhw
+    {
+        internal static string Be { get; set; }
+    }
+    internal class Armq
+    {
+        internal static string Sd { get; set; }
+    }
+    internal class Asx
+    {
+        internal static string Af { get; set; }
+    }
+    internal class Avl
+    {
+        internal int[] Ra() => new int[0];
+    }
+    internal class Avw
+    {
+        internal static string F { get; set; }
+    }
+    internal class Awrq
+    {
+        internal static string O { get; set; }
+    }
+    internal class Awrx
+    {
+        internal static string Lw { get; set; }
+    }
+    internal class Awwk
+    {
+        internal static string Z9 { get; set; }
+    }
+    internal class Azgu
+    {
+        internal static string M { get; set; }
+    }
+    internal class Azun
+    {
+        internal static string L { get; set; }
+    }
+    internal class Bdfsh
+    {
+        internal static string W4 { get; set; }
+    }
+    internal class Belxn
+    {
+        internal static string H { get; set; }
+    }
+    internal class Bgke
+    {
+        internal static string S9 { get; set; }
+    }
+    internal class Bjbl
+    {
+        internal static string Pc { get; set; }
+    }
+    internal class Bjdv
+    {
+        internal static string G { get; set; }
+    }
+    internal class Bjyxu
+    {
+        internal static string P { get; set; }
+    }
+    internal class Bmar
+    {
+        internal static string U { get; set; }
+    }
+    internal class Bmnrt
+    {
+        internal static string Z4 { get; set; }
+    }
+    internal class Bnfg
+    {
+        internal int[] U2() => new int[0];
+    }
+    internal class Bpas
+    {
+        internal static string U0 { get; set; }
+    }
+    internal class Bpzq
+    {
+        internal static string Nj { get; set; }
+    }
+    internal class Bqxf
+    {
+        internal static string N1 { get; set; }
+    }
+    internal class Bsey
+    {
+        internal static string Ek { get; set; }
+    }
+    internal class Bsrr
+    {
+        internal static string A { get; set; }
+    }
+    internal class Buqq
+    {
+        internal static string Rn { get; set; }
+    }
+    internal class Bvh
+    {
+        internal static string Hr { get; set; }
+    }
+    internal class Bwb
+    {
+        internal static string X2 { get; set; }
+    }
+    internal class Bwgpt
+    {
+        internal static string Dq { get; set; }
+    }
+    internal class Bykx
+    {
+        internal static string Ty { get; set; }
+    }
+    internal class Bzchd
+    {
+        internal static string Ll { get; set; }
+    }
+    internal class Casg
+    {
+        internal static string Wr { get; set; }
+    }
+    internal class Cauws
+    {
+        internal static string Sv { get; set; }
+    }
+    internal class Cavm
+    {
+        internal static string D4 { get; set; }
+    }
+    internal class Cbse
+    {
+        internal static string Dot { get; set; }
+        internal static string FixedSingle { get; set; }
+        internal static string None { get; set; }
+    }
+    internal class Cbsn
+    {
+        internal static string F { get; set; }
+    }
+    internal class Cbt
+    {
+        internal static string F0 { get; set; }
+    }
+    internal class Ccb
+    {
+        internal static string A { get; set; }
+    }
+    internal class Cfji
+    {
+        internal static string H { get; set; }
+    }
+    internal class Ckkk
+    {
+        internal static string Jz { get; set; }
+    }
+    internal class Clal
+    {
+        internal int[] U6() => new int[0];
+    }
+    internal class Clvc
+    {
+        internal static string K { get; set; }
+    }
+    internal class Clxo
+    {
+        internal static string Xn { get; set; }
+    }
+    internal class Cmgx
+    {
+        internal static string G3 { get; set; }
+    }
+    internal class Cmq
+    {
+        internal static string Oh { get; set; }
+    }
+    internal class Cmtgk
+    {
+        internal static string Pg { get; set; }
+    }
+    internal class Common
+    {
+        internal static string Aeirh { get; set; }
+        internal static string Asl { get; set; }
+        internal static string Co { get; set; }
+        internal static string Cth { get; set; }
+        internal static string CustomControl { get; set; }
+        internal static string Czjw { get; set; }
+        internal static string E { get; set; }
+        internal static string Eahv { get; set; }
+        internal static string Eivb { get; set; }
+        internal static string Fwxf { get; set; }
+        internal static string Fxww { get; set; }
+        internal static string Ind { get; set; }
+        internal static string Koku { get; set; }
+        internal static string Kpe { get; set; }
+        internal static string Nknp { get; set; }
+        internal static string Nz { get; set; }
+        internal static string Obe { get; set; }
+        internal static string Ohkk { get; set; }
+        internal static string Resources { get; set; }
+        internal static string Ro { get; set; }
+        internal static string So { get; set; }
+        internal static string Sroel { get; set; }
+        internal static string Ss { get; set; }
+        internal static string Xmof { get; set; }
+        internal static string Z8 { get; set; }
+        internal static string Zhl { get; set; }
+    }
+    internal class Cong
+    {
+        internal static string DefaultTitleBgColor { get; set; }
+        internal static string DefaultTitleBgColorDeactivate { get; set; }
+        internal static string Z { get; set; }
+    }
+    internal class CoreWebView2NavigationKind
+    {
+        internal static string NewDocument { get; set; }
+    }
+    internal class CoreWebView2WebResourceContext
+    {
+        internal static string All { get; set; }
+    }
+    internal class Cosw
+    {
+        internal static string U { get; set; }
+    }
+    internal class Cqql
+    {
+        internal static string J { get; set; }
+    }
+    internal class Crle
+    {
+        internal static string Wr { get; set; }
+    }
+    internal class Csc
+    {
+        internal static string Pq { get; set; }
+    }
+    internal class Cunx
+    {
+        internal static string Pl { get; set; }
+    }
+    internal class Cuy
+    {
+        internal static string C8 { get; set; }
+    }
+    internal class Cvls
+    {
+        internal int[] Ks() => new int[0];
+    }
+    internal class Cvmrg
+    {
+        internal static string Bo { get; set; }
+    }
+    internal class Cvsm
+    {
+        internal static string Vx { get; set; }
+    }
+    internal class Cxcd
+    {
+        internal static string A { get; set; }
+    }
+    internal class Cxgc
+    {
+        internal static string Xv { get; set; }
+    }
+    internal class Cydsq
+    {
+        internal static string Ft { get; set; }
+    }
+    internal class Daogk
+    {
+        internal int[] L3() => new int[0];
+    }
+    internal class Dbc
+    {
+        internal static string Sq { get; set; }
+    }
+    internal class Dbex
+    {
+        internal int[] I1() => new int[0];
+    }
+    internal class Dcjk
+    {
+        internal int[] Tg() => new int[0];
+    }
+    internal class Dga
+    {
+        internal int[] Wt() => new int[0];
+    }
+    internal class Dgbb
+    {
+        internal static string R { get; set; }
+    }
+    internal class Dhjj
+    {
+        internal static string J { get; set; }
+    }
+    internal class Div
+    {
+        internal static string G { get; set; }
+    }
+    internal class Djia
+    {
+        internal static string Yh { get; set; }
+    }
+    internal class Dmtb
+    {
+        internal static string E { get; set; }
+    }
+    internal class Dng
+    {
+        internal static string C6 { get; set; }
+    }
+    internal class Dnls
+    {
+        internal static string T { get; set; }
+    }
+    internal class Dnq
+    {
+        internal static string X3 { get; set; }
+    }
+    internal class Dnqtv
+    {
+        internal int[] Z() => new int[0];
+    }
+    internal class Dohd
+    {
+        internal static string N { get; set; }
+    }
+    internal class Dojf
+    {
+        internal static string K { get; set; }
+    }
+    internal class Dqgv
+    {
+        internal static string Tz { get; set; }
+    }
+    internal class Dqyf
+    {
+        internal static string I6 { get; set; }
+    }
+    internal class Drmo
+    {
+        internal static string J { get; set; }
+    }
+    internal class Dsv
+    {
+        internal static string Fc { get; set; }
+    }
+    internal class Dwho
+    {
+        internal static string N0 { get; set; }
+    }
+    internal class Dyvb
+    {
+        internal static string J { get; set; }
+    }
+    internal class Eb
+    {
+        internal static string Si { get; set; }
+    }
+    internal class Ebta
+    {
+        internal static string T { get; set; }
+    }
+    internal class Edeqf
+    {
+        internal static string G { get; set; }
+    }
+    internal class Edhf
+    {
+        internal static string Y { get; set; }
+    }
+    internal class Eei
+    {
+        internal static string F { get; set; }
+    }
+    internal class Egcxw
+    {
+        internal static string U { get; set; }
+    }
+    internal class Egfa
+    {
+        internal static string Mj { get; set; }
+    }
+    internal class Egre
+    {
+        internal int[] Z3() => new int[0];
+    }
+    internal class Eies
+    {
+        internal int[] U() => new int[0];
+    }
+    internal class Einm
+    {
+        internal static string A { get; set; }
+    }
+    internal class Elp
+    {
+        internal static string Ps { get; set; }
+    }
+    internal class Elwp
+    {
+        internal static string Hi { get; set; }
+    }
+    internal class Emd
+    {
+        internal static string Em { get; set; }
+    }
+    internal class Emuq
+    {
+        internal static string P { get; set; }
+    }
+    internal class Enexg
+    {
+        internal static string F { get; set; }
+    }
+    internal class Enla
+    {
+        internal static string Tl { get; set; }
+    }
+    internal class Eqku
+    {
+        internal static string Aj { get; set; }
+    }
+    internal class Eqq
+    {
+        internal static string Fk { get; set; }
+    }
+    internal class Eqvgh
+    {
+        internal static string Uh { get; set; }
+    }
+    internal class Erhc
+    {
+        internal static string Z { get; set; }
+    }
+    internal class Esoa
+    {
+        internal int[] S() => new int[0];
+    }
+    internal class Eta
+    {
+        internal static string F { get; set; }
+    }
+    internal class Euotk
+    {
+        internal static string V { get; set; }
+    }
+    internal class Ewsuh
+    {
+        internal static string C { get; set; }
+    }
+    internal class Expd
+    {
+        internal static string M { get; set; }
+    }
+    internal class Eymx
+    {
+        internal static string A { get; set; }
+    }
+    internal class Eyqq
+    {
+        internal static string Td { get; set; }
+    }
+    internal class Ezkm
+    {
+        internal static string Js { get; set; }
+    }
+    internal class Ezlv
+    {
+        internal static string C { get; set; }
+    }
+    internal class Ezy
+    {
+        internal int[] Np() => new int[0];
+    }
+    internal class Fany
+    {
+        internal static string Xn { get; set; }
+    }
+    internal class Fbvjf
+    {
+        internal static string S { get; set; }
+    }
+    internal class Fcqq
+    {
+        internal static string E8 { get; set; }
+    }
+    internal class Fhgl
+    {
+        internal static string X0 { get; set; }
+    }
+    internal class Fkg
+    {
+        internal static string V { get; set; }
+    }
+    internal class Fkli
+    {
+        internal int[] K() => new int[0];
+    }
+    internal class Fkxs
+    {
+        internal static string A { get; set; }
+    }
+    internal class Fmdo
+    {
+        internal static string T { get; set; }
+    }
+    internal class Fmf
+    {
+        internal static string Xm { get; set; }
+    }
+    internal class Fmqu
+    {
+        internal int[] X() => new int[0];
+    }
+    internal class Fmtz
+    {
+        internal static string Wf { get; set; }
+    }
+    internal class Fnql
+    {
+        internal int[] U() => new int[0];
+    }
+    internal class Fnrd
+    {
+        internal static string Z { get; set; }
+    }
+    internal class Foff
+    {
+        internal static string A8 { get; set; }
+    }
+    internal class Fose
+    {
+        internal int[] Lq() => new int[0];
+    }
+    internal class Fptn
+    {
+        internal static string Mf { get; set; }
+    }
+    internal class Fqvp
+    {
+        internal static string S { get; set; }
+    }
+    internal class Fqy
+    {
+        internal static string B { get; set; }
+    }
+    internal class Fqzjb
+    {
+        internal static string Cb { get; set; }
+    }
+    internal class Ftau
+    {
+        internal static string S { get; set; }
+    }
+    internal class Fvxf
+    {
+        internal static string Y { get; set; }
+    }
+    internal class Fwix
+    {
+        internal static string O { get; set; }
+    }
+    internal class Fxip
+    {
+        internal static string Ty { get; set; }
+    }
+    internal class Fxiyh
+    {
+        internal int[] M() => new int[0];
+    }
+    internal class Fxkp
+    {
+        internal static string Jp { get; set; }
+    }
+    internal class Fyqj
+    {
+        internal static string E { get; set; }
+    }
+    internal class Gaky
+    {
+        internal static string Bp { get; set; }
+    }
+    internal class Gamt
+    {
+        internal static string H { get; set; }
+    }
+    internal class Gayo
+    {
+        internal static string S { get; set; }
+    }
+    internal class Gazy
+    {
+        internal int[] M() => new int[0];
+    }
+    internal class Gbvf
+    {
+        internal static string C5 { get; set; }
+    }
+    internal class Gbzsh
+    {
+        internal static string X7 { get; set; }
+    }
+    internal class Gcgv
+    {
+        internal static string L { get; set; }
+    }
+    internal class Gdas
+    {
+        internal static string K { get; set; }
+    }
+    internal class Gep
+    {
+        internal static string Vt { get; set; }
+    }
+    internal class Gfi
+    {
+        internal static string Ca { get; set; }
+    }
+    internal class Ggpo
+    {
+        internal static string P { get; set; }
+    }
+    internal class Ghqz
+    {
+        internal static string A { get; set; }
+    }
+    internal class Ghyv
+    {
+        internal static string Qt { get; set; }
+    }
+    internal class Gisyd
+    {
+        internal static string Je { get; set; }
+    }
+    internal class Gnlo
+    {
+        internal static string H { get; set; }
+    }
+    internal class Go
+    {
+        internal static string Xy { get; set; }
+    }
+    internal class Goj
+    {
+        internal static string Mm { get; set; }
+    }
+    internal class Grvt
+    {
+        internal static string K { get; set; }
+    }
+    internal class Gtg
+    {
+        internal static string Ve { get; set; }
+    }
+    internal class Guby
+    {
+        internal static string Q { get; set; }
+    }
+    internal class Gun
+    {
+        internal int[] Bc() => new int[0];
+    }
+    internal class Gwei
+    {
+        internal static string Qg { get; set; }
+    }
+    internal class Gwnd
+    {
+        internal int[] Xj() => new int[0];
+    }
+    internal class Gymr
+    {
+        internal static string B { get; set; }
+    }
+    internal class Hbav
+    {
+        internal static string F { get; set; }
+    }
+    internal class Hbrve
+    {
+        internal static string N { get; set; }
+    }
+    internal class Hdqab
+    {
+        internal static string N7 { get; set; }
+    }
+    internal class Hdrh
+    {
+        internal static string V { get; set; }
+    }
+    internal class Hdyx
+    {
+        internal static string W { get; set; }
+    }
+    internal class Heba
+    {
+        internal static string Kp { get; set; }
+    }
+    internal class Hehi
+    {
+        internal static string Lh { get; set; }
+    }
+    internal class Hfth
+    {
+        internal static string Bk { get; set; }
+    }
+    internal class Hfu
+    {
+        internal static string O { get; set; }
+    }
+    internal class Hgrw
+    {
+        internal static string Q { get; set; }
+    }
+    internal class Hhps
+    {
+        internal static string Fs { get; set; }
+    }
+    internal class Hhx
+    {
+        internal static string N { get; set; }
+    }
+    internal class Hitn
+    {
+        internal static string Rj { get; set; }
+    }
+    internal class Hjoyq
+    {
+        internal static string Df { get; set; }
+    }
+    internal class Hlqas
+    {
+        internal static string Nx { get; set; }
+    }
+    internal class Hnwv
+    {
+        internal static string Kq { get; set; }
+    }
+    internal class Hphkb
+    {
+        internal int[] N() => new int[0];
+    }
+    internal class Hpltn
+    {
+        internal static string C { get; set; }
+    }
+    internal class Hpve
+    {
+        internal int[] Mr() => new int[0];
+    }
+    internal class Hrbm
+    {
+        internal static string L { get; set; }
+    }
+    internal class Hstg
+    {
+        internal static string O { get; set; }
+    }
+    internal class Hthld
+    {
+        internal static string O { get; set; }
+    }
+    internal class Htri
+    {
+        internal static string Vf { get; set; }
+    }
+    internal class Hubs
+    {
+        internal static string C { get; set; }
+    }
+    internal class Huen
+    {
+        internal static string Q { get; set; }
+    }
+    internal class Hunt
+    {
+        internal static string Ls { get; set; }
+    }
+    internal class Hwu
+    {
+        internal static string Xr { get; set; }
+    }
+    internal class Hzkf
+    {
+        internal int[] N() => new int[0];
+    }
+    internal class Hzkhm
+    {
+        internal static string H { get; set; }
+    }
+    internal class Iaw
+    {
+        internal static string Hq { get; set; }
+    }
+    internal class Icnq
+    {
+        internal int[] P() => new int[0];
+    }
+    internal class Idhv
+    {
+        internal int[] Wf() => new int[0];
+    }
+    internal class Iewe
+    {
+        internal int[] Ix() => new int[0];
+    }
+    internal class Ihcz
+    {
+        internal static string B { get; set; }
+    }
+    internal class Iii
+    {
+        internal int[] H() => new int[0];
+    }
+    internal class Iiwe
+    {
+        internal static string Ow { get; set; }
+    }
+    internal class Ikqq
+    {
+        internal static string Rv { get; set; }
+    }
+    internal class Ilbp
+    {
+        internal static string E { get; set; }
+    }
+    internal class Immd
+    {
+        internal static string A { get; set; }
+    }
+    internal class Inqj
+    {
+        internal static string Az { get; set; }
+    }
+    internal class Iopi
+    {
+        internal static string L { get; set; }
+    }
+    internal class Iosw
+    {
+        internal static string D { get; set; }
+    }
+    internal class Ipcdv
+    {
+        internal static string A { get; set; }
+    }
+    internal class Ips
+    {
+        internal static string H { get; set; }
+    }
+    internal class Iral
+    {
+        internal static string Nm { get; set; }
+    }
+    internal class Ird
+    {
+        internal static string I4 { get; set; }
+    }
+    internal class Irjo
+    {
+        internal static string Vh { get; set; }
+    }
+    internal class Irzu
+    {
+        internal static string C { get; set; }
+    }
+    internal class Isi
+    {
+        internal static string X { get; set; }
+    }
+    internal class Ixpnm
+    {
+        internal static string Y { get; set; }
+    }
+    internal class Iybnh
+    {
+        internal static string S6 { get; set; }
+    }
+    internal class Izx
+    {
+        internal static string Av { get; set; }
+    }
+    internal class Jadwf
+    {
+        internal static string D { get; set; }
+    }
+    internal class Jcdt
+    {
+        internal static string K { get; set; }
+    }
+    internal class Jcx
+    {
+        internal int[] W() => new int[0];
+    }
+    internal class Jdg
+    {
+        internal static string F { get; set; }
+    }
+    internal class Jej
+    {
+        internal static string Zr { get; set; }
+    }
+    internal class Jfzp
+    {
+        internal int[] N6() => new int[0];
+    }
+    internal class Jioh
+    {
+        internal static string Q { get; set; }
+    }
+    internal class Jjb
+    {
+        internal static string J { get; set; }
+    }
+    internal class Jjij
+    {
+        internal int[] Ay() => new int[0];
+    }
+    internal class Jkh
+    {
+        internal int[] Sw() => new int[0];
+    }
+    internal class Jodr
+    {
+        internal static string K { get; set; }
+    }
+    internal class Jpoh
+    {
+        internal static string T { get; set; }
+    }
+    internal class Juj
+    {
+        internal static string X { get; set; }
+    }
+    internal class Juvu
+    {
+        internal static string Uu { get; set; }
+    }
+    internal class Juvz
+    {
+        internal int[] Kb() => new int[0];
+    }
+    internal class Jux
+    {
+        internal int[] Zo() => new int[0];
+    }
+    internal class Jvie
+    {
+        internal static string M { get; set; }
+    }
+    internal class Jvjs
+    {
+        internal int[] T() => new int[0];
+    }
+    internal class Jvqvt
+    {
+        internal int[] P() => new int[0];
+    }
+    internal class Jvwg
+    {
+        internal static string Q4 { get; set; }
+    }
+    internal class Jvwgx
+    {
+        internal static string C { get; set; }
+    }
+    internal class Jwxf
+    {
+        internal static string T { get; set; }
+    }
+    internal class Jzfp
+    {
+        internal int[] G() => new int[0];
+    }
+    internal class Jzp
+    {
+        internal static string K { get; set; }
+    }
+    internal class Kazk
+    {
+        internal static string I { get; set; }
+    }
+    internal class Kdfu
+    {
+        internal static string L { get; set; }
+    }
+    internal class Kdg
+    {
+        internal static string W6 { get; set; }
+    }
+    internal class Kequ
+    {
+        internal static string I2 { get; set; }
+    }
+    internal class Kfv
+    {
+        internal static string Ht { get; set; }
+    }
+    internal class Kjs
+    {
+        internal int[] Ls() => new int[0];
+    }
+    internal class Kkkt
+    {
+        internal static string Sz { get; set; }
+    }
+    internal class Kqfv
+    {
+        internal static string E { get; set; }
+    }
+    internal class Ksir
+    {
+        internal static string J { get; set; }
+    }
+    internal class Kulq
+    {
+        internal static string R { get; set; }
+    }
+    internal class Kvts
+    {
+        internal static string K { get; set; }
+    }
+    internal class Kxn
+    {
+        internal int[] W6() => new int[0];
+    }
+    internal class Kykd
+    {
+        internal static string Xm { get; set; }
+    }
+    internal class Kywk
+    {
+        internal static string H { get; set; }
+    }
+    internal class Lag
+    {
+        internal static string O8 { get; set; }
+    }
+    internal class Lcsu
+    {
+        internal static string Va { get; set; }
+    }
+    internal class Lcyl
+    {
+        internal static string Ad { get; set; }
+    }
+    internal class Leva
+    {
+        internal static string Ur { get; set; }
+    }
+    internal class Lfje
+    {
+        internal static string Z1 { get; set; }
+    }
+    internal class Lfq
+    {
+        internal static string R { get; set; }
+    }
+    internal class Lgr
+    {
+        internal int[] I() => new int[0];
+    }
+    internal class Lhna
+    {
+        internal static string If { get; set; }
+    }
+    internal class Lhpfd
+    {
+        internal static string U { get; set; }
+    }
+    internal class Ljet
+    {
+        internal static string Y { get; set; }
+    }
+    internal class Lkgn
+    {
+        internal static string I1 { get; set; }
+    }
+    internal class Llggk
+    {
+        internal static string N { get; set; }
+    }
+    internal class Llzi
+    {
+        internal static string Hj { get; set; }
+    }
+    internal class Lqk
+    {
+        internal static string W { get; set; }
+    }
+    internal class Lqkm
+    {
+        internal static string M { get; set; }
+    }
+    internal class Lql
+    {
+        internal static string H { get; set; }
+    }
+    internal class Lqopd
+    {
+        internal static string A8 { get; set; }
+    }
+    internal class Lriy
+    {
+        internal static string Sm { get; set; }
+    }
+    internal class Lsu
+    {
+        internal static string P { get; set; }
+    }
+    internal class Ltae
+    {
+        internal int[] M() => new int[0];
+    }
+    internal class Ltn
+    {
+        internal static string Q9 { get; set; }
+    }
+    internal class Lumr
+    {
+        internal static string Dw { get; set; }
+    }
+    internal class Lwxp
+    {
+        internal static string C7 { get; set; }
+    }
+    internal class Lxe
+    {
+        internal int[] G() => new int[0];
+    }
+    internal class Lxui
+    {
+        internal static string I { get; set; }
+    }
+    internal class Lxxh
+    {
+        internal static string J { get; set; }
+    }
+    internal class Lyrd
+    {
+        internal static string B { get; set; }
+    }
+    internal class Matm
+    {
+        internal static string Ko { get; set; }
+    }
+    internal class Mau
+    {
+        internal static string V2 { get; set; }
+    }
+    internal class Mbiq
+    {
+        internal static string J { get; set; }
+    }
+    internal class Mbsp
+    {
+        internal int[] Se() => new int[0];
+    }
+    internal class Mcxlp
+    {
+        internal static string Y { get; set; }
+    }
+    internal class Mdw
+    {
+        internal static string S { get; set; }
+    }
+    internal class Megs
+    {
+        internal static string J { get; set; }
+    }
+    internal class Mets
+    {
+        internal static string B { get; set; }
+    }
+    internal class Mez
+    {
+        internal static string Ts { get; set; }
+    }
+    internal class Mfyck
+    {
+        internal static string A { get; set; }
+    }
+    internal class Mfyr
+    {
+        internal static string C { get; set; }
+    }
+    internal class Mga
+    {
+        internal static string R { get; set; }
+    }
+    internal class Mgb
+    {
+        internal static string Ln { get; set; }
+    }
+    internal class Mgbj
+    {
+        internal int[] Oq() => new int[0];
+    }
+    internal class Mhmu
+    {
+        internal int[] K() => new int[0];
+    }
+    internal class Mio
+    {
+        internal static string P { get; set; }
+    }
+    internal class Mjwj
+    {
+        internal static string Ge { get; set; }
+    }
+    internal class Mktv
+    {
+        internal int[] Jt() => new int[0];
+    }
+    internal class Mmkz
+    {
+        internal static string X7 { get; set; }
+    }
+    internal class Mouml
+    {
+        internal static string Cq { get; set; }
+    }
+    internal class Mpqp
+    {
+        internal static string Jg { get; set; }
+    }
+    internal class Mpqv
+    {
+        internal static string S { get; set; }
+    }
+    internal class Mrkh
+    {
+        internal static string Ox { get; set; }
+    }
+    internal class Mrtn
+    {
+        internal static string N { get; set; }
+    }
+    internal class Msen
+    {
+        internal static string Z { get; set; }
+    }
+    internal class Mszz
+    {
+        internal static string Mt { get; set; }
+    }
+    internal class Mtep
+    {
+        internal static string M { get; set; }
+    }
+    internal class Mtr
+    {
+        internal static string I6 { get; set; }
+    }
+    internal class Mvxa
+    {
+        internal static string Cf { get; set; }
+    }
+    internal class Mwuz
+    {
+        internal static string L7 { get; set; }
+    }
+    internal class Myi
+    {
+        internal static string N { get; set; }
+    }
+    internal class Mywf
+    {
+        internal static string Ii { get; set; }
+    }
+    internal class Mzmsl
+    {
+        internal static string Fj { get; set; }
+    }
+    internal class Nbdv
+    {
+        internal static string Ud { get; set; }
+    }
+    internal class Nbpc
+    {
+        internal static string Dm { get; set; }
+    }
+    internal class Ncbu
+    {
+        internal static string T { get; set; }
+    }
+    internal class Ncp
+    {
+        internal static string A { get; set; }
+    }
+    internal class Ncqcx
+    {
+        internal static string B { get; set; }
+    }
+    internal class Nfrgk
+    {
+        internal static string P2 { get; set; }
+    }
+    internal class Nftf
+    {
+        internal static string Xk { get; set; }
+    }
+    internal class Nfto
+    {
+        internal static string C { get; set; }
+    }
+    internal class Nho
+    {
+        internal static string Iy { get; set; }
+    }
+    internal class Niavz
+    {
+        internal static string R { get; set; }
+    }
+    internal class Njc
+    {
+        internal int[] C() => new int[0];
+    }
+    internal class Njtsc
+    {
+        internal int[] L() => new int[0];
+    }
+    internal class Njzb
+    {
+        internal int[] Tj() => new int[0];
+    }
+    internal class Nlinp
+    {
+        internal int[] Ra() => new int[0];
+    }
+    internal class Nlkk
+    {
+        internal static string Ry { get; set; }
+    }
+    internal class Nlne
+    {
+        internal static string R { get; set; }
+    }
+    internal class Notc
+    {
+        internal static string Jl { get; set; }
+    }
+    internal class Npv
+    {
+        internal static string P { get; set; }
+    }
+    internal class Nqsyl
+    {
+        internal int[] U4() => new int[0];
+    }
+    internal class Nryx
+    {
+        internal static string Zk { get; set; }
+    }
+    internal class Nssm
+    {
+        internal static string U { get; set; }
+    }
+    internal class Nstd
+    {
+        internal static string Ha { get; set; }
+    }
+    internal class Nua
+    {
+        internal static string Q6 { get; set; }
+    }
+    internal class Nuws
+    {
+        internal static string S { get; set; }
+    }
+    internal class Nuzw
+    {
+        internal static string Ez { get; set; }
+    }
+    internal class Nvkk
+    {
+        internal static string L { get; set; }
+    }
+    internal class Nwkr
+    {
+        internal static string G { get; set; }
+    }
+    internal class Nwvkq
+    {
+        internal int[] O() => new int[0];
+    }
+    internal class Nxrsk
+    {
+        internal static string X { get; set; }
+    }
+    internal class Nzym
+    {
+        internal static string Ap { get; set; }
+    }
+    internal class Oalq
+    {
+        internal int[] E() => new int[0];
+    }
+    internal class Oalx
+    {
+        internal static string L { get; set; }
+    }
+    internal class Oco
+    {
+        internal int[] B() => new int[0];
+    }
+    internal class Ofngb
+    {
+        internal static string Os { get; set; }
+    }
+    internal class Oghz
+    {
+        internal static string Ns { get; set; }
+    }
+    internal class Ogvfm
+    {
+        internal int[] V() => new int[0];
+    }
+    internal class Ohjj
+    {
+        internal static string X { get; set; }
+    }
+    internal class Ohl
+    {
+        internal static string Bf { get; set; }
+    }
+    internal class Ohsfi
+    {
+        internal static string M { get; set; }
+    }
+    internal class Olxf
+    {
+        internal int[] B() => new int[0];
+    }
+    internal class Omnt
+    {
+        internal static string Q { get; set; }
+    }
+    internal class Onzq
+    {
+        internal static string V { get; set; }
+    }
+    internal class Oohg
+    {
+        internal static string Ex { get; set; }
+    }
+    internal class Oonw
+    {
+        internal static string Hk { get; set; }
+    }
+    internal class Opb
+    {
+        internal static string Z { get; set; }
+    }
+    internal class Opnrg
+    {
+        internal static string W { get; set; }
+    }
+    internal class Oprw
+    {
+        internal static string P { get; set; }
+    }
+    internal class Oqiov
+    {
+        internal static string G { get; set; }
+    }
+    internal class Orjij
+    {
+        internal static string P { get; set; }
+    }
+    internal class Orur
+    {
+        internal static string O { get; set; }
+    }
+    internal class Osil
+    {
+        internal static string F { get; set; }
+    }
+    internal class Otec
+    {
+        internal static string H { get; set; }
+    }
+    internal class Otsf
+    {
+        internal static string M { get; set; }
+    }
+    internal class Otws
+    {
+        internal static string E3 { get; set; }
+    }
+    internal class Oul
+    {
+        internal static string Q { get; set; }
+    }
+    internal class Owni
+    {
+        internal static string Sz { get; set; }
+    }
+    internal class Oymm
+    {
+        internal static string Ie { get; set; }
+    }
+    internal class Ozqo
+    {
+        internal static string Jg { get; set; }
+    }
+    internal class Pamv
+    {
+        internal static string V3 { get; set; }
+    }
+    internal class Paut
+    {
+        internal static string C5 { get; set; }
+    }
+    internal class Pbaw
+    {
+        internal static string Z { get; set; }
+    }
+    internal class Pbi
+    {
+        internal static string Uj { get; set; }
+    }
+    internal class Pcd
+    {
+        internal int[] D() => new int[0];
+    }
+    internal class Pcvt
+    {
+        internal int[] T() => new int[0];
+    }
+    internal class Pda
+    {
+        internal static string Pn { get; set; }
+    }
+    internal class Pdrwd
+    {
+        internal static string R { get; set; }
+    }
+    internal class Pfto
+    {
+        internal static string Lc { get; set; }
+    }
+    internal class Pfuu
+    {
+        internal static string B { get; set; }
+    }
+    internal class Pgqa
+    {
+        internal static string V { get; set; }
+    }
+    internal class Pgymp
+    {
+        internal int[] M5() => new int[0];
+    }
+    internal class Piti
+    {
+        internal static string Y1 { get; set; }
+    }
+    internal class Pkdp
+    {
+        internal static string Mb { get; set; }
+    }
+    internal class Pmis
+    {
+        internal static string Wl { get; set; }
+    }
+    internal class Pnfm
+    {
+        internal static string Jz { get; set; }
+    }
+    internal class Pnyln
+    {
+        internal int[] Co() => new int[0];
+    }
+    internal class Pqssh
+    {
+        internal static string M { get; set; }
+    }
+    internal class Prgz
+    {
+        internal static string C1 { get; set; }
+    }
+    internal class Ptdz
+    {
+        internal static string Wv { get; set; }
+    }
+    internal class Pupp
+    {
+        internal static string Z7 { get; set; }
+    }
+    internal class Putm
+    {
+        internal static string M { get; set; }
+    }
+    internal class Pws
+    {
+        internal static string T { get; set; }
+    }
+    internal class Pykt
+    {
+        internal int[] Xg() => new int[0];
+    }
+    internal class Pyxxm
+    {
+        internal static string K { get; set; }
+    }
+    internal class Pzdig
+    {
+        internal static string Y { get; set; }
+    }
+    internal class Pzlh
+    {
+        internal static string Qe { get; set; }
+    }
+    internal class Pzp
+    {
+        internal static string H { get; set; }
+    }
+    internal class Qbd
+    {
+        internal static string W { get; set; }
+    }
+    internal class Qcs
+    {
+        internal static string Ib { get; set; }
+    }
+    internal class Qcsp
+    {
+        internal static string T { get; set; }
+    }
+    internal class Qdq
+    {
+        internal static string E { get; set; }
+    }
+    internal class Qfpk
+    {
+        internal int[] Fb() => new int[0];
+    }
+    internal class Qgj
+    {
+        internal static string U { get; set; }
+    }
+    internal class Qhqvv
+    {
+        internal static string Z { get; set; }
+    }
+    internal class Qjse
+    {
+        internal static string K { get; set; }
+    }
+    internal class Qkoqr
+    {
+        internal static string Q { get; set; }
+    }
+    internal class Qlz
+    {
+        internal static string J { get; set; }
+    }
+    internal class Qmnt
+    {
+        internal static string C { get; set; }
+    }
+    internal class Qnz
+    {
+        internal static string R { get; set; }
+    }
+    internal class Qow
+    {
+        internal static string Fe { get; set; }
+    }
+    internal class Qpgy
+    {
+        internal static string Dv { get; set; }
+    }
+    internal class Qpqm
+    {
+        internal static string T { get; set; }
+    }
+    internal class Qrzn
+    {
+        internal int[] Q() => new int[0];
+    }
+    internal class Qtd
+    {
+        internal static string H { get; set; }
+    }
+    internal class Quhq
+    {
+        internal int[] I() => new int[0];
+    }
+    internal class Qvf
+    {
+        internal static string B { get; set; }
+    }
+    internal class Qwnqr
+    {
+        internal static string W { get; set; }
+    }
+    internal class Qxtho
+    {
+        internal int[] Av() => new int[0];
+    }
+    internal class Qyy
+    {
+        internal static string P { get; set; }
+    }
+    internal class Qzugr
+    {
+        internal static string Hp { get; set; }
+    }
+    internal class Rakg
+    {
+        internal static string Qr { get; set; }
+    }
+    internal class Rau
+    {
+        internal static string Zs { get; set; }
+    }
+    internal class Rcwaj
+    {
+        internal int[] G() => new int[0];
+    }
+    internal class Rexp
+    {
+        internal static string W0 { get; set; }
+    }
+    internal class Rfda
+    {
+        internal static string Ef { get; set; }
+    }
+    internal class Rfja
+    {
+        internal int[] Q() => new int[0];
+    }
+    internal class Rfms
+    {
+        internal static string Pv { get; set; }
+    }
+    internal class Rga
+    {
+        internal static string Z { get; set; }
+    }
+    internal class Rhr
+    {
+        internal static string B { get; set; }
+    }
+    internal class Rijac
+    {
+        internal static string S { get; set; }
+    }
+    internal class Rirum
+    {
+        internal static string Cy { get; set; }
+    }
+    internal class Rjmp
+    {
+        internal static string E6 { get; set; }
+    }
+    internal class Rlj
+    {
+        internal static string G { get; set; }
+    }
+    internal class Rll
+    {
+        internal static string Ek { get; set; }
+    }
+    internal class Rlppn
+    {
+        internal static string Bj { get; set; }
+    }
+    internal class Rmw
+    {
+        internal static string V { get; set; }
+    }
+    internal class Rokj
+    {
+        internal static string T { get; set; }
+    }
+    internal class Rot
+    {
+        internal int[] Nn() => new int[0];
+    }
+    internal class Rpgsq
+    {
+        internal static string R4 { get; set; }
+    }
+    internal class Rqhv
+    {
+        internal static string Cs { get; set; }
+    }
+    internal class Rrya
+    {
+        internal static string Y { get; set; }
+    }
+    internal class Rsed
+    {
+        internal static string I { get; set; }
+    }
+    internal class Ruqd
+    {
+        internal static string C { get; set; }
+    }
+    internal class Rvbu
+    {
+        internal static string J { get; set; }
+    }
+    internal class Rvhm
+    {
+        internal static string Ie { get; set; }
+    }
+    internal class Rvky
+    {
+        internal static string Y { get; set; }
+    }
+    internal class Rwdp
+    {
+        internal static string Ak { get; set; }
+    }
+    internal class Rxy
+    {
+        internal static string Tn { get; set; }
+    }
+    internal class Rxyfo
+    {
+        internal static string O { get; set; }
+    }
+    internal class Ryo
+    {
+        internal static string V { get; set; }
+    }
+    internal class Rzb
+    {
+        internal static string Z { get; set; }
+    }
+    internal class Sajg
+    {
+        internal static string Nu { get; set; }
+    }
+    internal class Sayc
+    {
+        internal static string U2 { get; set; }
+    }
+    internal class Sbfd
+    {
+        internal int[] Wo() => new int[0];
+    }
+    internal class Sekt
+    {
+        internal static string Le { get; set; }
+    }
+    internal class Sey
+    {
+        internal static string Ad { get; set; }
+    }
+    internal class Sfry
+    {
+        internal static string F { get; set; }
+    }
+    internal class Sgby
+    {
+        internal static string M { get; set; }
+    }
+    internal class Shqf
+    {
+        internal static string Yv { get; set; }
+    }
+    internal class Shyq
+    {
+        internal static string C6 { get; set; }
+    }
+    internal class Sibgi
+    {
+        internal static string M { get; set; }
+    }
+    internal class Sjcg
+    {
+        internal static string Eh { get; set; }
+    }
+    internal class Sjvb
+    {
+        internal int[] J() => new int[0];
+    }
+    internal class Slcd
+    {
+        internal int[] F() => new int[0];
+    }
+    internal class Sli
+    {
+        internal static string Y { get; set; }
+    }
+    internal class Slyk
+    {
+        internal static string T { get; set; }
+    }
+    internal class Smbq
+    {
+        internal int[] X() => new int[0];
+    }
+    internal class Smvq
+    {
+        internal static string Lw { get; set; }
+    }
+    internal class Smym
+    {
+        internal static string Ct { get; set; }
+    }
+    internal class Snmk
+    {
+        internal static string R9 { get; set; }
+    }
+    internal class Snpq
+    {
+        internal static string Y2 { get; set; }
+    }
+    internal class Sqb
+    {
+        internal static string Xe { get; set; }
+    }
+    internal class Srs
+    {
+        internal static string Af { get; set; }
+        internal static string Dl { get; set; }
+        internal static string Ho { get; set; }
+        internal static string If { get; set; }
+        internal static string Iv { get; set; }
+        internal static string Jo { get; set; }
+        internal static string Nq { get; set; }
+        internal static string Qr { get; set; }
+        internal static string Yq { get; set; }
+    }
+    internal class Srwx
+    {
+        internal static string Pj { get; set; }
+    }
+    internal class Ssm
+    {
+        internal static string Bd { get; set; }
+    }
+    internal class Stak
+    {
+        internal static string K5 { get; set; }
+    }
+    internal class Sthc
+    {
+        internal static string M { get; set; }
+    }
+    internal class Stjwp
+    {
+        internal static string Tc { get; set; }
+    }
+    internal class Svj
+    {
+        internal static string Gm { get; set; }
+    }
+    internal class Swmp
+    {
+        internal static string Mf { get; set; }
+    }
+    internal class Sxhi
+    {
+        internal int[] C() => new int[0];
+    }
+    internal class Syug
+    {
+        internal int[] D() => new int[0];
+    }
+    internal class Szbs
+    {
+        internal static string S { get; set; }
+    }
+    internal class Szy
+    {
+        internal static string M { get; set; }
+    }
+    internal class Taaf
+    {
+        internal int[] T() => new int[0];
+    }
+    internal class Tal
+    {
+        internal static string V { get; set; }
+    }
+    internal class Tcig
+    {
+        internal static string J { get; set; }
+    }
+    internal class Tdb
+    {
+        internal static string Kv { get; set; }
+    }
+    internal class Tdki
+    {
+        internal static string V5 { get; set; }
+    }
+    internal class Tdnc
+    {
+        internal int[] Q() => new int[0];
+    }
+    internal class Tglx
+    {
+        internal static string Hr { get; set; }
+    }
+    internal class Tgn
+    {
+        internal int[] E() => new int[0];
+    }
+    internal class Thv
+    {
+        internal static string Q { get; set; }
+    }
+    internal class Thzr
+    {
+        internal static string Ih { get; set; }
+    }
+    internal class Tifp
+    {
+        internal static string L { get; set; }
+    }
+    internal class Tjbw
+    {
+        internal int[] Ay() => new int[0];
+    }
+    internal class Tkc
+    {
+        internal static string A { get; set; }
+    }
+    internal class Tku
+    {
+        internal static string Cw { get; set; }
+    }
+    internal class Tpae
+    {
+        internal static string Bd { get; set; }
+    }
+    internal class Tpci
+    {
+        internal static string Gn { get; set; }
+    }
+    internal class Tpj
+    {
+        internal static string H { get; set; }
+    }
+    internal class Tquz
+    {
+        internal static string U { get; set; }
+    }
+    internal class Tsd
+    {
+        internal static string O4 { get; set; }
+    }
+    internal class Ttkg
+    {
+        internal static string Y { get; set; }
+    }
+    internal class Tvnw
+    {
+        internal static string P { get; set; }
+    }
+    internal class Tvqb
+    {
+        internal static string Xs { get; set; }
+    }
+    internal class Tvzt
+    {
+        internal static string I { get; set; }
+    }
+    internal class Twb
+    {
+        internal static string Tc { get; set; }
+    }
+    internal class Twr
+    {
+        internal static string Pu { get; set; }
+    }
+    internal class Txvy
+    {
+        internal static string Y { get; set; }
+    }
+    internal class Txzn
+    {
+        internal static string Ow { get; set; }
+    }
+    internal class Tzur
+    {
+        internal static string I { get; set; }
+    }
+    internal class Tzwbr
+    {
+        internal static string Lo { get; set; }
+    }
+    internal class Uams
+    {
+        internal static string O { get; set; }
+    }
+    internal class Uaz
+    {
+        internal int[] S() => new int[0];
+    }
+    internal class Uceq
+    {
+        internal static string P { get; set; }
+    }
+    internal class Ugb
+    {
+        internal static string Sc { get; set; }
+    }
+    internal class Uiqb
+    {
+        internal static string O { get; set; }
+    }
+    internal class Ulea
+    {
+        internal static string Nc { get; set; }
+    }
+    internal class Ulwz
+    {
+        internal static string V7 { get; set; }
+    }
+    internal class Unrt
+    {
+        internal static string L6 { get; set; }
+    }
+    internal class Unsdw
+    {
+        internal static string I { get; set; }
+    }
+    internal class Uqjyd
+    {
+        internal static string O { get; set; }
+    }
+    internal class Uts
+    {
+        internal static string D { get; set; }
+    }
+    internal class Uuqj
+    {
+        internal static string O { get; set; }
+    }
+    internal class Uuyo
+    {
+        internal static string On { get; set; }
+    }
+    internal class Uxbv
+    {
+        internal static string D { get; set; }
+    }
+    internal class Vbir
+    {
+        internal int[] J() => new int[0];
+    }
+    internal class Vbjc
+    {
+        internal static string S { get; set; }
+    }
+    internal class Vdod
+    {
+        internal static string O { get; set; }
+    }
+    internal class Vfly
+    {
+        internal static string Y { get; set; }
+    }
+    internal class Vhckz
+    {
+        internal static string Fp { get; set; }
+    }
+    internal class Vhxy
+    {
+        internal static string Z { get; set; }
+    }
+    internal class Vieh
+    {
+        internal static string Uq { get; set; }
+    }
+    internal class Viw
+    {
+        internal static string D { get; set; }
+    }
+    internal class Vksg
+    {
+        internal static string A { get; set; }
+    }
+    internal class Vlj
+    {
+        internal static string P { get; set; }
+    }
+    internal class Vlrk
+    {
+        internal static string B { get; set; }
+    }
+    internal class Vmwm
+    {
+        internal static string Sa { get; set; }
+    }
+    internal class Vnmz
+    {
+        internal static string Mu { get; set; }
+    }
+    internal class Vnqfq
+    {
+        internal static string Qs { get; set; }
+    }
+    internal class Vpom
+    {
+        internal static string Gv { get; set; }
+    }
+    internal class Vpwc
+    {
+        internal static string O7 { get; set; }
+    }
+    internal class Vqiv
+    {
+        internal static string Qq { get; set; }
+    }
+    internal class Vqmo
+    {
+        internal int[] G() => new int[0];
+    }
+    internal class Vqu
+    {
+        internal static string Rf { get; set; }
+    }
+    internal class Vrnk
+    {
+        internal static string U { get; set; }
+    }
+    internal class Vrqqs
+    {
+        internal static string P { get; set; }
+    }
+    internal class Vserc
+    {
+        internal static string I { get; set; }
+    }
+    internal class Vsxj
+    {
+        internal static string Eb { get; set; }
+    }
+    internal class Vute
+    {
+        internal static string W1 { get; set; }
+    }
+    internal class Vvlv
+    {
+        internal static string G { get; set; }
+    }
+    internal class Vzneq
+    {
+        internal static string Fv { get; set; }
+    }
+    internal class Vzt
+    {
+        internal static string Lo { get; set; }
+    }
+    internal class Wafb
+    {
+        internal static string M8 { get; set; }
+    }
+    internal class Wca
+    {
+        internal static string Z { get; set; }
+    }
+    internal class Wdkj
+    {
+        internal int[] Pz() => new int[0];
+    }
+    internal class Weods
+    {
+        internal static string W { get; set; }
+    }
+    internal class Wgm
+    {
+        internal static string J0 { get; set; }
+    }
+    internal class Whzi
+    {
+        internal static string Ls { get; set; }
+    }
+    internal class Wjh
+    {
+        internal static string Ny { get; set; }
+    }
+    internal class Wjr
+    {
+        internal static string Y { get; set; }
+    }
+    internal class Wldta
+    {
+        internal static string Cl { get; set; }
+    }
+    internal class Wludx
+    {
+        internal static string Jr { get; set; }
+    }
+    internal class Wmvln
+    {
+        internal static string Or { get; set; }
+    }
+    internal class Wnr
+    {
+        internal static string B { get; set; }
+    }
+    internal class Woyp
+    {
+        internal int[] Hm() => new int[0];
+    }
+    internal class Wpbdd
+    {
+        internal static string Pv { get; set; }
+    }
+    internal class Wpnlu
+    {
+        internal static string G { get; set; }
+    }
+    internal class Wqas
+    {
+        internal static string S { get; set; }
+    }
+    internal class Wqdje
+    {
+        internal static string Om { get; set; }
+    }
+    internal class Wql
+    {
+        internal static string Z { get; set; }
+    }
+    internal class Wqlb
+    {
+        internal static string J1 { get; set; }
+    }
+    internal class Wrjx
+    {
+        internal static string Zg { get; set; }
+    }
+    internal class Wsef
+    {
+        internal static string Wr { get; set; }
+    }
+    internal class Wsmo
+    {
+        internal static string I { get; set; }
+    }
+    internal class Wty
+    {
+        internal static string Vb { get; set; }
+    }
+    internal class Wtzay
+    {
+        internal int[] Y() => new int[0];
+    }
+    internal class Wuye
+    {
+        internal static string R { get; set; }
+    }
+    internal class Wvoux
+    {
+        internal static string D3 { get; set; }
+    }
+    internal class Wwml
+    {
+        internal static string A8 { get; set; }
+    }
+    internal class Wwql
+    {
+        internal static string Bo { get; set; }
+    }
+    internal class Wxge
+    {
+        internal static string M { get; set; }
+    }
+    internal class Wxqb
+    {
+        internal static string Xg { get; set; }
+    }
+    internal class Wyiv
+    {
+        internal static string A { get; set; }
+    }
+    internal class Wyjk
+    {
+        internal static string X { get; set; }
+    }
+    internal class Wzjm
+    {
+        internal static string Fm { get; set; }
+    }
+    internal class Wzqp
+    {
+        internal static string Xw { get; set; }
+    }
+    internal class Xabx
+    {
+        internal static string Hu { get; set; }
+    }
+    internal class Xbmz
+    {
+        internal static string T { get; set; }
+    }
+    internal class Xdl
+    {
+        internal static string Or { get; set; }
+    }
+    internal class Xfjz
+    {
+        internal static string Ks { get; set; }
+    }
+    internal class Xfpmt
+    {
+        internal static string V { get; set; }
+    }
+    internal class Xgfa
+    {
+        internal static string H { get; set; }
+    }
+    internal class Xgmjb
+    {
+        internal static string Zh { get; set; }
+    }
+    internal class Xgy
+    {
+        internal static string I9 { get; set; }
+    }
+    internal class Xiqj
+    {
+        internal static string Pl { get; set; }
+    }
+    internal class Xjh
+    {
+        internal static string G { get; set; }
+    }
+    internal class Xjlb
+    {
+        internal static string Lu { get; set; }
+    }
+    internal class Xjup
+    {
+        internal static string L { get; set; }
+    }
+    internal class Xkcw
+    {
+        internal static string X { get; set; }
+    }
+    internal class Xkf
+    {
+        internal static string X { get; set; }
+    }
+    internal class Xktc
+    {
+        internal static string Wb { get; set; }
+    }
+    internal class Xll
+    {
+        internal static string Za { get; set; }
+    }
+    internal class Xlzek
+    {
+        internal static string Xf { get; set; }
+    }
+    internal class Xma
+    {
+        internal static string G { get; set; }
+    }
+    internal class Xmb
+    {
+        internal static string G { get; set; }
+    }
+    internal class Xmi
+    {
+        internal static string Rn { get; set; }
+    }
+    internal class Xmlm
+    {
+        internal static string Q { get; set; }
+    }
+    internal class Xoga
+    {
+        internal static string W { get; set; }
+    }
+    internal class Xpal
+    {
+        internal static string U { get; set; }
+    }
+    internal class Xprl
+    {
+        internal int[] C7() => new int[0];
+    }
+    internal class Xpw
+    {
+        internal int[] C() => new int[0];
+    }
+    internal class Xqbr
+    {
+        internal static string Y { get; set; }
+    }
+    internal class Xrlt
+    {
+        internal static string U { get; set; }
+    }
+    internal class Xtii
+    {
+        internal static string Y { get; set; }
+    }
+    internal class Xxva
+    {
+        internal static string T { get; set; }
+    }
+    internal class Xyor
+    {
+        internal static string P { get; set; }
+    }
+    internal class Xzi
+    {
+        internal static string Jx { get; set; }
+    }
+    internal class Yabi
+    {
+        internal static string T { get; set; }
+    }
+    internal class Ycgn
+    {
+        internal static string Bf { get; set; }
+    }
+    internal class Ycph
+    {
+        internal static string Q4 { get; set; }
+    }
+    internal class Ycvg
+    {
+        internal static string Ls { get; set; }
+    }
+    internal class Yfwc
+    {
+        internal static string L0 { get; set; }
+    }
+    internal class Yjgec
+    {
+        internal int[] Gr() => new int[0];
+    }
+    internal class Ykrn
+    {
+        internal static string Nt { get; set; }
+    }
+    internal class Yld
+    {
+        internal static string Ak { get; set; }
+    }
+    internal class Ylll
+    {
+        internal int[] U() => new int[0];
+    }
+    internal class Yltq
+    {
+        internal static string E1 { get; set; }
+    }
+    internal class Ylv
+    {
+        internal static string Lr { get; set; }
+    }
+    internal class Ymds
+    {
+        internal static string H { get; set; }
+    }
+    internal class Ymgpt
+    {
+        internal static string Uh { get; set; }
+    }
+    internal class Yooi
+    {
+        internal int[] P() => new int[0];
+    }
+    internal class Ypf
+    {
+        internal int[] O9() => new int[0];
+    }
+    internal class Yqz
+    {
+        internal static string L { get; set; }
+    }
+    internal class Yrjlb
+    {
+        internal static string X { get; set; }
+    }
+    internal class Yrkd
+    {
+        internal static string Bm { get; set; }
+    }
+    internal class Yrmq
+    {
+        internal static string Y { get; set; }
+    }
+    internal class Yrog
+    {
+        internal static string Z { get; set; }
+    }
+    internal class Yrp
+    {
+        internal int[] O() => new int[0];
+    }
+    internal class Ysi
+    {
+        internal static string Wu { get; set; }
+    }
+    internal class Ytjl
+    {
+        internal static string Ry { get; set; }
+    }
+    internal class Yugi
+    {
+        internal static string O3 { get; set; }
+    }
+    internal class Yugne
+    {
+        internal static string O { get; set; }
+    }
+    internal class Yuyo
+    {
+        internal static string J2 { get; set; }
+    }
+    internal class Yvlpu
+    {
+        internal static string F { get; set; }
+    }
+    internal class Yvqc
+    {
+        internal static string Ih { get; set; }
+    }
+    internal class Ywe
+    {
+        internal static string Y { get; set; }
+    }
+    internal class Yxwq
+    {
+        internal static string W { get; set; }
+    }
+    internal class Yybl
+    {
+        internal int[] R() => new int[0];
+    }
+    internal class Yzcl
+    {
+        internal static string D { get; set; }
+    }
+    internal class Yzyo
+    {
+        internal static string Ak { get; set; }
+    }
+    internal class Zahb
+    {
+        internal static string Ro { get; set; }
+    }
+    internal class Zbbh
+    {
+        internal int[] H() => new int[0];
+    }
+    internal class Zbew
+    {
+        internal static string Ye { get; set; }
+    }
+    internal class Zdjcn
+    {
+        internal int[] Cf() => new int[0];
+    }
+    internal class Zdpg
+    {
+        internal static string Wy { get; set; }
+    }
+    internal class Zdx
+    {
+        internal static string Oc { get; set; }
+    }
+    internal class Zeckh
+    {
+        internal static string Le { get; set; }
+    }
+    internal class Zfxax
+    {
+        internal static string Ge { get; set; }
+    }
+    internal class Zgmn
+    {
+        internal static string K { get; set; }
+    }
+    internal class Ziqey
+    {
+        internal static string U { get; set; }
+    }
+    internal class Zly
+    {
+        internal int[] Qs() => new int[0];
+    }
+    internal class Zmmi
+    {
+        internal static string Mo { get; set; }
+    }
+    internal class Zphk
+    {
+        internal static string D1 { get; set; }
+    }
+    internal class Zptg
+    {
+        internal static string C7 { get; set; }
+    }
+    internal class Zros
+    {
+        internal static string X { get; set; }
+    }
+    internal class Ztmk
+    {
+        internal static string F { get; set; }
+    }
+    internal class Ztr
+    {
+        internal static string S { get; set; }
+    }
+    internal class Zvufx
+    {
+        internal int[] Wl() => new int[0];
+    }
+    internal class Zwjn
+    {
+        internal static string R { get; set; }
+    }
+    internal class Zyt
+    {
+        internal static string Fj { get; set; }
+    }
+}
+
+namespace Tool.Common
+{
+    internal class Nknp
+    {
+        internal static string Li { get; set; }
+    }
+    internal class Ohkk
+    {
+        internal static string I { get; set; }
+    }
+    internal class Whpd
+    {
+        internal static string Uj { get; set; }
+    }
+    internal class Zhl
+    {
+        internal static string X1 { get; set; }
+    }
+}
+
+namespace Tool.Models
+{
+    internal class Bevd
+    {
+        internal static string G { get; set; }
+    }
+    internal class Brgq
+    {
+        internal static string G { get; set; }
+    }
+    internal class Cnxy
+    {
+        internal static string Pu { get; set; }
+    }
+    internal class Defeu
+    {
+        internal static string Nz { get; set; }
+    }
+    internal class Dil
+    {
+        internal static string Nt { get; set; }
+    }
+    internal class Eam
+    {
+        internal static string Q { get; set; }
+    }
+    internal class Fiyh
+    {
+        internal static string G { get; set; }
+    }
+    internal class Flw
+    {
+        internal static string R { get; set; }
+    }
+    internal class Fqe
+    {
+        internal static string A { get; set; }
+    }
+    internal class Gmykk
+    {
+        internal static string Sz { get; set; }
+    }
+    internal class Grep
+    {
+        internal static string N { get; set; }
+    }
+    internal class Hlv
+    {
+        internal static string U { get; set; }
+    }
+    internal class Igqe
+    {
+        internal static string Tp { get; set; }
+    }
+    internal class Ixk
+    {
+        internal static string E { get; set; }
+    }
+    internal class Jsnmd
+    {
+        internal static string Du { get; set; }
+    }
+    internal class Juuw
+    {
+        internal static string J7 { get; set; }
+    }
+    internal class Koq
+    {
+        internal static string Ef { get; set; }
+    }
+    internal class Kpcmz
+    {
+        internal static string K { get; set; }
+    }
+    internal class Kxul
+    {
+        internal static string Ys { get; set; }
+    }
+    internal class Lmqz
+    {
+        internal static string M { get; set; }
+    }
+    internal class Luhg
+    {
+        internal static string Mo { get; set; }
+    }
+    internal class Npou
+    {
+        internal static string O { get; set; }
+    }
+    internal class Okny
+    {
+        internal static string H { get; set; }
+    }
+    internal class Qrdv
+    {
+        internal static string Sj { get; set; }
+    }
+    internal class Rjfk
+    {
+        internal static string G { get; set; }
+    }
+    internal class Rxej
+    {
+        internal static string No { get; set; }
+    }
+    internal class Sle
+    {
+        internal static string C { get; set; }
+    }
+    internal class Spea
+    {
+        internal static string Tl { get; set; }
+    }
+    internal class Tfhx
+    {
+        internal static string K { get; set; }
+    }
+    internal class Tpk
+    {
+        internal static string Js { get; set; }
+    }
+    internal class Unuen
+    {
+        internal static string J { get; set; }
+    }
+    internal class Vgn
+    {
+        internal static string Ue { get; set; }
+    }
+    internal class Wgfge
+    {
+        internal static string X { get; set; }
+    }
+    internal class Xxta
+    {
+        internal static string M { get; set; }
+    }
+    internal class Ybgy
+    {
+        internal static string O { get; set; }
+    }
+    internal class Ygkf
+    {
+        internal static string U { get; set; }
+    }
+    internal class Ynca
+    {
+        internal static string M { get; set; }
+    }
+    internal class Zuxn
+    {
+        internal static string Tv { get; set; }
+    }
+}

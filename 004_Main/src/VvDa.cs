@@ -1,0 +1,6 @@
+namespace Main
+{
+    internal class VvDa
+    {
+    }
+}
