@@ -15,11 +15,11 @@ namespace Main
     }
     internal class Ackf
     {
-        internal static string I { get; set; }
+        internal static int[] I { get; set; }
     }
     internal class Acmw
     {
-        internal static string Xy { get; set; }
+        internal static int[] Xy { get; set; }
     }
     internal class Acntk
     {
@@ -27,15 +27,15 @@ namespace Main
     }
     internal class Acwx
     {
-        internal static string F { get; set; }
+        internal static int[] F { get; set; }
     }
     internal class Aezy
     {
-        internal static string C { get; set; }
+        internal static int[] C { get; set; }
     }
     internal class Agae
     {
-        internal static string A { get; set; }
+        internal static int[] A { get; set; }
     }
     internal class Agc
     {
@@ -47,11 +47,11 @@ namespace Main
     }
     internal class Ahm
     {
-        internal static string Ui { get; set; }
+        internal static int Ui { get; set; }
     }
     internal class Ahq
     {
-        internal static string G { get; set; }
+        internal static int G { get; set; }
     }
     internal class Aikl
     {
@@ -59,7 +59,7 @@ namespace Main
     }
     internal class Aipz
     {
-        internal static string Mq { get; set; }
+        internal static int[] Mq { get; set; }
     }
     internal class Aiyh
     {
@@ -71,7 +71,7 @@ namespace Main
     }
     internal class Ajrw
     {
-        internal static string Yv { get; set; }
+        internal static int Yv { get; set; }
     }
     internal class Akej
     {
@@ -79,7 +79,7 @@ namespace Main
     }
     internal class Amcy
     {
-        internal static string B { get; set; }
+        internal static int B { get; set; }
     }
     internal class Amuq
     {
@@ -87,31 +87,31 @@ namespace Main
     }
     internal class Antr
     {
-        internal static string Zi { get; set; }
+        internal static int[] Zi { get; set; }
     }
     internal class Aoth
     {
-        internal static string V { get; set; }
+        internal static int[] V { get; set; }
     }
     internal class Apen
     {
-        internal static string Vo { get; set; }
+        internal static int Vo { get; set; }
     }
     internal class Apzw
     {
-        internal static string U5 { get; set; }
+        internal static int[] U5 { get; set; }
     }
     internal class Arhw
     {
-        internal static string Be { get; set; }
+        internal static int[] Be { get; set; }
     }
     internal class Armq
     {
-        internal static string Sd { get; set; }
+        internal static int Sd { get; set; }
     }
     internal class Asx
     {
-        internal static string Af { get; set; }
+        internal static int[] Af { get; set; }
     }
     internal class Avl
     {
@@ -123,15 +123,15 @@ namespace Main
     }
     internal class Awrq
     {
-        internal static string O { get; set; }
+        internal static int O { get; set; }
     }
     internal class Awrx
     {
-        internal static string Lw { get; set; }
+        internal static int[] Lw { get; set; }
     }
     internal class Awwk
     {
-        internal static string Z9 { get; set; }
+        internal static int[] Z9 { get; set; }
     }
     internal class Azgu
     {
@@ -139,7 +139,7 @@ namespace Main
     }
     internal class Azun
     {
-        internal static string L { get; set; }
+        internal static int[] L { get; set; }
     }
     internal class Bdfsh
     {
@@ -147,7 +147,7 @@ namespace Main
     }
     internal class Belxn
     {
-        internal static string H { get; set; }
+        internal static int H { get; set; }
     }
     internal class Bgke
     {
@@ -155,7 +155,7 @@ namespace Main
     }
     internal class Bjbl
     {
-        internal static string Pc { get; set; }
+        internal static int[] Pc { get; set; }
     }
     internal class Bjdv
     {
@@ -163,11 +163,11 @@ namespace Main
     }
     internal class Bjyxu
     {
-        internal static string P { get; set; }
+        internal static bool P { get; set; }
     }
     internal class Bmar
     {
-        internal static string U { get; set; }
+        internal static int U { get; set; }
     }
     internal class Bmnrt
     {
@@ -179,11 +179,11 @@ namespace Main
     }
     internal class Bpas
     {
-        internal static string U0 { get; set; }
+        internal static int[] U0 { get; set; }
     }
     internal class Bpzq
     {
-        internal static string Nj { get; set; }
+        internal static int Nj { get; set; }
     }
     internal class Bqxf
     {
@@ -195,11 +195,11 @@ namespace Main
     }
     internal class Bsrr
     {
-        internal static string A { get; set; }
+        internal static int A { get; set; }
     }
     internal class Buqq
     {
-        internal static string Rn { get; set; }
+        internal static int[] Rn { get; set; }
     }
     internal class Bvh
     {
@@ -211,7 +211,7 @@ namespace Main
     }
     internal class Bwgpt
     {
-        internal static string Dq { get; set; }
+        internal static int[] Dq { get; set; }
     }
     internal class Bykx
     {
@@ -219,7 +219,7 @@ namespace Main
     }
     internal class Bzchd
     {
-        internal static string Ll { get; set; }
+        internal static int[] Ll { get; set; }
     }
     internal class Casg
     {
@@ -227,11 +227,11 @@ namespace Main
     }
     internal class Cauws
     {
-        internal static string Sv { get; set; }
+        internal static System.Windows.Forms.Control Sv { get; set; }
     }
     internal class Cavm
     {
-        internal static string D4 { get; set; }
+        internal static int D4 { get; set; }
     }
     internal class Cbse
     {
@@ -241,23 +241,23 @@ namespace Main
     }
     internal class Cbsn
     {
-        internal static string F { get; set; }
+        internal static int[] F { get; set; }
     }
     internal class Cbt
     {
-        internal static string F0 { get; set; }
+        internal static int F0 { get; set; }
     }
     internal class Ccb
     {
-        internal static string A { get; set; }
+        internal static System.Func<DxUtility.KeyValue> A { get; set; }
     }
     internal class Cfji
     {
-        internal static string H { get; set; }
+        internal static int[] H { get; set; }
     }
     internal class Ckkk
     {
-        internal static string Jz { get; set; }
+        internal static int[] Jz { get; set; }
     }
     internal class Clal
     {
@@ -269,7 +269,7 @@ namespace Main
     }
     internal class Clxo
     {
-        internal static string Xn { get; set; }
+        internal static int Xn { get; set; }
     }
     internal class Cmgx
     {
@@ -277,7 +277,7 @@ namespace Main
     }
     internal class Cmq
     {
-        internal static string Oh { get; set; }
+        internal static int Oh { get; set; }
     }
     internal class Cmtgk
     {
@@ -316,7 +316,7 @@ namespace Main
     {
         internal static string DefaultTitleBgColor { get; set; }
         internal static string DefaultTitleBgColorDeactivate { get; set; }
-        internal static string Z { get; set; }
+        internal static int Z { get; set; }
     }
     internal class CoreWebView2NavigationKind
     {
@@ -340,15 +340,15 @@ namespace Main
     }
     internal class Csc
     {
-        internal static string Pq { get; set; }
+        internal static int[] Pq { get; set; }
     }
     internal class Cunx
     {
-        internal static string Pl { get; set; }
+        internal static int[] Pl { get; set; }
     }
     internal class Cuy
     {
-        internal static string C8 { get; set; }
+        internal static int C8 { get; set; }
     }
     internal class Cvls
     {
@@ -360,7 +360,7 @@ namespace Main
     }
     internal class Cvsm
     {
-        internal static string Vx { get; set; }
+        internal static int Vx { get; set; }
     }
     internal class Cxcd
     {
@@ -380,7 +380,7 @@ namespace Main
     }
     internal class Dbc
     {
-        internal static string Sq { get; set; }
+        internal static int[] Sq { get; set; }
     }
     internal class Dbex
     {
@@ -396,7 +396,7 @@ namespace Main
     }
     internal class Dgbb
     {
-        internal static string R { get; set; }
+        internal static int[] R { get; set; }
     }
     internal class Dhjj
     {
@@ -408,7 +408,7 @@ namespace Main
     }
     internal class Djia
     {
-        internal static string Yh { get; set; }
+        internal static int[] Yh { get; set; }
     }
     internal class Dmtb
     {
@@ -420,7 +420,7 @@ namespace Main
     }
     internal class Dnls
     {
-        internal static string T { get; set; }
+        internal static int[] T { get; set; }
     }
     internal class Dnq
     {
@@ -436,7 +436,7 @@ namespace Main
     }
     internal class Dojf
     {
-        internal static string K { get; set; }
+        internal static int[] K { get; set; }
     }
     internal class Dqgv
     {
@@ -444,11 +444,11 @@ namespace Main
     }
     internal class Dqyf
     {
-        internal static string I6 { get; set; }
+        internal static int[] I6 { get; set; }
     }
     internal class Drmo
     {
-        internal static string J { get; set; }
+        internal static int[] J { get; set; }
     }
     internal class Dsv
     {
@@ -472,15 +472,15 @@ namespace Main
     }
     internal class Edeqf
     {
-        internal static string G { get; set; }
+        internal static int[] G { get; set; }
     }
     internal class Edhf
     {
-        internal static string Y { get; set; }
+        internal static int[] Y { get; set; }
     }
     internal class Eei
     {
-        internal static string F { get; set; }
+        internal static int[] F { get; set; }
     }
     internal class Egcxw
     {
@@ -500,11 +500,11 @@ namespace Main
     }
     internal class Einm
     {
-        internal static string A { get; set; }
+        internal static int[] A { get; set; }
     }
     internal class Elp
     {
-        internal static string Ps { get; set; }
+        internal static int Ps { get; set; }
     }
     internal class Elwp
     {
@@ -524,7 +524,7 @@ namespace Main
     }
     internal class Enla
     {
-        internal static string Tl { get; set; }
+        internal static int[] Tl { get; set; }
     }
     internal class Eqku
     {
@@ -572,11 +572,11 @@ namespace Main
     }
     internal class Ezkm
     {
-        internal static string Js { get; set; }
+        internal static int[] Js { get; set; }
     }
     internal class Ezlv
     {
-        internal static string C { get; set; }
+        internal static int[] C { get; set; }
     }
     internal class Ezy
     {
@@ -592,7 +592,7 @@ namespace Main
     }
     internal class Fcqq
     {
-        internal static string E8 { get; set; }
+        internal static bool E8 { get; set; }
     }
     internal class Fhgl
     {
@@ -608,7 +608,7 @@ namespace Main
     }
     internal class Fkxs
     {
-        internal static string A { get; set; }
+        internal static int[] A { get; set; }
     }
     internal class Fmdo
     {
@@ -616,7 +616,7 @@ namespace Main
     }
     internal class Fmf
     {
-        internal static string Xm { get; set; }
+        internal static int[] Xm { get; set; }
     }
     internal class Fmqu
     {
@@ -644,7 +644,7 @@ namespace Main
     }
     internal class Fptn
     {
-        internal static string Mf { get; set; }
+        internal static int[] Mf { get; set; }
     }
     internal class Fqvp
     {
@@ -652,19 +652,19 @@ namespace Main
     }
     internal class Fqy
     {
-        internal static string B { get; set; }
+        internal static char B { get; set; }
     }
     internal class Fqzjb
     {
-        internal static string Cb { get; set; }
+        internal static int[] Cb { get; set; }
     }
     internal class Ftau
     {
-        internal static string S { get; set; }
+        internal static int[] S { get; set; }
     }
     internal class Fvxf
     {
-        internal static string Y { get; set; }
+        internal static int[] Y { get; set; }
     }
     internal class Fwix
     {
@@ -672,7 +672,7 @@ namespace Main
     }
     internal class Fxip
     {
-        internal static string Ty { get; set; }
+        internal static int[] Ty { get; set; }
     }
     internal class Fxiyh
     {
@@ -684,7 +684,7 @@ namespace Main
     }
     internal class Fyqj
     {
-        internal static string E { get; set; }
+        internal static int[] E { get; set; }
     }
     internal class Gaky
     {
@@ -692,7 +692,7 @@ namespace Main
     }
     internal class Gamt
     {
-        internal static string H { get; set; }
+        internal static int[] H { get; set; }
     }
     internal class Gayo
     {
@@ -704,7 +704,7 @@ namespace Main
     }
     internal class Gbvf
     {
-        internal static string C5 { get; set; }
+        internal static int[] C5 { get; set; }
     }
     internal class Gbzsh
     {
@@ -720,7 +720,7 @@ namespace Main
     }
     internal class Gep
     {
-        internal static string Vt { get; set; }
+        internal static int[] Vt { get; set; }
     }
     internal class Gfi
     {
@@ -728,7 +728,7 @@ namespace Main
     }
     internal class Ggpo
     {
-        internal static string P { get; set; }
+        internal static int[] P { get; set; }
     }
     internal class Ghqz
     {
@@ -736,7 +736,7 @@ namespace Main
     }
     internal class Ghyv
     {
-        internal static string Qt { get; set; }
+        internal static bool Qt { get; set; }
     }
     internal class Gisyd
     {
@@ -760,7 +760,7 @@ namespace Main
     }
     internal class Gtg
     {
-        internal static string Ve { get; set; }
+        internal static int[] Ve { get; set; }
     }
     internal class Guby
     {
@@ -784,7 +784,7 @@ namespace Main
     }
     internal class Hbav
     {
-        internal static string F { get; set; }
+        internal static int[] F { get; set; }
     }
     internal class Hbrve
     {
@@ -800,23 +800,23 @@ namespace Main
     }
     internal class Hdyx
     {
-        internal static string W { get; set; }
+        internal static int[] W { get; set; }
     }
     internal class Heba
     {
-        internal static string Kp { get; set; }
+        internal static int[] Kp { get; set; }
     }
     internal class Hehi
     {
-        internal static string Lh { get; set; }
+        internal static int[] Lh { get; set; }
     }
     internal class Hfth
     {
-        internal static string Bk { get; set; }
+        internal static int[] Bk { get; set; }
     }
     internal class Hfu
     {
-        internal static string O { get; set; }
+        internal static int[] O { get; set; }
     }
     internal class Hgrw
     {
@@ -824,15 +824,15 @@ namespace Main
     }
     internal class Hhps
     {
-        internal static string Fs { get; set; }
+        internal static int[] Fs { get; set; }
     }
     internal class Hhx
     {
-        internal static string N { get; set; }
+        internal static int[] N { get; set; }
     }
     internal class Hitn
     {
-        internal static string Rj { get; set; }
+        internal static int[] Rj { get; set; }
     }
     internal class Hjoyq
     {
@@ -840,11 +840,11 @@ namespace Main
     }
     internal class Hlqas
     {
-        internal static string Nx { get; set; }
+        internal static int[] Nx { get; set; }
     }
     internal class Hnwv
     {
-        internal static string Kq { get; set; }
+        internal static int[] Kq { get; set; }
     }
     internal class Hphkb
     {
@@ -868,7 +868,7 @@ namespace Main
     }
     internal class Hthld
     {
-        internal static string O { get; set; }
+        internal static int[] O { get; set; }
     }
     internal class Htri
     {
@@ -880,15 +880,15 @@ namespace Main
     }
     internal class Huen
     {
-        internal static string Q { get; set; }
+        internal static int[] Q { get; set; }
     }
     internal class Hunt
     {
-        internal static string Ls { get; set; }
+        internal static int[] Ls { get; set; }
     }
     internal class Hwu
     {
-        internal static string Xr { get; set; }
+        internal static int[] Xr { get; set; }
     }
     internal class Hzkf
     {
@@ -896,11 +896,11 @@ namespace Main
     }
     internal class Hzkhm
     {
-        internal static string H { get; set; }
+        internal static int[] H { get; set; }
     }
     internal class Iaw
     {
-        internal static string Hq { get; set; }
+        internal static int[] Hq { get; set; }
     }
     internal class Icnq
     {
@@ -916,7 +916,7 @@ namespace Main
     }
     internal class Ihcz
     {
-        internal static string B { get; set; }
+        internal static int B { get; set; }
     }
     internal class Iii
     {
@@ -932,7 +932,7 @@ namespace Main
     }
     internal class Ilbp
     {
-        internal static string E { get; set; }
+        internal static int E { get; set; }
     }
     internal class Immd
     {
@@ -948,11 +948,11 @@ namespace Main
     }
     internal class Iosw
     {
-        internal static string D { get; set; }
+        internal static string[] D { get; set; }
     }
     internal class Ipcdv
     {
-        internal static string A { get; set; }
+        internal static int[] A { get; set; }
     }
     internal class Ips
     {
@@ -960,15 +960,15 @@ namespace Main
     }
     internal class Iral
     {
-        internal static string Nm { get; set; }
+        internal static int[] Nm { get; set; }
     }
     internal class Ird
     {
-        internal static string I4 { get; set; }
+        internal static int[] I4 { get; set; }
     }
     internal class Irjo
     {
-        internal static string Vh { get; set; }
+        internal static int[] Vh { get; set; }
     }
     internal class Irzu
     {
@@ -976,11 +976,11 @@ namespace Main
     }
     internal class Isi
     {
-        internal static string X { get; set; }
+        internal static int[] X { get; set; }
     }
     internal class Ixpnm
     {
-        internal static string Y { get; set; }
+        internal static int[] Y { get; set; }
     }
     internal class Iybnh
     {
@@ -1008,7 +1008,7 @@ namespace Main
     }
     internal class Jej
     {
-        internal static string Zr { get; set; }
+        internal static int Zr { get; set; }
     }
     internal class Jfzp
     {
@@ -1016,7 +1016,7 @@ namespace Main
     }
     internal class Jioh
     {
-        internal static string Q { get; set; }
+        internal static int[] Q { get; set; }
     }
     internal class Jjb
     {
@@ -1040,7 +1040,7 @@ namespace Main
     }
     internal class Juj
     {
-        internal static string X { get; set; }
+        internal static int[] X { get; set; }
     }
     internal class Juvu
     {
@@ -1076,7 +1076,7 @@ namespace Main
     }
     internal class Jwxf
     {
-        internal static string T { get; set; }
+        internal static int[] T { get; set; }
     }
     internal class Jzfp
     {
@@ -1088,19 +1088,19 @@ namespace Main
     }
     internal class Kazk
     {
-        internal static string I { get; set; }
+        internal static int I { get; set; }
     }
     internal class Kdfu
     {
-        internal static string L { get; set; }
+        internal static int L { get; set; }
     }
     internal class Kdg
     {
-        internal static string W6 { get; set; }
+        internal static int[] W6 { get; set; }
     }
     internal class Kequ
     {
-        internal static string I2 { get; set; }
+        internal static int[] I2 { get; set; }
     }
     internal class Kfv
     {
@@ -1124,7 +1124,7 @@ namespace Main
     }
     internal class Kulq
     {
-        internal static string R { get; set; }
+        internal static int[] R { get; set; }
     }
     internal class Kvts
     {
@@ -1144,19 +1144,19 @@ namespace Main
     }
     internal class Lag
     {
-        internal static string O8 { get; set; }
+        internal static int O8 { get; set; }
     }
     internal class Lcsu
     {
-        internal static string Va { get; set; }
+        internal static int[] Va { get; set; }
     }
     internal class Lcyl
     {
-        internal static string Ad { get; set; }
+        internal static int Ad { get; set; }
     }
     internal class Leva
     {
-        internal static string Ur { get; set; }
+        internal static int Ur { get; set; }
     }
     internal class Lfje
     {
@@ -1164,7 +1164,7 @@ namespace Main
     }
     internal class Lfq
     {
-        internal static string R { get; set; }
+        internal static int[] R { get; set; }
     }
     internal class Lgr
     {
@@ -1184,11 +1184,11 @@ namespace Main
     }
     internal class Lkgn
     {
-        internal static string I1 { get; set; }
+        internal static int[] I1 { get; set; }
     }
     internal class Llggk
     {
-        internal static string N { get; set; }
+        internal static int[] N { get; set; }
     }
     internal class Llzi
     {
@@ -1204,11 +1204,11 @@ namespace Main
     }
     internal class Lql
     {
-        internal static string H { get; set; }
+        internal static int[] H { get; set; }
     }
     internal class Lqopd
     {
-        internal static string A8 { get; set; }
+        internal static int A8 { get; set; }
     }
     internal class Lriy
     {
@@ -1224,7 +1224,7 @@ namespace Main
     }
     internal class Ltn
     {
-        internal static string Q9 { get; set; }
+        internal static int Q9 { get; set; }
     }
     internal class Lumr
     {
@@ -1244,7 +1244,7 @@ namespace Main
     }
     internal class Lxxh
     {
-        internal static string J { get; set; }
+        internal static int J { get; set; }
     }
     internal class Lyrd
     {
@@ -1252,15 +1252,15 @@ namespace Main
     }
     internal class Matm
     {
-        internal static string Ko { get; set; }
+        internal static int[] Ko { get; set; }
     }
     internal class Mau
     {
-        internal static string V2 { get; set; }
+        internal static int[] V2 { get; set; }
     }
     internal class Mbiq
     {
-        internal static string J { get; set; }
+        internal static int[] J { get; set; }
     }
     internal class Mbsp
     {
@@ -1272,7 +1272,7 @@ namespace Main
     }
     internal class Mdw
     {
-        internal static string S { get; set; }
+        internal static int S { get; set; }
     }
     internal class Megs
     {
@@ -1280,15 +1280,15 @@ namespace Main
     }
     internal class Mets
     {
-        internal static string B { get; set; }
+        internal static int[] B { get; set; }
     }
     internal class Mez
     {
-        internal static string Ts { get; set; }
+        internal static int[] Ts { get; set; }
     }
     internal class Mfyck
     {
-        internal static string A { get; set; }
+        internal static int[] A { get; set; }
     }
     internal class Mfyr
     {
@@ -1300,7 +1300,7 @@ namespace Main
     }
     internal class Mgb
     {
-        internal static string Ln { get; set; }
+        internal static int[] Ln { get; set; }
     }
     internal class Mgbj
     {
@@ -1312,7 +1312,7 @@ namespace Main
     }
     internal class Mio
     {
-        internal static string P { get; set; }
+        internal static int[] P { get; set; }
     }
     internal class Mjwj
     {
@@ -1328,7 +1328,7 @@ namespace Main
     }
     internal class Mouml
     {
-        internal static string Cq { get; set; }
+        internal static int[] Cq { get; set; }
     }
     internal class Mpqp
     {
@@ -1336,11 +1336,11 @@ namespace Main
     }
     internal class Mpqv
     {
-        internal static string S { get; set; }
+        internal static int[] S { get; set; }
     }
     internal class Mrkh
     {
-        internal static string Ox { get; set; }
+        internal static int[] Ox { get; set; }
     }
     internal class Mrtn
     {
@@ -1360,7 +1360,7 @@ namespace Main
     }
     internal class Mtr
     {
-        internal static string I6 { get; set; }
+        internal static int[] I6 { get; set; }
     }
     internal class Mvxa
     {
@@ -1368,15 +1368,15 @@ namespace Main
     }
     internal class Mwuz
     {
-        internal static string L7 { get; set; }
+        internal static int[] L7 { get; set; }
     }
     internal class Myi
     {
-        internal static string N { get; set; }
+        internal static int N { get; set; }
     }
     internal class Mywf
     {
-        internal static string Ii { get; set; }
+        internal static int[] Ii { get; set; }
     }
     internal class Mzmsl
     {
@@ -1396,7 +1396,7 @@ namespace Main
     }
     internal class Ncp
     {
-        internal static string A { get; set; }
+        internal static int[] A { get; set; }
     }
     internal class Ncqcx
     {
@@ -1408,15 +1408,15 @@ namespace Main
     }
     internal class Nftf
     {
-        internal static string Xk { get; set; }
+        internal static int Xk { get; set; }
     }
     internal class Nfto
     {
-        internal static string C { get; set; }
+        internal static int[] C { get; set; }
     }
     internal class Nho
     {
-        internal static string Iy { get; set; }
+        internal static int[] Iy { get; set; }
     }
     internal class Niavz
     {
@@ -1440,7 +1440,7 @@ namespace Main
     }
     internal class Nlkk
     {
-        internal static string Ry { get; set; }
+        internal static int[] Ry { get; set; }
     }
     internal class Nlne
     {
@@ -1452,7 +1452,7 @@ namespace Main
     }
     internal class Npv
     {
-        internal static string P { get; set; }
+        internal static int[] P { get; set; }
     }
     internal class Nqsyl
     {
@@ -1468,11 +1468,11 @@ namespace Main
     }
     internal class Nstd
     {
-        internal static string Ha { get; set; }
+        internal static int Ha { get; set; }
     }
     internal class Nua
     {
-        internal static string Q6 { get; set; }
+        internal static int[] Q6 { get; set; }
     }
     internal class Nuws
     {
@@ -1480,7 +1480,7 @@ namespace Main
     }
     internal class Nuzw
     {
-        internal static string Ez { get; set; }
+        internal static int Ez { get; set; }
     }
     internal class Nvkk
     {
@@ -1488,7 +1488,7 @@ namespace Main
     }
     internal class Nwkr
     {
-        internal static string G { get; set; }
+        internal static int[] G { get; set; }
     }
     internal class Nwvkq
     {
@@ -1528,11 +1528,11 @@ namespace Main
     }
     internal class Ohjj
     {
-        internal static string X { get; set; }
+        internal static int[] X { get; set; }
     }
     internal class Ohl
     {
-        internal static string Bf { get; set; }
+        internal static int[] Bf { get; set; }
     }
     internal class Ohsfi
     {
@@ -1544,7 +1544,7 @@ namespace Main
     }
     internal class Omnt
     {
-        internal static string Q { get; set; }
+        internal static int[] Q { get; set; }
     }
     internal class Onzq
     {
@@ -1556,7 +1556,7 @@ namespace Main
     }
     internal class Oonw
     {
-        internal static string Hk { get; set; }
+        internal static int[] Hk { get; set; }
     }
     internal class Opb
     {
@@ -1568,7 +1568,7 @@ namespace Main
     }
     internal class Oprw
     {
-        internal static string P { get; set; }
+        internal static int P { get; set; }
     }
     internal class Oqiov
     {
@@ -1588,7 +1588,7 @@ namespace Main
     }
     internal class Otec
     {
-        internal static string H { get; set; }
+        internal static int[] H { get; set; }
     }
     internal class Otsf
     {
@@ -1596,7 +1596,7 @@ namespace Main
     }
     internal class Otws
     {
-        internal static string E3 { get; set; }
+        internal static int[] E3 { get; set; }
     }
     internal class Oul
     {
@@ -1612,7 +1612,7 @@ namespace Main
     }
     internal class Ozqo
     {
-        internal static string Jg { get; set; }
+        internal static int Jg { get; set; }
     }
     internal class Pamv
     {
@@ -1620,11 +1620,11 @@ namespace Main
     }
     internal class Paut
     {
-        internal static string C5 { get; set; }
+        internal static int C5 { get; set; }
     }
     internal class Pbaw
     {
-        internal static string Z { get; set; }
+        internal static int[] Z { get; set; }
     }
     internal class Pbi
     {
@@ -1640,7 +1640,7 @@ namespace Main
     }
     internal class Pda
     {
-        internal static string Pn { get; set; }
+        internal static int[] Pn { get; set; }
     }
     internal class Pdrwd
     {
@@ -1656,7 +1656,7 @@ namespace Main
     }
     internal class Pgqa
     {
-        internal static string V { get; set; }
+        internal static int[] V { get; set; }
     }
     internal class Pgymp
     {
@@ -1664,7 +1664,7 @@ namespace Main
     }
     internal class Piti
     {
-        internal static string Y1 { get; set; }
+        internal static int[] Y1 { get; set; }
     }
     internal class Pkdp
     {
@@ -1672,11 +1672,11 @@ namespace Main
     }
     internal class Pmis
     {
-        internal static string Wl { get; set; }
+        internal static int[] Wl { get; set; }
     }
     internal class Pnfm
     {
-        internal static string Jz { get; set; }
+        internal static int[] Jz { get; set; }
     }
     internal class Pnyln
     {
@@ -1684,15 +1684,15 @@ namespace Main
     }
     internal class Pqssh
     {
-        internal static string M { get; set; }
+        internal static bool M { get; set; }
     }
     internal class Prgz
     {
-        internal static string C1 { get; set; }
+        internal static int[] C1 { get; set; }
     }
     internal class Ptdz
     {
-        internal static string Wv { get; set; }
+        internal static int[] Wv { get; set; }
     }
     internal class Pupp
     {
@@ -1700,7 +1700,7 @@ namespace Main
     }
     internal class Putm
     {
-        internal static string M { get; set; }
+        internal static int[] M { get; set; }
     }
     internal class Pws
     {
@@ -1712,11 +1712,11 @@ namespace Main
     }
     internal class Pyxxm
     {
-        internal static string K { get; set; }
+        internal static int[] K { get; set; }
     }
     internal class Pzdig
     {
-        internal static string Y { get; set; }
+        internal static int Y { get; set; }
     }
     internal class Pzlh
     {
@@ -1728,7 +1728,7 @@ namespace Main
     }
     internal class Qbd
     {
-        internal static string W { get; set; }
+        internal static int[] W { get; set; }
     }
     internal class Qcs
     {
@@ -1740,7 +1740,7 @@ namespace Main
     }
     internal class Qdq
     {
-        internal static string E { get; set; }
+        internal static int[] E { get; set; }
     }
     internal class Qfpk
     {
@@ -1748,11 +1748,11 @@ namespace Main
     }
     internal class Qgj
     {
-        internal static string U { get; set; }
+        internal static int U { get; set; }
     }
     internal class Qhqvv
     {
-        internal static string Z { get; set; }
+        internal static int[] Z { get; set; }
     }
     internal class Qjse
     {
@@ -1812,7 +1812,7 @@ namespace Main
     }
     internal class Qyy
     {
-        internal static string P { get; set; }
+        internal static int[] P { get; set; }
     }
     internal class Qzugr
     {
@@ -1836,7 +1836,7 @@ namespace Main
     }
     internal class Rfda
     {
-        internal static string Ef { get; set; }
+        internal static int Ef { get; set; }
     }
     internal class Rfja
     {
@@ -1852,7 +1852,7 @@ namespace Main
     }
     internal class Rhr
     {
-        internal static string B { get; set; }
+        internal static int[] B { get; set; }
     }
     internal class Rijac
     {
@@ -1868,11 +1868,11 @@ namespace Main
     }
     internal class Rlj
     {
-        internal static string G { get; set; }
+        internal static int[] G { get; set; }
     }
     internal class Rll
     {
-        internal static string Ek { get; set; }
+        internal static int[] Ek { get; set; }
     }
     internal class Rlppn
     {
@@ -1884,7 +1884,7 @@ namespace Main
     }
     internal class Rokj
     {
-        internal static string T { get; set; }
+        internal static int[] T { get; set; }
     }
     internal class Rot
     {
@@ -1904,11 +1904,11 @@ namespace Main
     }
     internal class Rsed
     {
-        internal static string I { get; set; }
+        internal static int I { get; set; }
     }
     internal class Ruqd
     {
-        internal static string C { get; set; }
+        internal static int[] C { get; set; }
     }
     internal class Rvbu
     {
@@ -1928,7 +1928,7 @@ namespace Main
     }
     internal class Rxy
     {
-        internal static string Tn { get; set; }
+        internal static int[] Tn { get; set; }
     }
     internal class Rxyfo
     {
@@ -1936,7 +1936,7 @@ namespace Main
     }
     internal class Ryo
     {
-        internal static string V { get; set; }
+        internal static int V { get; set; }
     }
     internal class Rzb
     {
@@ -1948,7 +1948,7 @@ namespace Main
     }
     internal class Sayc
     {
-        internal static string U2 { get; set; }
+        internal static int[] U2 { get; set; }
     }
     internal class Sbfd
     {
@@ -1960,19 +1960,19 @@ namespace Main
     }
     internal class Sey
     {
-        internal static string Ad { get; set; }
+        internal static int[] Ad { get; set; }
     }
     internal class Sfry
     {
-        internal static string F { get; set; }
+        internal static int[] F { get; set; }
     }
     internal class Sgby
     {
-        internal static string M { get; set; }
+        internal static int[] M { get; set; }
     }
     internal class Shqf
     {
-        internal static string Yv { get; set; }
+        internal static int Yv { get; set; }
     }
     internal class Shyq
     {
@@ -1984,7 +1984,7 @@ namespace Main
     }
     internal class Sjcg
     {
-        internal static string Eh { get; set; }
+        internal static int[] Eh { get; set; }
     }
     internal class Sjvb
     {
@@ -1996,11 +1996,11 @@ namespace Main
     }
     internal class Sli
     {
-        internal static string Y { get; set; }
+        internal static bool Y { get; set; }
     }
     internal class Slyk
     {
-        internal static string T { get; set; }
+        internal static int[] T { get; set; }
     }
     internal class Smbq
     {
@@ -2012,11 +2012,11 @@ namespace Main
     }
     internal class Smym
     {
-        internal static string Ct { get; set; }
+        internal static int[] Ct { get; set; }
     }
     internal class Snmk
     {
-        internal static string R9 { get; set; }
+        internal static bool R9 { get; set; }
     }
     internal class Snpq
     {
@@ -2024,7 +2024,7 @@ namespace Main
     }
     internal class Sqb
     {
-        internal static string Xe { get; set; }
+        internal static int[] Xe { get; set; }
     }
     internal class Srs
     {
@@ -2048,7 +2048,7 @@ namespace Main
     }
     internal class Stak
     {
-        internal static string K5 { get; set; }
+        internal static int[] K5 { get; set; }
     }
     internal class Sthc
     {
@@ -2060,11 +2060,11 @@ namespace Main
     }
     internal class Svj
     {
-        internal static string Gm { get; set; }
+        internal static bool Gm { get; set; }
     }
     internal class Swmp
     {
-        internal static string Mf { get; set; }
+        internal static int[] Mf { get; set; }
     }
     internal class Sxhi
     {
@@ -2076,7 +2076,7 @@ namespace Main
     }
     internal class Szbs
     {
-        internal static string S { get; set; }
+        internal static int[] S { get; set; }
     }
     internal class Szy
     {
@@ -2092,7 +2092,7 @@ namespace Main
     }
     internal class Tcig
     {
-        internal static string J { get; set; }
+        internal static int[] J { get; set; }
     }
     internal class Tdb
     {
@@ -2120,11 +2120,11 @@ namespace Main
     }
     internal class Thzr
     {
-        internal static string Ih { get; set; }
+        internal static int[] Ih { get; set; }
     }
     internal class Tifp
     {
-        internal static string L { get; set; }
+        internal static int[] L { get; set; }
     }
     internal class Tjbw
     {
@@ -2136,23 +2136,23 @@ namespace Main
     }
     internal class Tku
     {
-        internal static string Cw { get; set; }
+        internal static int[] Cw { get; set; }
     }
     internal class Tpae
     {
-        internal static string Bd { get; set; }
+        internal static char Bd { get; set; }
     }
     internal class Tpci
     {
-        internal static string Gn { get; set; }
+        internal static int[] Gn { get; set; }
     }
     internal class Tpj
     {
-        internal static string H { get; set; }
+        internal static int[] H { get; set; }
     }
     internal class Tquz
     {
-        internal static string U { get; set; }
+        internal static int U { get; set; }
     }
     internal class Tsd
     {
@@ -2164,15 +2164,15 @@ namespace Main
     }
     internal class Tvnw
     {
-        internal static string P { get; set; }
+        internal static int[] P { get; set; }
     }
     internal class Tvqb
     {
-        internal static string Xs { get; set; }
+        internal static int[] Xs { get; set; }
     }
     internal class Tvzt
     {
-        internal static string I { get; set; }
+        internal static int I { get; set; }
     }
     internal class Twb
     {
@@ -2192,11 +2192,11 @@ namespace Main
     }
     internal class Tzur
     {
-        internal static string I { get; set; }
+        internal static int I { get; set; }
     }
     internal class Tzwbr
     {
-        internal static string Lo { get; set; }
+        internal static int[] Lo { get; set; }
     }
     internal class Uams
     {
@@ -2212,11 +2212,11 @@ namespace Main
     }
     internal class Ugb
     {
-        internal static string Sc { get; set; }
+        internal static int[] Sc { get; set; }
     }
     internal class Uiqb
     {
-        internal static string O { get; set; }
+        internal static int[] O { get; set; }
     }
     internal class Ulea
     {
@@ -2228,11 +2228,11 @@ namespace Main
     }
     internal class Unrt
     {
-        internal static string L6 { get; set; }
+        internal static int[] L6 { get; set; }
     }
     internal class Unsdw
     {
-        internal static string I { get; set; }
+        internal static int[] I { get; set; }
     }
     internal class Uqjyd
     {
@@ -2240,7 +2240,7 @@ namespace Main
     }
     internal class Uts
     {
-        internal static string D { get; set; }
+        internal static int D { get; set; }
     }
     internal class Uuqj
     {
@@ -2248,11 +2248,11 @@ namespace Main
     }
     internal class Uuyo
     {
-        internal static string On { get; set; }
+        internal static int[] On { get; set; }
     }
     internal class Uxbv
     {
-        internal static string D { get; set; }
+        internal static int D { get; set; }
     }
     internal class Vbir
     {
@@ -2264,7 +2264,7 @@ namespace Main
     }
     internal class Vdod
     {
-        internal static string O { get; set; }
+        internal static int[] O { get; set; }
     }
     internal class Vfly
     {
@@ -2272,11 +2272,11 @@ namespace Main
     }
     internal class Vhckz
     {
-        internal static string Fp { get; set; }
+        internal static char Fp { get; set; }
     }
     internal class Vhxy
     {
-        internal static string Z { get; set; }
+        internal static int Z { get; set; }
     }
     internal class Vieh
     {
@@ -2284,7 +2284,7 @@ namespace Main
     }
     internal class Viw
     {
-        internal static string D { get; set; }
+        internal static int[] D { get; set; }
     }
     internal class Vksg
     {
@@ -2292,7 +2292,7 @@ namespace Main
     }
     internal class Vlj
     {
-        internal static string P { get; set; }
+        internal static int[] P { get; set; }
     }
     internal class Vlrk
     {
@@ -2304,7 +2304,7 @@ namespace Main
     }
     internal class Vnmz
     {
-        internal static string Mu { get; set; }
+        internal static int[] Mu { get; set; }
     }
     internal class Vnqfq
     {
@@ -2316,11 +2316,11 @@ namespace Main
     }
     internal class Vpwc
     {
-        internal static string O7 { get; set; }
+        internal static int[] O7 { get; set; }
     }
     internal class Vqiv
     {
-        internal static string Qq { get; set; }
+        internal static int[] Qq { get; set; }
     }
     internal class Vqmo
     {
@@ -2328,7 +2328,7 @@ namespace Main
     }
     internal class Vqu
     {
-        internal static string Rf { get; set; }
+        internal static int Rf { get; set; }
     }
     internal class Vrnk
     {
@@ -2336,11 +2336,11 @@ namespace Main
     }
     internal class Vrqqs
     {
-        internal static string P { get; set; }
+        internal static int[] P { get; set; }
     }
     internal class Vserc
     {
-        internal static string I { get; set; }
+        internal static int I { get; set; }
     }
     internal class Vsxj
     {
@@ -2356,7 +2356,7 @@ namespace Main
     }
     internal class Vzneq
     {
-        internal static string Fv { get; set; }
+        internal static int Fv { get; set; }
     }
     internal class Vzt
     {
@@ -2364,7 +2364,7 @@ namespace Main
     }
     internal class Wafb
     {
-        internal static string M8 { get; set; }
+        internal static int M8 { get; set; }
     }
     internal class Wca
     {
@@ -2392,7 +2392,7 @@ namespace Main
     }
     internal class Wjr
     {
-        internal static string Y { get; set; }
+        internal static int[] Y { get; set; }
     }
     internal class Wldta
     {
@@ -2400,11 +2400,11 @@ namespace Main
     }
     internal class Wludx
     {
-        internal static string Jr { get; set; }
+        internal static int[] Jr { get; set; }
     }
     internal class Wmvln
     {
-        internal static string Or { get; set; }
+        internal static int[] Or { get; set; }
     }
     internal class Wnr
     {
@@ -2416,11 +2416,11 @@ namespace Main
     }
     internal class Wpbdd
     {
-        internal static string Pv { get; set; }
+        internal static int[] Pv { get; set; }
     }
     internal class Wpnlu
     {
-        internal static string G { get; set; }
+        internal static int[] G { get; set; }
     }
     internal class Wqas
     {
@@ -2428,31 +2428,31 @@ namespace Main
     }
     internal class Wqdje
     {
-        internal static string Om { get; set; }
+        internal static bool Om { get; set; }
     }
     internal class Wql
     {
-        internal static string Z { get; set; }
+        internal static int Z { get; set; }
     }
     internal class Wqlb
     {
-        internal static string J1 { get; set; }
+        internal static int[] J1 { get; set; }
     }
     internal class Wrjx
     {
-        internal static string Zg { get; set; }
+        internal static int[] Zg { get; set; }
     }
     internal class Wsef
     {
-        internal static string Wr { get; set; }
+        internal static int[] Wr { get; set; }
     }
     internal class Wsmo
     {
-        internal static string I { get; set; }
+        internal static int I { get; set; }
     }
     internal class Wty
     {
-        internal static string Vb { get; set; }
+        internal static int Vb { get; set; }
     }
     internal class Wtzay
     {
@@ -2468,7 +2468,7 @@ namespace Main
     }
     internal class Wwml
     {
-        internal static string A8 { get; set; }
+        internal static int[] A8 { get; set; }
     }
     internal class Wwql
     {
@@ -2480,11 +2480,11 @@ namespace Main
     }
     internal class Wxqb
     {
-        internal static string Xg { get; set; }
+        internal static int[] Xg { get; set; }
     }
     internal class Wyiv
     {
-        internal static string A { get; set; }
+        internal static int[] A { get; set; }
     }
     internal class Wyjk
     {
@@ -2504,7 +2504,7 @@ namespace Main
     }
     internal class Xbmz
     {
-        internal static string T { get; set; }
+        internal static bool T { get; set; }
     }
     internal class Xdl
     {
@@ -2512,7 +2512,7 @@ namespace Main
     }
     internal class Xfjz
     {
-        internal static string Ks { get; set; }
+        internal static int[] Ks { get; set; }
     }
     internal class Xfpmt
     {
@@ -2524,11 +2524,11 @@ namespace Main
     }
     internal class Xgmjb
     {
-        internal static string Zh { get; set; }
+        internal static int Zh { get; set; }
     }
     internal class Xgy
     {
-        internal static string I9 { get; set; }
+        internal static int[] I9 { get; set; }
     }
     internal class Xiqj
     {
@@ -2536,7 +2536,7 @@ namespace Main
     }
     internal class Xjh
     {
-        internal static string G { get; set; }
+        internal static int G { get; set; }
     }
     internal class Xjlb
     {
@@ -2552,11 +2552,11 @@ namespace Main
     }
     internal class Xkf
     {
-        internal static string X { get; set; }
+        internal static int X { get; set; }
     }
     internal class Xktc
     {
-        internal static string Wb { get; set; }
+        internal static int[] Wb { get; set; }
     }
     internal class Xll
     {
@@ -2568,7 +2568,7 @@ namespace Main
     }
     internal class Xma
     {
-        internal static string G { get; set; }
+        internal static int[] G { get; set; }
     }
     internal class Xmb
     {
@@ -2576,19 +2576,19 @@ namespace Main
     }
     internal class Xmi
     {
-        internal static string Rn { get; set; }
+        internal static int[] Rn { get; set; }
     }
     internal class Xmlm
     {
-        internal static string Q { get; set; }
+        internal static int[] Q { get; set; }
     }
     internal class Xoga
     {
-        internal static string W { get; set; }
+        internal static int[] W { get; set; }
     }
     internal class Xpal
     {
-        internal static string U { get; set; }
+        internal static int[] U { get; set; }
     }
     internal class Xprl
     {
@@ -2600,15 +2600,15 @@ namespace Main
     }
     internal class Xqbr
     {
-        internal static string Y { get; set; }
+        internal static int Y { get; set; }
     }
     internal class Xrlt
     {
-        internal static string U { get; set; }
+        internal static int[] U { get; set; }
     }
     internal class Xtii
     {
-        internal static string Y { get; set; }
+        internal static int Y { get; set; }
     }
     internal class Xxva
     {
@@ -2616,19 +2616,19 @@ namespace Main
     }
     internal class Xyor
     {
-        internal static string P { get; set; }
+        internal static int[] P { get; set; }
     }
     internal class Xzi
     {
-        internal static string Jx { get; set; }
+        internal static int[] Jx { get; set; }
     }
     internal class Yabi
     {
-        internal static string T { get; set; }
+        internal static int[] T { get; set; }
     }
     internal class Ycgn
     {
-        internal static string Bf { get; set; }
+        internal static bool Bf { get; set; }
     }
     internal class Ycph
     {
@@ -2636,7 +2636,7 @@ namespace Main
     }
     internal class Ycvg
     {
-        internal static string Ls { get; set; }
+        internal static string[] Ls { get; set; }
     }
     internal class Yfwc
     {
@@ -2648,7 +2648,7 @@ namespace Main
     }
     internal class Ykrn
     {
-        internal static string Nt { get; set; }
+        internal static int[] Nt { get; set; }
     }
     internal class Yld
     {
@@ -2660,7 +2660,7 @@ namespace Main
     }
     internal class Yltq
     {
-        internal static string E1 { get; set; }
+        internal static int E1 { get; set; }
     }
     internal class Ylv
     {
@@ -2672,7 +2672,7 @@ namespace Main
     }
     internal class Ymgpt
     {
-        internal static string Uh { get; set; }
+        internal static int Uh { get; set; }
     }
     internal class Yooi
     {
@@ -2688,7 +2688,7 @@ namespace Main
     }
     internal class Yrjlb
     {
-        internal static string X { get; set; }
+        internal static int[] X { get; set; }
     }
     internal class Yrkd
     {
@@ -2712,7 +2712,7 @@ namespace Main
     }
     internal class Ytjl
     {
-        internal static string Ry { get; set; }
+        internal static int[] Ry { get; set; }
     }
     internal class Yugi
     {
@@ -2724,11 +2724,11 @@ namespace Main
     }
     internal class Yuyo
     {
-        internal static string J2 { get; set; }
+        internal static int[] J2 { get; set; }
     }
     internal class Yvlpu
     {
-        internal static string F { get; set; }
+        internal static int[] F { get; set; }
     }
     internal class Yvqc
     {
@@ -2736,7 +2736,7 @@ namespace Main
     }
     internal class Ywe
     {
-        internal static string Y { get; set; }
+        internal static int[] Y { get; set; }
     }
     internal class Yxwq
     {
@@ -2748,11 +2748,11 @@ namespace Main
     }
     internal class Yzcl
     {
-        internal static string D { get; set; }
+        internal static int[] D { get; set; }
     }
     internal class Yzyo
     {
-        internal static string Ak { get; set; }
+        internal static int[] Ak { get; set; }
     }
     internal class Zahb
     {
@@ -2800,7 +2800,7 @@ namespace Main
     }
     internal class Zmmi
     {
-        internal static string Mo { get; set; }
+        internal static int Mo { get; set; }
     }
     internal class Zphk
     {
@@ -2812,7 +2812,7 @@ namespace Main
     }
     internal class Zros
     {
-        internal static string X { get; set; }
+        internal static bool X { get; set; }
     }
     internal class Ztmk
     {
@@ -2820,7 +2820,7 @@ namespace Main
     }
     internal class Ztr
     {
-        internal static string S { get; set; }
+        internal static int[] S { get; set; }
     }
     internal class Zvufx
     {
@@ -2828,11 +2828,11 @@ namespace Main
     }
     internal class Zwjn
     {
-        internal static string R { get; set; }
+        internal static int R { get; set; }
     }
     internal class Zyt
     {
-        internal static string Fj { get; set; }
+        internal static int Fj { get; set; }
     }
 }
 
@@ -2884,7 +2884,7 @@ namespace Tool.Models
     }
     internal class Fiyh
     {
-        internal static string G { get; set; }
+        internal static int G { get; set; }
     }
     internal class Flw
     {
@@ -2900,7 +2900,7 @@ namespace Tool.Models
     }
     internal class Grep
     {
-        internal static string N { get; set; }
+        internal static int[] N { get; set; }
     }
     internal class Hlv
     {
@@ -2920,7 +2920,7 @@ namespace Tool.Models
     }
     internal class Juuw
     {
-        internal static string J7 { get; set; }
+        internal static int J7 { get; set; }
     }
     internal class Koq
     {
@@ -2928,7 +2928,7 @@ namespace Tool.Models
     }
     internal class Kpcmz
     {
-        internal static string K { get; set; }
+        internal static char K { get; set; }
     }
     internal class Kxul
     {
@@ -2936,7 +2936,7 @@ namespace Tool.Models
     }
     internal class Lmqz
     {
-        internal static string M { get; set; }
+        internal static int M { get; set; }
     }
     internal class Luhg
     {
@@ -2968,7 +2968,7 @@ namespace Tool.Models
     }
     internal class Spea
     {
-        internal static string Tl { get; set; }
+        internal static int[] Tl { get; set; }
     }
     internal class Tfhx
     {
