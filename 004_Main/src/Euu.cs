@@ -69,7 +69,7 @@ class Euu
                 bgw.ReportProgress(80, string.Format(Nz.Rt, i + 1, files.Count, file));
                 var str = FileHelper.ReadText(file);
                 var param = new Alm() { Ai = false, Biz = biz };
-                var list = Lhh.A(str, param, default);
+                var list = UrlExtractor.Extract(str, param, default);
                 if (list is not null && list.Count != 0)
                 {
                     // Except drops values already collected and repeats within this file.

@@ -1,3 +1,5 @@
+using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace Main
@@ -7,5 +9,147 @@ namespace Main
     /// </summary>
     internal class Form_Main : Bfm
     {
+        internal MenuStrip a;
+        internal Panel b;
+        internal Panel mm;
+        internal ToolStripStatusLabel p;
+        internal ToolStripStatusLabel h;
+        internal NotifyIcon q;
+        internal ContextMenuStrip r;
+        internal ToolStripMenuItem s, t, _tp, _px1, _px2;
+        internal ToolStripMenuItem x, _w1, _w2, _w3, _w4;
+        internal ToolStripMenuItem y, z, ii, aa, bb, jj, hh, cc, o, gg, _x3;
+        internal StatusStrip St;
+        internal ToolStripStatusLabel StatusText, StatusCpu, StatusMemory;
+        internal ToolStripDropDownButton StatusSpeed;
+        internal ToolStripMenuItem MenuMin;
+        internal ToolStripMenuItem[] MenuLinks;
+        private readonly Timer _idle = new Timer { Interval = 10 * 60 * 1000 };
+
+        internal Form_Main()
+        {
+            Lay();
+            // 构造：窗口的连线步骤，按 start.md 2.3 的顺序
+            Ehvq.A(this);
+            Ehal.A(this, Text);
+            Hyaz.A(this);
+            Yrzo.A(this);
+            Jdtot.A(this);
+            Pver.A(this);
+            Fuem.A(this);
+            Divi.A(this);
+            Vgjr.A(this);
+            Kylc.A(this);
+            Cjrg.A(this);
+            Qjo.Vet(this);
+            Lzh.A(this);
+            Gebi.A(this);
+            Gtai.A(this);
+            Wppy.A(this);
+            Zqki.A(this);
+            Jav.A(this);
+            Xecg.A();
+            Load += (sender, e) => Ld();
+            Shown += async (sender, e) =>
+            {
+                await Mqnv.A(this);
+                Siu.Def(this);
+                _idle.Start();
+            };
+            _idle.Tick += (sender, e) =>
+            {
+                _idle.Stop();
+                Hmp.A(this);
+                _idle.Start();
+            };
+            MouseMove += (sender, e) => Rst();
+            KeyDown += (sender, e) => Rst();
+        }
+
+        private void Rst()
+        {
+            _idle.Stop();
+            _idle.Start();
+        }
+
+        /// <summary>
+        /// 载入：后台启动、状态栏、检查
+        /// </summary>
+        private void Ld()
+        {
+            Yetx.A(this);
+            Ielwo.A(this);
+            Tejd.B(this);
+            _ = Dmpu.A(this);
+            Oyg.Gm(this);
+            if (!Qle.A(this))
+            {
+                Pyyj.A(this);
+                return;
+            }
+            Kxe.A(this);
+            Nwszv.A(this);
+            Mfu.Z(this);
+            Ijkr.A(this);
+            Yoxh.A(this);
+            Cuqq.A(this);
+            Podl.A(this);
+            Hdllg.A(this);
+            Hgyu.A(this);
+            Zvjh.A(this);
+            Tzwa.A(this);
+            Bdqb.A(this);
+        }
+
+        /// <summary>
+        /// 布局：菜单栏、界面容器、状态栏、托盘
+        /// </summary>
+        private void Lay()
+        {
+            Size = new Size(1024, 728);
+            StartPosition = FormStartPosition.CenterScreen;
+            Icon = SystemIcons.Application;
+
+            ToolStripMenuItem Mi() => new ToolStripMenuItem();
+            y = Mi(); z = Mi(); ii = Mi(); aa = Mi(); bb = Mi(); jj = Mi(); hh = Mi(); cc = Mi(); o = Mi(); gg = Mi(); _x3 = Mi();
+            _w1 = Mi(); _w2 = Mi(); _w3 = Mi(); _w4 = Mi();
+            x = Mi();
+            x.DropDownItems.AddRange(new ToolStripItem[] { _w1, _w2, _w3, _w4 });
+            _px1 = Mi(); _px2 = Mi();
+            MenuMin = Mi();
+            MenuLinks = new ToolStripMenuItem[10];
+            for (var i = 0; i < MenuLinks.Length; i++)
+            {
+                MenuLinks[i] = Mi();
+            }
+            x.DropDownItems.AddRange(new ToolStripItem[] { _px1, _px2, MenuMin });
+            x.DropDownItems.AddRange(MenuLinks);
+
+            a = new MenuStrip { Dock = DockStyle.Fill };
+            a.Items.Add(x);
+            mm = new Panel { Dock = DockStyle.Top, Height = 36 };
+            mm.Controls.Add(a);
+
+            b = new Panel { Dock = DockStyle.Fill };
+
+            p = new ToolStripStatusLabel();
+            h = new ToolStripStatusLabel();
+            StatusText = new ToolStripStatusLabel { Spring = true, TextAlign = ContentAlignment.MiddleLeft };
+            StatusCpu = new ToolStripStatusLabel();
+            StatusSpeed = new ToolStripDropDownButton();
+            StatusMemory = new ToolStripStatusLabel();
+            St = new StatusStrip();
+            St.Items.AddRange(new ToolStripItem[] { p, h, StatusText, StatusCpu, StatusSpeed, StatusMemory });
+
+            Controls.Add(b);
+            Controls.Add(mm);
+            Controls.Add(St);
+
+            s = Mi(); _tp = Mi(); t = Mi();
+            r = new ContextMenuStrip();
+            r.Items.AddRange(new ToolStripItem[] { s, _tp, t });
+            q = new NotifyIcon { Icon = Icon, ContextMenuStrip = r, Visible = true };
+            FormClosed += (sender, e) => q.Dispose();
+        }
     }
 }

@@ -312,12 +312,6 @@ namespace Main
         internal static string Z8 { get; set; }
         internal static string Zhl { get; set; }
     }
-    internal class Cong
-    {
-        internal static string DefaultTitleBgColor { get; set; }
-        internal static string DefaultTitleBgColorDeactivate { get; set; }
-        internal static int Z { get; set; }
-    }
     internal class CoreWebView2NavigationKind
     {
         internal static string NewDocument { get; set; }
