@@ -1662,6 +1662,26 @@ namespace Tool.Common
     }
     internal class Nz
     {
+        internal static string Cb { get; set; }
+        internal static string Ce { get; set; }
+        internal static string Fr { get; set; }
+        internal static string Gn { get; set; }
+        internal static string Gz { get; set; }
+        internal static string Ho { get; set; }
+        internal static string Js { get; set; }
+        internal static string Kt { get; set; }
+        internal static string Lt { get; set; }
+        internal static string Mr { get; set; }
+        internal static string Nc { get; set; }
+        internal static string Ng { get; set; }
+        internal static string Qw { get; set; }
+        internal static string Rt { get; set; }
+        internal static string Rx { get; set; }
+        internal static string Vb { get; set; }
+        internal static string Vo { get; set; }
+        internal static string Xv { get; set; }
+        internal static string Ym { get; set; }
+        internal static string Zr { get; set; }
         internal static string As { get; set; }
         internal static string Eh { get; set; }
         internal static string Gd { get; set; }
@@ -2080,6 +2100,15 @@ namespace Tool.Common
     }
     internal class Ro
     {
+        internal static string Bj { get; set; }
+        internal static string Bv { get; set; }
+        internal static string Fa { get; set; }
+        internal static string Go { get; set; }
+        internal static string Lz { get; set; }
+        internal static string Qx { get; set; }
+        internal static string Um { get; set; }
+        internal static string Vq { get; set; }
+        internal static string Vy { get; set; }
         internal static string Af { get; set; }
         internal static string Do { get; set; }
         internal static string Dp { get; set; }
@@ -2149,6 +2178,14 @@ namespace Tool.Common
     }
     internal class So
     {
+        internal static string Ds { get; set; }
+        internal static string Ij { get; set; }
+        internal static string Pl { get; set; }
+        internal static string Pq { get; set; }
+        internal static string Qw { get; set; }
+        internal static string Rv { get; set; }
+        internal static string Ul { get; set; }
+        internal static string Yo { get; set; }
         internal static string Bs { get; set; }
         internal static string Cc { get; set; }
         internal static string Db { get; set; }
@@ -2198,6 +2235,9 @@ namespace Tool.Common
     }
     internal class Ss
     {
+        internal static string Ae { get; set; }
+        internal static string Po { get; set; }
+        internal static string Re { get; set; }
         internal static string By { get; set; }
         internal static string Cs { get; set; }
         internal static string Dj { get; set; }
@@ -2282,6 +2322,8 @@ namespace Tool.Common
     }
     internal class Tg
     {
+        internal static string Nb { get; set; }
+        internal static string Xn { get; set; }
         internal static string Ag { get; set; }
         internal static string Da { get; set; }
         internal static string Em { get; set; }
@@ -2566,6 +2608,10 @@ namespace Tool.Common
     }
     internal class Vex
     {
+        internal static string Ex { get; set; }
+        internal static string Mh { get; set; }
+        internal static string Oj { get; set; }
+        internal static string Qx { get; set; }
         internal static string Gs { get; set; }
         internal static string Jv { get; set; }
         internal static string Ny { get; set; }
@@ -3084,6 +3130,24 @@ namespace Tool.Common
     }
     internal class Zz
     {
+        internal static string Az { get; set; }
+        internal static string Ca { get; set; }
+        internal static string Cl { get; set; }
+        internal static string Cy { get; set; }
+        internal static string Iz { get; set; }
+        internal static string Jb { get; set; }
+        internal static string Kr { get; set; }
+        internal static string Kt { get; set; }
+        internal static string Lu { get; set; }
+        internal static string Mf { get; set; }
+        internal static string Mk { get; set; }
+        internal static string Tx { get; set; }
+        internal static string Vd { get; set; }
+        internal static string Wc { get; set; }
+        internal static string Wd { get; set; }
+        internal static string Xj { get; set; }
+        internal static string Xv { get; set; }
+        internal static string Yr { get; set; }
         internal static string Kq { get; set; }
         internal static string Vt { get; set; }
     }

@@ -23,5 +23,6 @@ namespace Tool.Common
 {
     internal class Asl
     {
+        internal static string U { get; set; }
     }
 }

@@ -314,11 +314,11 @@ namespace Main
     }
     internal class CoreWebView2NavigationKind
     {
-        internal static string NewDocument { get; set; }
+        internal static CoreWebView2NavigationKind NewDocument { get; set; }
     }
     internal class CoreWebView2WebResourceContext
     {
-        internal static string All { get; set; }
+        internal static Microsoft.Web.WebView2.Core.CoreWebView2WebResourceContext All { get; set; }
     }
     internal class Cosw
     {
