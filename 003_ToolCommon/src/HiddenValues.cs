@@ -2235,6 +2235,9 @@ namespace Tool.Common
     }
     internal class Ss
     {
+        internal static string Hr { get; set; }
+        internal static string Qp { get; set; }
+        internal static string Zo { get; set; }
         internal static string Ae { get; set; }
         internal static string Po { get; set; }
         internal static string Re { get; set; }

@@ -58,7 +58,7 @@ namespace Tool.Common
         /// <summary>
         /// 是否http(s)链接
         /// </summary>
-        internal static bool Ihu(this string u)
+        internal static bool Ihu(string u)
         {
             var ur = ToUr(u);
             return ur != null && (ur.Scheme == Uri.UriSchemeHttp || ur.Scheme == Uri.UriSchemeHttps);

@@ -23,7 +23,7 @@ namespace Main
             string v = pm.B.FirstOrDefault();
             if (v == null)
             {
-                Alert(c, Vk);
+                Oen.Alert(c, Vk);
                 return await Task.FromResult(false);
             }
             fv.E.Text = v;
@@ -41,7 +41,7 @@ namespace Main
                 if (!e.IsSuccess)
                 {
                     Log(e.InitializationException?.Message, e.InitializationException);
-                    Alert(c, e.InitializationException.Message);
+                    Oen.Alert(c, e.InitializationException.Message);
                     return;
                 }
                 if (!Pfsu.Si) return;
@@ -130,19 +130,19 @@ namespace Main
             {
                 await Hgws.Cp(wv);
                 await G(fv, wv);
-                Success(f, Qp);
+                Oen.Success(f, Qp);
             };
             fv.H.Click += async (s, e) =>
             {
                 await Hgws.Cm(wv);
                 await G(fv, wv);
-                Success(f, Zo);
+                Oen.Success(f, Zo);
             };
             fv.I.Click += async (s, e) =>
             {
                 await Hgws.Cw(wv);
                 await G(fv, wv);
-                Success(f, Hr);
+                Oen.Success(f, Hr);
             };
             fv.F.Click += async (s, e) => await F(fv, wv);
             wv.SourceChanged += async (s, e) =>
@@ -247,7 +247,7 @@ namespace Main
             catch (Exception ex)
             {
                 Log(ex.Message, ex);
-                Alert(fv.T, ex.Message);
+                Oen.Alert(fv.T, ex.Message);
                 return;
             }
             await Gmvq.E(fv, wv);

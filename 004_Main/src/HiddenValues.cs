@@ -5,6 +5,82 @@ using System.Collections.Generic;
 
 namespace Main
 {
+    internal class Zfpb
+    {
+        internal static bool Ch { get; set; }
+    }
+    internal class Xdrih
+    {
+        internal static string Yn { get; set; }
+    }
+    internal class Wzwe
+    {
+        internal static string S { get; set; }
+    }
+    internal class Wsvw
+    {
+        internal static string Tt { get; set; }
+    }
+    internal class Wfs
+    {
+        internal static string T { get; set; }
+    }
+    internal class Sujym
+    {
+        internal static string B { get; set; }
+    }
+    internal class Pxkr
+    {
+        internal static string Gp { get; set; }
+    }
+    internal class Pfsu
+    {
+        internal static bool Si { get; set; }
+    }
+    internal class Mpm
+    {
+        internal static string P9 { get; set; }
+    }
+    internal class Lmfk
+    {
+        internal static string I6 { get; set; }
+    }
+    internal class Keey
+    {
+        internal static string Tx { get; set; }
+    }
+    internal class Jyjz
+    {
+        internal static string Mf { get; set; }
+    }
+    internal class Ijag
+    {
+        internal static string N { get; set; }
+    }
+    internal class Gzjj
+    {
+        internal static bool E { get; set; }
+    }
+    internal class Frno
+    {
+        internal static string Cu { get; set; }
+    }
+    internal class Ewmc
+    {
+        internal static string E0 { get; set; }
+    }
+    internal class Cwixw
+    {
+        internal static bool Mu { get; set; }
+    }
+    internal class Cpx
+    {
+        internal static string L { get; set; }
+    }
+    internal class Bvsh
+    {
+        internal static string Qi { get; set; }
+    }
     internal class Aasc
     {
         internal static string J { get; set; }
@@ -2852,6 +2928,22 @@ namespace Tool.Common
 
 namespace Tool.Models
 {
+    internal class Zlaq
+    {
+        internal static string B0 { get; set; }
+    }
+    internal class Qhet
+    {
+        internal static string Za { get; set; }
+    }
+    internal class Ppmz
+    {
+        internal static string Sp { get; set; }
+    }
+    internal class Fkfn
+    {
+        internal static string Bi { get; set; }
+    }
     internal class Bevd
     {
         internal static string G { get; set; }

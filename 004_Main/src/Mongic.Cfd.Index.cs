@@ -36,7 +36,7 @@ namespace Main
             try
             {
                 Nbcx.Une.Gj(sp);
-                using (LiteDatabase cv = new(new FileDiskService(sp, false), null, a))
+                using (LiteDatabase cv = new(new ConnectionString { Filename = sp, Password = a }))
                 {
                     // Only the record with the largest A is used; its B must not be blank.
                     Jkmy.Snm m = cv.GetCollection<Jkmy.Snm>(Jkmy.Wgfge.X).FindAll().OrderByDescending(p => p.A).FirstOrDefault();

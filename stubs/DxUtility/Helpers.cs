@@ -37,6 +37,8 @@ namespace DxUtility
         }
         /// <summary>Removes the characters a file name can't hold.</summary>
         public static string Rsc(this string s) => s == null ? null : new string(s.Where(c => Array.IndexOf(System.IO.Path.GetInvalidFileNameChars(), c) < 0 && c != '\\' && c != '/').ToArray());
+        /// <summary>An absolute http(s) address.</summary>
+        public static bool Ihu(this string u) => Uri.TryCreate(u?.Trim(), UriKind.Absolute, out var r) && (r.Scheme == Uri.UriSchemeHttp || r.Scheme == Uri.UriSchemeHttps);
         public static long ToLong(this string s) => long.TryParse(s?.Trim(), out var i) ? i : 0;
 
         public static string ToMd5(this string s) => Encoding.UTF8.GetBytes(s ?? string.Empty).ToStreamMd5();
