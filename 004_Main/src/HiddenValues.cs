@@ -115,7 +115,7 @@ namespace Main
     }
     internal class Agc
     {
-        internal static string Gt { get; set; }
+        internal static Func<Form_Main, object> Gt { get; set; }
     }
     internal class Agyo
     {
@@ -123,11 +123,11 @@ namespace Main
     }
     internal class Ahm
     {
-        internal static int Ui { get; set; }
+        internal static int[] Ui { get; set; }
     }
     internal class Ahq
     {
-        internal static int G { get; set; }
+        internal static int[] G { get; set; }
     }
     internal class Aikl
     {
@@ -155,7 +155,7 @@ namespace Main
     }
     internal class Amcy
     {
-        internal static int B { get; set; }
+        internal static int[] B { get; set; }
     }
     internal class Amuq
     {
@@ -171,7 +171,7 @@ namespace Main
     }
     internal class Apen
     {
-        internal static int Vo { get; set; }
+        internal static int[] Vo { get; set; }
     }
     internal class Apzw
     {
@@ -183,7 +183,7 @@ namespace Main
     }
     internal class Armq
     {
-        internal static int Sd { get; set; }
+        internal static int[] Sd { get; set; }
     }
     internal class Asx
     {
@@ -199,7 +199,7 @@ namespace Main
     }
     internal class Awrq
     {
-        internal static int O { get; set; }
+        internal static int[] O { get; set; }
     }
     internal class Awrx
     {
@@ -223,7 +223,7 @@ namespace Main
     }
     internal class Belxn
     {
-        internal static int H { get; set; }
+        internal static int[] H { get; set; }
     }
     internal class Bgke
     {
@@ -243,7 +243,7 @@ namespace Main
     }
     internal class Bmar
     {
-        internal static int U { get; set; }
+        internal static int[] U { get; set; }
     }
     internal class Bmnrt
     {
@@ -259,7 +259,7 @@ namespace Main
     }
     internal class Bpzq
     {
-        internal static int Nj { get; set; }
+        internal static int[] Nj { get; set; }
     }
     internal class Bqxf
     {
@@ -271,7 +271,7 @@ namespace Main
     }
     internal class Bsrr
     {
-        internal static int A { get; set; }
+        internal static int[] A { get; set; }
     }
     internal class Buqq
     {
@@ -307,7 +307,7 @@ namespace Main
     }
     internal class Cavm
     {
-        internal static int D4 { get; set; }
+        internal static int[] D4 { get; set; }
     }
     internal class Cbse
     {
@@ -321,7 +321,7 @@ namespace Main
     }
     internal class Cbt
     {
-        internal static int F0 { get; set; }
+        internal static int[] F0 { get; set; }
     }
     internal class Ccb
     {
@@ -345,7 +345,7 @@ namespace Main
     }
     internal class Clxo
     {
-        internal static int Xn { get; set; }
+        internal static int[] Xn { get; set; }
     }
     internal class Cmgx
     {
@@ -353,7 +353,7 @@ namespace Main
     }
     internal class Cmq
     {
-        internal static int Oh { get; set; }
+        internal static int[] Oh { get; set; }
     }
     internal class Cmtgk
     {
@@ -418,7 +418,7 @@ namespace Main
     }
     internal class Cuy
     {
-        internal static int C8 { get; set; }
+        internal static int[] C8 { get; set; }
     }
     internal class Cvls
     {
@@ -554,7 +554,7 @@ namespace Main
     }
     internal class Egcxw
     {
-        internal static string U { get; set; }
+        internal static int U { get; set; }
     }
     internal class Egfa
     {
@@ -574,7 +574,7 @@ namespace Main
     }
     internal class Elp
     {
-        internal static int Ps { get; set; }
+        internal static int[] Ps { get; set; }
     }
     internal class Elwp
     {
@@ -638,7 +638,7 @@ namespace Main
     }
     internal class Eyqq
     {
-        internal static string Td { get; set; }
+        internal static Func<Form_Main, object> Td { get; set; }
     }
     internal class Ezkm
     {
@@ -718,7 +718,7 @@ namespace Main
     }
     internal class Fqvp
     {
-        internal static string S { get; set; }
+        internal static List<Kve> S { get; set; }
     }
     internal class Fqy
     {
@@ -986,7 +986,7 @@ namespace Main
     }
     internal class Ihcz
     {
-        internal static int B { get; set; }
+        internal static int[] B { get; set; }
     }
     internal class Iii
     {
@@ -1002,11 +1002,11 @@ namespace Main
     }
     internal class Ilbp
     {
-        internal static int E { get; set; }
+        internal static int[] E { get; set; }
     }
     internal class Immd
     {
-        internal static string A { get; set; }
+        internal static List<Tool.Common.CustomControl.Hyge> A { get; set; }
     }
     internal class Inqj
     {
@@ -1078,7 +1078,7 @@ namespace Main
     }
     internal class Jej
     {
-        internal static int Zr { get; set; }
+        internal static int[] Zr { get; set; }
     }
     internal class Jfzp
     {
@@ -1162,7 +1162,7 @@ namespace Main
     }
     internal class Kdfu
     {
-        internal static int L { get; set; }
+        internal static int[] L { get; set; }
     }
     internal class Kdg
     {
@@ -1214,7 +1214,7 @@ namespace Main
     }
     internal class Lag
     {
-        internal static int O8 { get; set; }
+        internal static int[] O8 { get; set; }
     }
     internal class Lcsu
     {
@@ -1222,11 +1222,11 @@ namespace Main
     }
     internal class Lcyl
     {
-        internal static int Ad { get; set; }
+        internal static int[] Ad { get; set; }
     }
     internal class Leva
     {
-        internal static int Ur { get; set; }
+        internal static int[] Ur { get; set; }
     }
     internal class Lfje
     {
@@ -1278,7 +1278,7 @@ namespace Main
     }
     internal class Lqopd
     {
-        internal static int A8 { get; set; }
+        internal static int[] A8 { get; set; }
     }
     internal class Lriy
     {
@@ -1294,7 +1294,7 @@ namespace Main
     }
     internal class Ltn
     {
-        internal static int Q9 { get; set; }
+        internal static int[] Q9 { get; set; }
     }
     internal class Lumr
     {
@@ -1314,7 +1314,7 @@ namespace Main
     }
     internal class Lxxh
     {
-        internal static int J { get; set; }
+        internal static int[] J { get; set; }
     }
     internal class Lyrd
     {
@@ -1342,7 +1342,7 @@ namespace Main
     }
     internal class Mdw
     {
-        internal static int S { get; set; }
+        internal static int[] S { get; set; }
     }
     internal class Megs
     {
@@ -1442,7 +1442,7 @@ namespace Main
     }
     internal class Myi
     {
-        internal static int N { get; set; }
+        internal static int[] N { get; set; }
     }
     internal class Mywf
     {
@@ -1538,7 +1538,7 @@ namespace Main
     }
     internal class Nstd
     {
-        internal static int Ha { get; set; }
+        internal static int[] Ha { get; set; }
     }
     internal class Nua
     {
@@ -1550,7 +1550,7 @@ namespace Main
     }
     internal class Nuzw
     {
-        internal static int Ez { get; set; }
+        internal static int[] Ez { get; set; }
     }
     internal class Nvkk
     {
@@ -1638,7 +1638,7 @@ namespace Main
     }
     internal class Oprw
     {
-        internal static int P { get; set; }
+        internal static int[] P { get; set; }
     }
     internal class Oqiov
     {
@@ -1682,7 +1682,7 @@ namespace Main
     }
     internal class Ozqo
     {
-        internal static int Jg { get; set; }
+        internal static int[] Jg { get; set; }
     }
     internal class Pamv
     {
@@ -1690,7 +1690,7 @@ namespace Main
     }
     internal class Paut
     {
-        internal static int C5 { get; set; }
+        internal static int[] C5 { get; set; }
     }
     internal class Pbaw
     {
@@ -1786,11 +1786,11 @@ namespace Main
     }
     internal class Pzdig
     {
-        internal static int Y { get; set; }
+        internal static int[] Y { get; set; }
     }
     internal class Pzlh
     {
-        internal static string Qe { get; set; }
+        internal static List<Kve> Qe { get; set; }
     }
     internal class Pzp
     {
@@ -1818,7 +1818,7 @@ namespace Main
     }
     internal class Qgj
     {
-        internal static int U { get; set; }
+        internal static int[] U { get; set; }
     }
     internal class Qhqvv
     {
@@ -1906,7 +1906,7 @@ namespace Main
     }
     internal class Rfda
     {
-        internal static int Ef { get; set; }
+        internal static int[] Ef { get; set; }
     }
     internal class Rfja
     {
@@ -1974,7 +1974,7 @@ namespace Main
     }
     internal class Rsed
     {
-        internal static int I { get; set; }
+        internal static int[] I { get; set; }
     }
     internal class Ruqd
     {
@@ -2006,7 +2006,7 @@ namespace Main
     }
     internal class Ryo
     {
-        internal static int V { get; set; }
+        internal static int[] V { get; set; }
     }
     internal class Rzb
     {
@@ -2042,7 +2042,7 @@ namespace Main
     }
     internal class Shqf
     {
-        internal static int Yv { get; set; }
+        internal static int[] Yv { get; set; }
     }
     internal class Shyq
     {
@@ -2222,7 +2222,7 @@ namespace Main
     }
     internal class Tquz
     {
-        internal static int U { get; set; }
+        internal static int[] U { get; set; }
     }
     internal class Tsd
     {
@@ -2242,7 +2242,7 @@ namespace Main
     }
     internal class Tvzt
     {
-        internal static int I { get; set; }
+        internal static int[] I { get; set; }
     }
     internal class Twb
     {
@@ -2262,7 +2262,7 @@ namespace Main
     }
     internal class Tzur
     {
-        internal static int I { get; set; }
+        internal static int[] I { get; set; }
     }
     internal class Tzwbr
     {
@@ -2310,7 +2310,7 @@ namespace Main
     }
     internal class Uts
     {
-        internal static int D { get; set; }
+        internal static int[] D { get; set; }
     }
     internal class Uuqj
     {
@@ -2322,7 +2322,7 @@ namespace Main
     }
     internal class Uxbv
     {
-        internal static int D { get; set; }
+        internal static int[] D { get; set; }
     }
     internal class Vbir
     {
@@ -2346,7 +2346,7 @@ namespace Main
     }
     internal class Vhxy
     {
-        internal static int Z { get; set; }
+        internal static int[] Z { get; set; }
     }
     internal class Vieh
     {
@@ -2398,7 +2398,7 @@ namespace Main
     }
     internal class Vqu
     {
-        internal static int Rf { get; set; }
+        internal static int[] Rf { get; set; }
     }
     internal class Vrnk
     {
@@ -2410,7 +2410,7 @@ namespace Main
     }
     internal class Vserc
     {
-        internal static int I { get; set; }
+        internal static int[] I { get; set; }
     }
     internal class Vsxj
     {
@@ -2426,7 +2426,7 @@ namespace Main
     }
     internal class Vzneq
     {
-        internal static int Fv { get; set; }
+        internal static int[] Fv { get; set; }
     }
     internal class Vzt
     {
@@ -2434,7 +2434,7 @@ namespace Main
     }
     internal class Wafb
     {
-        internal static int M8 { get; set; }
+        internal static int[] M8 { get; set; }
     }
     internal class Wca
     {
@@ -2502,7 +2502,7 @@ namespace Main
     }
     internal class Wql
     {
-        internal static int Z { get; set; }
+        internal static int[] Z { get; set; }
     }
     internal class Wqlb
     {
@@ -2518,11 +2518,11 @@ namespace Main
     }
     internal class Wsmo
     {
-        internal static int I { get; set; }
+        internal static int[] I { get; set; }
     }
     internal class Wty
     {
-        internal static int Vb { get; set; }
+        internal static int[] Vb { get; set; }
     }
     internal class Wtzay
     {
@@ -2594,7 +2594,7 @@ namespace Main
     }
     internal class Xgmjb
     {
-        internal static int Zh { get; set; }
+        internal static int[] Zh { get; set; }
     }
     internal class Xgy
     {
@@ -2606,7 +2606,7 @@ namespace Main
     }
     internal class Xjh
     {
-        internal static int G { get; set; }
+        internal static int[] G { get; set; }
     }
     internal class Xjlb
     {
@@ -2678,7 +2678,7 @@ namespace Main
     }
     internal class Xtii
     {
-        internal static int Y { get; set; }
+        internal static int[] Y { get; set; }
     }
     internal class Xxva
     {
@@ -2730,7 +2730,7 @@ namespace Main
     }
     internal class Yltq
     {
-        internal static int E1 { get; set; }
+        internal static int[] E1 { get; set; }
     }
     internal class Ylv
     {
@@ -2742,7 +2742,7 @@ namespace Main
     }
     internal class Ymgpt
     {
-        internal static int Uh { get; set; }
+        internal static int[] Uh { get; set; }
     }
     internal class Yooi
     {
@@ -2870,7 +2870,7 @@ namespace Main
     }
     internal class Zmmi
     {
-        internal static int Mo { get; set; }
+        internal static int[] Mo { get; set; }
     }
     internal class Zphk
     {
@@ -2898,11 +2898,11 @@ namespace Main
     }
     internal class Zwjn
     {
-        internal static int R { get; set; }
+        internal static int[] R { get; set; }
     }
     internal class Zyt
     {
-        internal static int Fj { get; set; }
+        internal static int[] Fj { get; set; }
     }
 }
 
@@ -3002,7 +3002,7 @@ namespace Tool.Models
     }
     internal class Jsnmd
     {
-        internal static string Du { get; set; }
+        internal static int Du { get; set; }
     }
     internal class Juuw
     {
@@ -3062,7 +3062,7 @@ namespace Tool.Models
     }
     internal class Tpk
     {
-        internal static string Js { get; set; }
+        internal static long Js { get; set; }
     }
     internal class Unuen
     {
