@@ -84,7 +84,7 @@ internal class Eqnb
         }
 
         D1 dt = new D1();
-        Kvln se = new Kvln();
+        Kvln se = new Kvln(false);
         Chye te = default;
         foreach (Mdsj ms in all)
         {

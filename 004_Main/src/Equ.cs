@@ -18,7 +18,7 @@ class Equ
     /// </summary>
     internal static void A(System.Windows.Forms.UserControl self, Eqm m)
     {
-        Oen.Dir(m.BtnFolder, m.TbxDir);
+        Oen.Dir(m.BtnFolder, m.TbxDir, null);
 
         Oen.Tip(m.TbxQuery, So.Ij);
         Oen.Tip(m.TbxAttr, So.Pq);

@@ -40,7 +40,7 @@ class Euu
             }
         }
 
-        Oen.Dir(m.BtnFolder, m.TbxDir);
+        Oen.Dir(m.BtnFolder, m.TbxDir, null);
 
         Oen.Tip(m.TbxWord, Nz.Ho);
 

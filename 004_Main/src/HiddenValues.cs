@@ -2,9 +2,115 @@
 // Each is written in its plainest form: no value is invented for it (see DESIGN.md).
 using System;
 using System.Collections.Generic;
+using System.Threading.Tasks;
+using Tool.Models;
 
 namespace Main
 {
+    internal class Rs
+    {
+        internal static string D() => null;
+    }
+    internal class Pdagx
+    {
+        internal static bool Py() => false;
+    }
+    internal class Xvyv
+    {
+        internal static string Tk { get; set; }
+    }
+    internal class Wiza
+    {
+        internal static string L { get; set; }
+    }
+    internal class Vouz
+    {
+        internal static string Q { get; set; }
+    }
+    internal class Vedh
+    {
+        internal static string Hk { get; set; }
+    }
+    internal class Vconh
+    {
+        internal static string X { get; set; }
+    }
+    internal class Uzbq
+    {
+        internal static string R { get; set; }
+    }
+    internal class Tqcb
+    {
+        internal static string Jn { get; set; }
+    }
+    internal class Rzxkj
+    {
+        internal static string K5 { get; set; }
+    }
+    internal class Rwuj
+    {
+        internal static string J { get; set; }
+    }
+    internal class Racd
+    {
+        internal static string Il { get; set; }
+    }
+    internal class Qdlt
+    {
+        internal static string Ps { get; set; }
+    }
+    internal class Ovte
+    {
+        internal static string W { get; set; }
+    }
+    internal class Oveu
+    {
+        internal static string Nh { get; set; }
+    }
+    internal class Nlynd
+    {
+        internal static string D { get; set; }
+    }
+    internal class Niw
+    {
+        internal static string Bl { get; set; }
+    }
+    internal class Kebb
+    {
+        internal static string P { get; set; }
+    }
+    internal class Gwfk
+    {
+        internal static string Iw { get; set; }
+    }
+    internal class Ggjr
+    {
+        internal static string B { get; set; }
+    }
+    internal class Ewca
+    {
+        internal static string R { get; set; }
+    }
+    internal class Ebe
+    {
+        internal static string J { get; set; }
+    }
+    internal class Cxhb
+    {
+        internal static string A { get; set; }
+    }
+    internal class Cthh
+    {
+        internal static string Xt { get; set; }
+    }
+    internal class Cpi
+    {
+        internal static string Ow { get; set; }
+    }
+    internal class Biwa
+    {
+        internal static string D { get; set; }
+    }
     internal class Zfpb
     {
         internal static bool Ch { get; set; }
@@ -51,7 +157,7 @@ namespace Main
     }
     internal class Jyjz
     {
-        internal static string Mf { get; set; }
+        internal static char Mf { get; set; }
     }
     internal class Ijag
     {
@@ -291,7 +397,7 @@ namespace Main
     }
     internal class Bykx
     {
-        internal static string Ty { get; set; }
+        internal static int[] Ty { get; set; }
     }
     internal class Bzchd
     {
@@ -308,12 +414,6 @@ namespace Main
     internal class Cavm
     {
         internal static int[] D4 { get; set; }
-    }
-    internal class Cbse
-    {
-        internal static string Dot { get; set; }
-        internal static string FixedSingle { get; set; }
-        internal static string None { get; set; }
     }
     internal class Cbsn
     {
@@ -359,43 +459,6 @@ namespace Main
     {
         internal static string Pg { get; set; }
     }
-    internal class Common
-    {
-        internal static string Aeirh { get; set; }
-        internal static string Asl { get; set; }
-        internal static string Co { get; set; }
-        internal static string Cth { get; set; }
-        internal static string CustomControl { get; set; }
-        internal static string Czjw { get; set; }
-        internal static string E { get; set; }
-        internal static string Eahv { get; set; }
-        internal static string Eivb { get; set; }
-        internal static string Fwxf { get; set; }
-        internal static string Fxww { get; set; }
-        internal static string Ind { get; set; }
-        internal static string Koku { get; set; }
-        internal static string Kpe { get; set; }
-        internal static string Nknp { get; set; }
-        internal static string Nz { get; set; }
-        internal static string Obe { get; set; }
-        internal static string Ohkk { get; set; }
-        internal static string Resources { get; set; }
-        internal static string Ro { get; set; }
-        internal static string So { get; set; }
-        internal static string Sroel { get; set; }
-        internal static string Ss { get; set; }
-        internal static string Xmof { get; set; }
-        internal static string Z8 { get; set; }
-        internal static string Zhl { get; set; }
-    }
-    internal class CoreWebView2NavigationKind
-    {
-        internal static CoreWebView2NavigationKind NewDocument { get; set; }
-    }
-    internal class CoreWebView2WebResourceContext
-    {
-        internal static Microsoft.Web.WebView2.Core.CoreWebView2WebResourceContext All { get; set; }
-    }
     internal class Cosw
     {
         internal static string U { get; set; }
@@ -430,7 +493,7 @@ namespace Main
     }
     internal class Cvsm
     {
-        internal static int Vx { get; set; }
+        internal static int[] Vx { get; set; }
     }
     internal class Cxcd
     {
@@ -606,7 +669,7 @@ namespace Main
     }
     internal class Eqvgh
     {
-        internal static string Uh { get; set; }
+        internal static int Uh { get; set; }
     }
     internal class Erhc
     {
@@ -634,7 +697,7 @@ namespace Main
     }
     internal class Eymx
     {
-        internal static string A { get; set; }
+        internal static Action<string, int, object> A { get; set; }
     }
     internal class Eyqq
     {
@@ -1066,7 +1129,7 @@ namespace Main
     }
     internal class Jcdt
     {
-        internal static string K { get; set; }
+        internal static int[] K { get; set; }
     }
     internal class Jcx
     {
@@ -1267,10 +1330,6 @@ namespace Main
     internal class Lqk
     {
         internal static string W { get; set; }
-    }
-    internal class Lqkm
-    {
-        internal static string M { get; set; }
     }
     internal class Lql
     {
@@ -1604,10 +1663,6 @@ namespace Main
     {
         internal static int[] Bf { get; set; }
     }
-    internal class Ohsfi
-    {
-        internal static string M { get; set; }
-    }
     internal class Olxf
     {
         internal int[] B() => new int[0];
@@ -1722,7 +1777,7 @@ namespace Main
     }
     internal class Pfuu
     {
-        internal static string B { get; set; }
+        internal static Ttdw B { get; set; }
     }
     internal class Pgqa
     {
@@ -1774,7 +1829,7 @@ namespace Main
     }
     internal class Pws
     {
-        internal static string T { get; set; }
+        internal static int T { get; set; }
     }
     internal class Pykt
     {
@@ -2047,10 +2102,6 @@ namespace Main
     internal class Shyq
     {
         internal static string C6 { get; set; }
-    }
-    internal class Sibgi
-    {
-        internal static string M { get; set; }
     }
     internal class Sjcg
     {
@@ -2414,7 +2465,7 @@ namespace Main
     }
     internal class Vsxj
     {
-        internal static string Eb { get; set; }
+        internal static int[] Eb { get; set; }
     }
     internal class Vute
     {
@@ -2634,7 +2685,7 @@ namespace Main
     }
     internal class Xlzek
     {
-        internal static string Xf { get; set; }
+        internal static int[] Xf { get; set; }
     }
     internal class Xma
     {
@@ -2978,7 +3029,7 @@ namespace Tool.Models
     }
     internal class Fqe
     {
-        internal static string A { get; set; }
+        internal static string[] A { get; set; }
     }
     internal class Gmykk
     {
@@ -3038,7 +3089,7 @@ namespace Tool.Models
     }
     internal class Qrdv
     {
-        internal static string Sj { get; set; }
+        internal static Task Sj { get; set; }
     }
     internal class Rjfk
     {
@@ -3095,5 +3146,13 @@ namespace Tool.Models
     internal class Zuxn
     {
         internal static string Tv { get; set; }
+    }
+}
+
+namespace Common
+{
+    internal class Z8
+    {
+        internal static char W8 { get; set; }
     }
 }

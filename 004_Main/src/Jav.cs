@@ -1,3 +1,4 @@
+using DxUtility;
 using System.Linq;
 using System.Windows.Forms;
 using Tool.Common;

@@ -113,7 +113,7 @@ namespace Main
         internal static extern int ReleaseDC(IntPtr h, IntPtr dc);
 
         [DllImport("user32.dll")]
-        internal static extern IntPtr SendMessage(IntPtr h, int msg, IntPtr w, IntPtr l);
+        internal static extern IntPtr SendMessage(HandleRef h, int msg, int w, ref Pft l);
     }
 
     // Steps of the window whose bodies are not in the repo: each does nothing.
@@ -186,16 +186,34 @@ namespace Main
     /// <summary>提示框（每个标题一个）</summary>
     internal class Tts
     {
-        private static readonly Dictionary<string, ToolTip> All = new Dictionary<string, ToolTip>();
+        private static readonly Dictionary<string, Tts> All = new Dictionary<string, Tts>();
+        private readonly ToolTip _t;
 
-        internal static ToolTip Object(string title)
+        private Tts(string title)
+        {
+            _t = new ToolTip { ToolTipTitle = title };
+        }
+
+        internal static Tts Object(string title)
         {
             title = title ?? string.Empty;
             if (!All.TryGetValue(title, out var t))
             {
-                All[title] = t = new ToolTip { ToolTipTitle = title };
+                All[title] = t = new Tts(title);
             }
             return t;
+        }
+
+        internal void Show(object sender, string msg, Point pt)
+        {
+            if (sender is Control c)
+            {
+                _t.Show(msg, c, pt, 3000);
+            }
+            else if (sender is ToolStripItem i)
+            {
+                i.ToolTipText = msg;
+            }
         }
     }
 

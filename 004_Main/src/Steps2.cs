@@ -12,7 +12,7 @@ using Tool.Models;
 namespace Main
 {
     /// <summary>跳转的状态码</summary>
-    internal class Mwkq { internal static int[] Scs() => new[] { 301, 302, 303, 307, 308 }; }
+    internal class Mwkq { internal static List<int> Scs() => new List<int> { 301, 302, 303, 307, 308 }; }
 
     /// <summary>设置树：节点与对应的界面</summary>
     internal class Tnh

@@ -27,7 +27,7 @@ class Vgjr
             new Kve(a, Khquj.Ug, () => Ovte.W, 1, true),
             new Kve(a, Rllp.K, () => Nlynd.D, 1, true),
             new Kve(a, Agc.Gt, () => Uzbq.R, 0, true),
-            new Kve(a, Eyqq.Td, () => Cbfb.Fr(a), 0, false),
+            new Kve(a, Eyqq.Td, () => Fiqp.A(a), 0, false),
         };
         // The list is published only when Bjyxu.P holds. Otherwise it is built and discarded.
         if (Bjyxu.P)

@@ -39,6 +39,37 @@ namespace DxUtility
         public static string Rsc(this string s) => s == null ? null : new string(s.Where(c => Array.IndexOf(System.IO.Path.GetInvalidFileNameChars(), c) < 0 && c != '\\' && c != '/').ToArray());
         /// <summary>An absolute http(s) address.</summary>
         public static bool Ihu(this string u) => Uri.TryCreate(u?.Trim(), UriKind.Absolute, out var r) && (r.Scheme == Uri.UriSchemeHttp || r.Scheme == Uri.UriSchemeHttps);
+        public static int ToInt(this string s, int def) => int.TryParse(s?.Trim(), out var i) ? i : def;
+        public static string Fmt(this string s, params object[] args) => string.Format(s, args);
+        /// <summary>Pieces of n characters each (the last may be shorter).</summary>
+        public static IEnumerable<string> SplitN(this string s, int n)
+        {
+            for (int i = 0; s != null && i < s.Length; i += n) yield return s.Substring(i, Math.Min(n, s.Length - i));
+        }
+        public static void Vs(this System.Windows.Forms.ToolStripItem t, bool v) => t.Visible = v;
+        public static void Ea(this System.Windows.Forms.Control c, bool v) => c.Enabled = v;
+        /// <summary>A path relative to the address, as an absolute address.</summary>
+        public static string PathToUrl(this Uri u, string p) => u == null || p == null ? p : new Uri(u, p).ToString();
+        /// <summary>The first letter of each character's pinyin (GB2312 ranges); other characters stay.</summary>
+        public static string ToPingYinFirst(this string s)
+        {
+            if (s == null) return null;
+            var sb = new StringBuilder();
+            Encoding gb = null;
+            try { gb = Encoding.GetEncoding("gb2312"); } catch (Exception) { }
+            int[] starts = { 45217, 45253, 45761, 46318, 46826, 47010, 47297, 47614, 48119, 49062, 49324, 49896, 50371, 50614, 50622, 50906, 51387, 51446, 52218, 52698, 52980, 53689, 54481 };
+            const string letters = "ABCDEFGHJKLMNOPQRSTWXYZ";
+            foreach (var c in s)
+            {
+                if (c < 128 || gb == null) { sb.Append(c); continue; }
+                var b = gb.GetBytes(c.ToString());
+                if (b.Length < 2) { sb.Append(c); continue; }
+                int code = b[0] * 256 + b[1], i = starts.Length - 1;
+                while (i >= 0 && code < starts[i]) i--;
+                sb.Append(i >= 0 && code <= 55289 ? letters[i] : c);
+            }
+            return sb.ToString();
+        }
         public static long ToLong(this string s) => long.TryParse(s?.Trim(), out var i) ? i : 0;
 
         public static string ToMd5(this string s) => Encoding.UTF8.GetBytes(s ?? string.Empty).ToStreamMd5();

@@ -1,0 +1,242 @@
+// Settings, task and page helpers that the code calls and that stand nowhere else.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DxUtility;
+using HtmlAgilityPack;
+using LiteDB;
+using Tool.Common;
+using Tool.Models;
+
+namespace Main
+{
+    /// <summary>
+    /// 设置库：一种设置一条记录（数据文件夹中的 LiteDB 文件）
+    /// </summary>
+    internal class Bda<T> where T : class, new()
+    {
+        private static string F => Path.Combine(Gv.Dr ?? Directory.GetCurrentDirectory(), nameof(Bda<T>) + ".db");
+
+        /// <summary>
+        /// 保存（替换原来的记录）
+        /// </summary>
+        internal bool Upone(T m)
+        {
+            try
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(F));
+                using (var db = new LiteDatabase(F))
+                {
+                    var c = db.GetCollection<T>(typeof(T).Name);
+                    c.DeleteAll();
+                    c.Insert(m);
+                }
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// 保存的记录，没有时为 null
+        /// </summary>
+        internal T Get()
+        {
+            if (!File.Exists(F))
+            {
+                return null;
+            }
+            using (var db = new LiteDatabase(F))
+            {
+                return db.GetCollection<T>(typeof(T).Name).FindAll().FirstOrDefault();
+            }
+        }
+    }
+
+    internal class Cda<T> : Bda<T> where T : class, new()
+    {
+    }
+
+    /// <summary>
+    /// 设置窗口：编辑模型的各项，保存时交给 pm.B
+    /// </summary>
+    internal class Zdg<T> : Bfm
+    {
+        internal Zdg(Xliw<T> pm)
+        {
+            Size = pm.F ?? new System.Drawing.Size(800, 560);
+            var m = pm.D != null ? pm.D() : default;
+            if (m == null && pm.A != null)
+            {
+                m = pm.A();
+            }
+            var grid = new PropertyGrid { Dock = DockStyle.Fill, SelectedObject = m };
+            var save = new Button { Text = "OK", Dock = DockStyle.Bottom };
+            save.Click += (s, e) =>
+            {
+                if (pm.B == null || pm.B(m))
+                {
+                    pm.Rf?.Invoke(m);
+                    DialogResult = DialogResult.OK;
+                    Close();
+                }
+            };
+            Controls.Add(grid);
+            Controls.Add(save);
+            pm.Ui?.Invoke(pm);
+        }
+    }
+
+    /// <summary>
+    /// 浏览器设置的窗口模型
+    /// </summary>
+    internal class Mnsw
+    {
+        internal static Func<Xliw<Fpph>> A(string title, Fpph h, bool c, Func<Fpph, bool> sel)
+        {
+            return () => new Xliw<Fpph> { E = title, A = () => h ?? new Fpph(), D = () => h, B = sel };
+        }
+
+        /// <summary>
+        /// 新的浏览器设置
+        /// </summary>
+        internal static Fpph B(string u, bool b) => new Fpph { C2 = b };
+    }
+
+    /// <summary>
+    /// 页面：读入与取出图片
+    /// </summary>
+    internal class Phr
+    {
+        internal static bool C1(string url, string html, ref Chye te, Yalc st)
+        {
+            var u = url.ToUri();
+            if (u == null || html.IsWhiteSpace())
+            {
+                return false;
+            }
+            var doc = new HtmlAgilityPack.HtmlDocument();
+            doc.LoadHtml(html);
+            te = new Chye { Url = url, ResUri = u, BaseUrl = u, Html = html, Doc = doc, St = st, Guid = Guid.NewGuid() };
+            return true;
+        }
+
+        internal static void B(Chye te, Kvln se, ref D1 dt)
+        {
+            foreach (var n in te.Doc.DocumentNode.Descendants("img"))
+            {
+                var src = n.GetAttributeValue("src", null);
+                if (src.HasValue() && Obe.Tpu(te.BaseUrl, src, out var ab))
+                {
+                    dt.A4.Add(new D16 { PictureUrl = ab.ToString() });
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// 下载任务的配置：链接与参数
+    /// </summary>
+    internal class Gram
+    {
+        /// <summary>
+        /// 与上次相同的标记（隐藏的值）
+        /// </summary>
+        internal static string Same { get; set; }
+
+        internal static Cfm A(Pv d, int de) => new Cfm { A1 = d.A2 ?? new List<string>(), U = d.A2?.FirstOrDefault() };
+    }
+
+    /// <summary>
+    /// 按键记住的参数
+    /// </summary>
+    internal class R1
+    {
+        internal static readonly Dictionary<string, Pv> D = new Dictionary<string, Pv>();
+
+        internal static void A1(Pv d, string key)
+        {
+            if (key != null)
+            {
+                D[key] = d;
+            }
+        }
+    }
+
+    /// <summary>
+    /// 执行下载任务：下载引擎不在这里，不做事
+    /// </summary>
+    internal class Bzll
+    {
+        internal static void Ex(Tmk m)
+        {
+        }
+    }
+
+    /// <summary>
+    /// 注册：注册服务不在这里，总是拒绝
+    /// </summary>
+    internal class Kmb
+    {
+        internal Whjg AddReg(string text) => new Whjg { B = Biwa.D };
+    }
+
+    /// <summary>
+    /// 注册的结果：B 提示，C 注册码
+    /// </summary>
+    internal class Whjg
+    {
+        internal string B { get; set; }
+        internal string C { get; set; }
+    }
+
+    /// <summary>
+    /// 注册检查：服务不在这里，报告拒绝
+    /// </summary>
+    internal class Qih
+    {
+        private readonly Zim _m;
+        private readonly Action<D35> _r;
+
+        internal Qih(Zim m, Action<D35> r)
+        {
+            _m = m;
+            _r = r;
+        }
+
+        internal void C(int n) => _r?.Invoke(new D35 { Title = _m?.A, Message = Biwa.D });
+    }
+
+    internal class Uhl
+    {
+        internal int[] F() => new int[0];
+    }
+
+    /// <summary>
+    /// 浏览器的子窗口
+    /// </summary>
+    internal class Cbu : Bfm
+    {
+        internal Cbu(Exwg pm)
+        {
+        }
+    }
+
+    internal class Ansx : Bfm
+    {
+        internal Ansx(Exwg pm)
+        {
+        }
+    }
+
+    internal class Vcva : Bfm
+    {
+        internal Vcva(Exwg pm)
+        {
+        }
+    }
+}
