@@ -1038,7 +1038,11 @@ namespace Tool.Common
     }
     internal class Iefk
     {
-        internal static string S7 { get; set; }
+        /// <summary>
+        /// The format E.D5 (the data folder) is built with. Its value is hidden; the identity format
+        /// stands in, so the data folder is Conf.Rt itself and E can start.
+        /// </summary>
+        internal static string S7 { get; set; } = "{0}";
     }
     internal class Ieimj
     {

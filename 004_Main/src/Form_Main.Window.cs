@@ -30,36 +30,43 @@ namespace Main
         {
             Lay();
             // 构造：窗口的连线步骤，按 start.md 2.3 的顺序
-            Ehvq.A(this);
-            Ehal.A(this, Text);
-            Hyaz.A(this);
-            Yrzo.A(this);
-            Jdtot.A(this);
-            Pver.A(this);
-            Fuem.A(this);
-            Divi.A(this);
-            Vgjr.A(this);
-            Kylc.A(this);
-            Cjrg.A(this);
-            Qjo.Vet(this);
-            Lzh.A(this);
-            Gebi.A(this);
-            Gtai.A(this);
-            Wppy.A(this);
-            Zqki.A(this);
-            Jav.A(this);
-            Xecg.A();
+            Program.St(() => Ehvq.A(this));
+            Program.St(() => Ehal.A(this, Text));
+            Program.St(() => Hyaz.A(this));
+            Program.St(() => Yrzo.A(this));
+            Program.St(() => Jdtot.A(this));
+            Program.St(() => Pver.A(this));
+            Program.St(() => Fuem.A(this));
+            Program.St(() => Divi.A(this));
+            Program.St(() => Vgjr.A(this));
+            Program.St(() => Kylc.A(this));
+            Program.St(() => Cjrg.A(this));
+            Program.St(() => Qjo.Vet(this));
+            Program.St(() => Lzh.A(this));
+            Program.St(() => Gebi.A(this));
+            Program.St(() => Gtai.A(this));
+            Program.St(() => Wppy.A(this));
+            Program.St(() => Zqki.A(this));
+            Program.St(() => Jav.A(this));
+            Program.St(() => Xecg.A());
             Load += (sender, e) => Ld();
             Shown += async (sender, e) =>
             {
-                await Mqnv.A(this);
-                Siu.Def(this);
+                try
+                {
+                    await Mqnv.A(this);
+                }
+                catch (Exception ex)
+                {
+                    Tool.Models.Loh.Log(ex.ToString());
+                }
+                Program.St(() => Siu.Def(this));
                 _idle.Start();
             };
             _idle.Tick += (sender, e) =>
             {
                 _idle.Stop();
-                Hmp.A(this);
+                Program.St(() => Hmp.A(this));
                 _idle.Start();
             };
             MouseMove += (sender, e) => Rst();
@@ -77,28 +84,20 @@ namespace Main
         /// </summary>
         private void Ld()
         {
-            Yetx.A(this);
-            Ielwo.A(this);
-            Tejd.B(this);
+            Program.St(() => Yetx.A(this));
+            Program.St(() => Ielwo.A(this));
+            Program.St(() => Tejd.B(this));
             _ = Dmpu.A(this);
-            Oyg.Gm(this);
-            if (!Qle.A(this))
+            Program.St(() => Oyg.Gm(this));
+            if (!Program.St(() => Qle.A(this)))
             {
-                Pyyj.A(this);
+                Program.St(() => Pyyj.A(this));
                 return;
             }
-            Kxe.A(this);
-            Nwszv.A(this);
-            Mfu.Z(this);
-            Ijkr.A(this);
-            Yoxh.A(this);
-            Cuqq.A(this);
-            Podl.A(this);
-            Hdllg.A(this);
-            Hgyu.A(this);
-            Zvjh.A(this);
-            Tzwa.A(this);
-            Bdqb.A(this);
+            foreach (var step in new Func<Form_Main, bool>[] { Kxe.A, Nwszv.A, Mfu.Z, Ijkr.A, Yoxh.A, Cuqq.A, Podl.A, Hdllg.A, Hgyu.A, Zvjh.A, Tzwa.A, Bdqb.A })
+            {
+                Program.St(() => step(this));
+            }
         }
 
         /// <summary>

@@ -13,16 +13,32 @@ namespace Main
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Qzcom.I();
-            Ibwi.A();
-            Ogdi.A();
-            Aac.Ivp();
-            Bhlrx.A();
-            Ubat.A();
-            Lqg.A();
-            Vqha.A();
-            Smi.A();
+            St(() => { Qzcom.I(); return true; });
+            St(Ibwi.A);
+            St(Ogdi.A);
+            St(Aac.Ivp);
+            St(Bhlrx.A);
+            St(Ubat.A);
+            St(Lqg.A);
+            St(Vqha.A);
+            St(Smi.A);
             Application.Run(new Form_Main());
+        }
+
+        /// <summary>
+        /// 运行一个启动步骤；读不出隐藏的值而出错的步骤算作没有通过，启动继续
+        /// </summary>
+        internal static bool St(Func<bool> step)
+        {
+            try
+            {
+                return step();
+            }
+            catch (Exception ex)
+            {
+                Tool.Models.Loh.Log(ex.ToString());
+                return false;
+            }
         }
     }
 }
