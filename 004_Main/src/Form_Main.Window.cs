@@ -124,6 +124,20 @@ namespace Main
             x.DropDownItems.AddRange(new ToolStripItem[] { _px1, _px2, MenuMin });
             x.DropDownItems.AddRange(MenuLinks);
 
+            // 设计器的文字不在仓库中：给有用途的项简短的文字
+            x.Text = "Menu";
+            _w1.Text = "1";
+            _w2.Text = "2";
+            _w3.Text = "3";
+            _w4.Text = "4";
+            _px1.Text = "800 x 560";
+            _px2.Text = "1024 x 728";
+            MenuMin.Text = "Tray";
+            for (var i = 0; i < MenuLinks.Length; i++)
+            {
+                MenuLinks[i].Text = "Link " + (i + 1);
+            }
+
             a = new MenuStrip { Dock = DockStyle.Fill };
             a.Items.Add(x);
             mm = new Panel { Dock = DockStyle.Top, Height = 36 };
@@ -145,6 +159,9 @@ namespace Main
             Controls.Add(St);
 
             s = Mi(); _tp = Mi(); t = Mi();
+            s.Text = "Open";
+            _tp.Text = "Top";
+            t.Text = "Exit";
             r = new ContextMenuStrip();
             r.Items.AddRange(new ToolStripItem[] { s, _tp, t });
             q = new NotifyIcon { Icon = Icon, ContextMenuStrip = r, Visible = true };
