@@ -11,8 +11,16 @@ namespace Tool.Common
         internal static Boolean A(String txt,
             out Dictionary<Int32, Ipxfq> dict)
         {
-            dict = null;
-            return false;
+            // One entry per method code (0 other, 1 get, 2 post) that B can read from the text.
+            dict = new Dictionary<Int32, Ipxfq>();
+            foreach (var mth in new[] { 0, 1, 2 })
+            {
+                if (B(txt, out var mv, mth))
+                {
+                    dict[mth] = mv;
+                }
+            }
+            return dict.Count > 0;
         }
 
         /// <summary>

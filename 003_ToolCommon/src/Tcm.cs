@@ -34,6 +34,17 @@ namespace Tool.Common
                 code = find.BaiduCode;
                 return true;
             }
+            if (tle == Tle.Google)
+            {
+                if (find.GoogleCode.IsWhiteSpace())
+                {
+                    msg = string.Format(Ss.By, find.Text);
+                    return false;
+                }
+                msg = null;
+                code = find.GoogleCode;
+                return true;
+            }
 
             msg = null;
             return false;
