@@ -7,7 +7,7 @@ namespace Main
     /// <summary>
     /// 主窗体
     /// </summary>
-    internal class Form_Main : Bfm
+    internal partial class Form_Main : Bfm
     {
         internal MenuStrip a;
         internal Panel b;
@@ -49,6 +49,11 @@ namespace Main
             Program.St(() => Zqki.A(this));
             Program.St(() => Jav.A(this));
             Program.St(() => Xecg.A());
+            // 各功能加到窗口上的入口（浏览器、文件工具、任务与设置、站点服务）
+            Jb();
+            Jf();
+            Jd();
+            Js();
             Load += (sender, e) => Ld();
             Shown += async (sender, e) =>
             {
@@ -72,6 +77,11 @@ namespace Main
             MouseMove += (sender, e) => Rst();
             KeyDown += (sender, e) => Rst();
         }
+
+        partial void Jb();
+        partial void Jf();
+        partial void Jd();
+        partial void Js();
 
         private void Rst()
         {
