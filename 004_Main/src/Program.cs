@@ -13,6 +13,9 @@ namespace Main
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // 界面事件里读不出隐藏的值而出的错：记下，窗口继续
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+            Application.ThreadException += (s, e) => Tool.Models.Loh.Log(e.Exception.ToString());
             St(() => { Qzcom.I(); return true; });
             St(Ibwi.A);
             St(Ogdi.A);
