@@ -13,8 +13,6 @@ using Xunit;
 
 namespace Tests
 {
-    }
-
     // The file tools over a small site: pages with images, a script and a style sheet. Their
     // extensions, folder names, formats and patterns are hidden values; the holders get the tests' own.
     public class FileToolsTests : IDisposable
