@@ -791,6 +791,7 @@ namespace Tool.Common
             {
                 return ss;
             }
+            new UrlCollector(m, dt, ss).Add(a);
             return ss.Distinct(Co.Sc).ToList();
         }
         internal static Dtm CreateMode(int e)
