@@ -138,7 +138,7 @@ namespace Main
             // 鼠标移出控件时清除悬停状态
             lbx.MouseLeave += (s, e) =>
             {
-                if (hoveredIndex != -1 && lbx.Items.Count > 0)
+                if (hoveredIndex != -1 && lbx.Items.Count > hoveredIndex)
                 {
                     Rectangle prevRect = lbx.GetItemRectangle(hoveredIndex);
                     lbx.Invalidate(prevRect);

@@ -62,36 +62,6 @@ namespace Main
     }
 
     /// <summary>
-    /// 设置窗口：编辑模型的各项，保存时交给 pm.B
-    /// </summary>
-    internal class Zdg<T> : Bfm
-    {
-        internal Zdg(Xliw<T> pm)
-        {
-            Size = pm.F ?? new System.Drawing.Size(800, 560);
-            var m = pm.D != null ? pm.D() : default;
-            if (m == null && pm.A != null)
-            {
-                m = pm.A();
-            }
-            var grid = new PropertyGrid { Dock = DockStyle.Fill, SelectedObject = m };
-            var save = new Button { Text = "OK", Dock = DockStyle.Bottom };
-            save.Click += (s, e) =>
-            {
-                if (pm.B == null || pm.B(m))
-                {
-                    pm.Rf?.Invoke(m);
-                    DialogResult = DialogResult.OK;
-                    Close();
-                }
-            };
-            Controls.Add(grid);
-            Controls.Add(save);
-            pm.Ui?.Invoke(pm);
-        }
-    }
-
-    /// <summary>
     /// 浏览器设置的窗口模型
     /// </summary>
     internal class Mnsw
@@ -135,45 +105,6 @@ namespace Main
                     dt.A4.Add(new D16 { PictureUrl = ab.ToString() });
                 }
             }
-        }
-    }
-
-    /// <summary>
-    /// 下载任务的配置：链接与参数
-    /// </summary>
-    internal class Gram
-    {
-        /// <summary>
-        /// 与上次相同的标记（隐藏的值）
-        /// </summary>
-        internal static string Same { get; set; }
-
-        internal static Cfm A(Pv d, int de) => new Cfm { A1 = d.A2 ?? new List<string>(), U = d.A2?.FirstOrDefault() };
-    }
-
-    /// <summary>
-    /// 按键记住的参数
-    /// </summary>
-    internal class R1
-    {
-        internal static readonly Dictionary<string, Pv> D = new Dictionary<string, Pv>();
-
-        internal static void A1(Pv d, string key)
-        {
-            if (key != null)
-            {
-                D[key] = d;
-            }
-        }
-    }
-
-    /// <summary>
-    /// 执行下载任务：下载引擎不在这里，不做事
-    /// </summary>
-    internal class Bzll
-    {
-        internal static void Ex(Tmk m)
-        {
         }
     }
 
