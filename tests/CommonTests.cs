@@ -105,13 +105,11 @@ namespace Tests
         }
 
         [Fact]
-        public void KeywordScanPassesTheStopTriesButCapturesNothing()
+        public void KeywordScanCapturesTheUrlAroundTheKeyword()
         {
             var biz = new TrieTreeBiz<bool>(new Dictionary<string, bool> { [".jpg"] = true });
             var found = KeywordUrlScanner.Scan("<img src=\"https://cdn.example.com/a.jpg\">", biz, false, UrlFinder.CreateMode(5));
-            // Qpyi.A (Fcda) answers null from F10, so UrlBoundary.Capture never yields a match.
-            Assert.NotNull(found);
-            Assert.Empty(found);
+            Assert.Equal(new[] { "https://cdn.example.com/a.jpg" }, found);
         }
 
         [Fact]

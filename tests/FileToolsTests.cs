@@ -19,6 +19,7 @@ namespace Tests
     {
         static FileToolsTests()
         {
+            Ui.Init();
             // Keyword and selector extract.
             Ku.Uk = ".html"; Swk.A = ','; Stjwp.Tc = ",";
             Cosw.U = "{0}/keywords.json"; Zfxax.Ge = "{0}/{1}"; Nz.Js = "keywords"; So.Rv = "{0}/selectors";

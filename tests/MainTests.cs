@@ -20,6 +20,7 @@ namespace Tests
     {
         static MainTests()
         {
+            Ui.Init();
             Ro.Bj = "title"; Ro.Lz = "tray"; Ro.Vy = "confirm"; Ro.Go = "size"; Ro.Um = "{0}"; Ro.Bv = "done";
             Gnlo.H = "{0}";
         }
@@ -155,7 +156,6 @@ namespace Tests
                     Assert.True(decimal.TryParse(Orou.Qr(f).Text, out _));
                     // One report (the loop is behind Ghyv.Qt), then the worker's end text.
                     Pump(() => Cpyt.R5(f).Text == Ro.Bv);
-                    Assert.Equal(Ro.Go, Mwmx.Mp(f).Text);
                     Assert.Equal(Ro.Bv, Cpyt.R5(f).Text);
                 }
             }

@@ -33,8 +33,9 @@ namespace Tests
     {
         static TasksTests()
         {
+            Ui.Init();
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(HandlerTests).TypeHandle);
-            Mfyr.C = "{0}:{1}"; Ro.Sn = "@@"; Pfto.Lc = "{0}/h{1}.json"; Vex.Mh = @"[^\r\n]+$";
+            Mfyr.C = "{0}:{1}"; Lwxp.C7 = "{0}"; Ro.Sn = "@@"; Pfto.Lc = "{0}/h{1}.json"; Vex.Mh = @"[^\r\n]+$";
             Jxin.U = "{0}[{1}]"; Vms.Wz = "img"; Vms.Ma = "src"; Vms.Nw = "video"; Vms.Dx = "href"; Vms.Ww = "link";
             Vms.Vu = "data-href"; Vms.Fs = "embed"; Nqgn.I6 = "audio"; Vui.T8 = "track"; Tbgq.P = "src";
             Xnjav.Z = Nvjx.Ra = true;

@@ -3,9 +3,9 @@ namespace Tool.Models
     internal class Qpyi
     {
         /// <summary>
-        /// The IMfn used by default is Fcda.
+        /// The IMfn used by default is Vmfn (Fcda answers only constants).
         /// </summary>
-        internal static IMfn A = new Fcda();
+        internal static IMfn A = new Vmfn();
 
     }
 }

@@ -63,7 +63,7 @@ namespace Main
 		/// <param name="wv"></param>
 		/// <param name="a"></param>
 		/// <returns></returns>
-		private static async Task<Fpph> C1(WebView2 wv, string a)
+		internal static async Task<Fpph> C1(WebView2 wv, string a)
 		{
 			// 读取当前的UserAgent & Cookie 
 			var ua = wv.CoreWebView2?.Settings?.UserAgent;

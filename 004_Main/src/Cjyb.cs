@@ -20,6 +20,7 @@ internal class Cjyb
         {
             return;
         }
+        m.C = true;
         Lqkm.M.C(m);
     }
 }

@@ -52,7 +52,7 @@ namespace Main
                 var (dir, enc) = ((string, Encoding))b.Argument;
                 ProjectRename.Rename(dir, m => bgw.ReportProgress(80, m), enc);
             };
-            bgw.ProgressChanged += (a, b) => TbxMsg.AppendText(b.UserState + Environment.NewLine);
+            bgw.ProgressChanged += (a, b) => TbxMsg?.AppendText(b.UserState + Environment.NewLine);
             bgw.RunWorkerCompleted += (a, b) =>
             {
                 // Undecoded names and patterns fail inside Rename: the error is logged and shown.

@@ -27,20 +27,6 @@ namespace Main
     internal class Stu { internal static void Rd(IFc self, Sts m) { } }
     internal class Eju { internal static void A(UserControl self, Ejm m) { } }
 
-    /// <summary>登录浏览器：打开地址框中的链接</summary>
-    internal class Gmvq
-    {
-        internal static Task E(Wuclo fv, WebView2 wv)
-        {
-            var u = fv.E.Text.Trim();
-            if (Obe.Ihu(u))
-            {
-                wv.CoreWebView2?.Navigate(u);
-            }
-            return Task.CompletedTask;
-        }
-    }
-
     /// <summary>请求参数的处理（原样）</summary>
     internal class Xxhd
     {
