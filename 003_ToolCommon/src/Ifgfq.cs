@@ -11,13 +11,14 @@ namespace Tool.Common
         internal static Boolean A(String txt,
             out Dictionary<Int32, Ipxfq> dict)
         {
-            // One entry per method code (0 other, 1 get, 2 post) that B can read from the text.
+            // One entry per recorded block (Gpt) under the method it names (Gmt: 1 get, 2 post); a
+            // block without one method, or that B can't read, is skipped, and the first block wins.
             dict = new Dictionary<Int32, Ipxfq>();
-            foreach (var mth in new[] { 0, 1, 2 })
+            foreach (String bk in Gpt(txt))
             {
-                if (B(txt, out var mv, mth))
+                if (Gmt(bk, out var mth) && !dict.ContainsKey(mth) && B(bk, out var mv, mth))
                 {
-                    dict[mth] = mv;
+                    dict.Add(mth, mv);
                 }
             }
             return dict.Count > 0;

@@ -101,7 +101,7 @@ namespace Tool.Common
                 target = target
             };
 
-            var options = new RestClientOptions(path) { UserAgent = string.Empty };
+            var options = new RestClientOptions(path) { UserAgent = null };
             var client = new RestClient(options);
             var request = new RestRequest() { Method = Method.Post };
             request.AddJsonBody(args);

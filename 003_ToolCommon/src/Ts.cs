@@ -97,7 +97,7 @@ namespace Tool.Common
             var cur = DateTime.Now.Ticks.ToString();
             var s2 = (AppId + text + cur + SecretKey).ToMd5().ToLower();
 
-            var options = new RestClientOptions(Ro.Dt) { UserAgent = string.Empty };
+            var options = new RestClientOptions(Ro.Dt) { UserAgent = null };
             var client = new RestClient(options);
             var request = new RestRequest() { Method = Method.Post };
             request.AddHeader(Wrja.Td, So.Qm);

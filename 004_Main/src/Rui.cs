@@ -37,8 +37,7 @@ namespace Main
                 // Progress 10 is raised before AddReg and 90 after it. On 10 the handler clears
                 // the input, shows the busy text and disables F until completion.
                 bgw.ReportProgress(10);
-                new Kmb().AddReg(e.Argument.ToString());
-                bgw.ReportProgress(90, e.ToString());
+                bgw.ReportProgress(90, new Kmb().AddReg(e.Argument.ToString()));
             };
             bgw.ProgressChanged += (s, e) =>
             {

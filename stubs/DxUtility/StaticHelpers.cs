@@ -254,12 +254,14 @@ namespace DxUtility
             Task.Run(async () =>
             {
                 var first = true;
-                while (true)
+                // Without a positive interval the action runs once: there is nothing to wait between runs.
+                do
                 {
                     if (!(first && runFirst)) await Task.Delay(Math.Max(0, intervalMs)).ConfigureAwait(false);
                     first = false;
                     try { action(); } catch (Exception) { }
                 }
+                while (intervalMs > 0);
             });
         }
     }
