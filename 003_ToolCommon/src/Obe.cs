@@ -58,11 +58,7 @@ namespace Tool.Common
         /// <summary>
         /// 是否http(s)链接
         /// </summary>
-        internal static bool Ihu(string u)
-        {
-            var ur = ToUr(u);
-            return ur != null && (ur.Scheme == Uri.UriSchemeHttp || ur.Scheme == Uri.UriSchemeHttps);
-        }
+        internal static bool Ihu(string u) => ObjectExt.Ihu(u);
 
         /// <summary>
         /// 域名转ASCII（国际化域名）
