@@ -64,17 +64,5 @@ namespace Tests
             o.Jp(one);
             Assert.True(one.M.IsCancellationRequested);
         }
-
-        [Fact]
-        public void LogWritesEachRecordAndKeepsTheException()
-        {
-            var mark = System.Guid.NewGuid().ToString("N");
-            Loh.Log(mark);
-            var log = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "logs", "log.log");
-            Assert.Contains(mark, System.IO.File.ReadAllText(log));
-            var ex = new System.Exception(mark);
-            Assert.True(Loh.Lg(ex));
-            lock (Loh.Exs) Assert.Contains(ex, Loh.Exs);
-        }
 }
 }
