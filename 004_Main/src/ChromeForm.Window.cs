@@ -43,7 +43,19 @@ namespace Main
             pm.A11 = Mi("Check and save");
             pm.A12 = Mi("DevTools");
             pm.E1 = Mi("Close");
-            pm.A0.DropDownItems.AddRange(new ToolStripItem[] { pm.A1, pm.A2, pm.A3, pm.A6, pm.A7, pm.A8, pm.A9, pm.A10, pm.A11, pm.A12, pm.E1 });
+            // HAR import (Mwkm.A) has no item of its own in the code: the file it reads is chosen here
+            var har = Mi("Import HAR");
+            har.Click += async (s, e) =>
+            {
+                using (var d = new OpenFileDialog())
+                {
+                    if (d.ShowDialog(this) == DialogResult.OK)
+                    {
+                        this.Alert((await Mwkm.A(pm, System.IO.File.ReadAllText(d.FileName))).A);
+                    }
+                }
+            };
+            pm.A0.DropDownItems.AddRange(new ToolStripItem[] { pm.A1, pm.A2, pm.A3, pm.A6, pm.A7, pm.A8, pm.A9, pm.A10, pm.A11, pm.A12, har, pm.E1 });
             var ms = new MenuStrip { Dock = DockStyle.Top };
             ms.Items.Add(pm.A0);
 
