@@ -15,46 +15,23 @@ namespace Main
     /// <summary>
     /// 设置库：一种设置一条记录（数据文件夹中的 LiteDB 文件）
     /// </summary>
-    internal class Bda<T> where T : class, new()
+    internal class Bda<T> : Lda<T> where T : class, new()
     {
-        private static string F => Path.Combine(Gv.Dr ?? Directory.GetCurrentDirectory(), nameof(Bda<T>) + ".db");
+        internal Bda() : base(Gv.Dr)
+        {
+        }
+
+        protected override string Name => nameof(Bda<T>);
 
         /// <summary>
         /// 保存（替换原来的记录）
         /// </summary>
-        internal bool Upone(T m)
-        {
-            try
-            {
-                Directory.CreateDirectory(Path.GetDirectoryName(F));
-                using (var db = new LiteDatabase(F))
-                {
-                    var c = db.GetCollection<T>(typeof(T).Name);
-                    c.DeleteAll();
-                    c.Insert(m);
-                }
-                return true;
-            }
-            catch (Exception)
-            {
-                return false;
-            }
-        }
+        internal bool Upone(T m) => Try(c => { c.DeleteAll(); c.Insert(m); return true; });
 
         /// <summary>
         /// 保存的记录，没有时为 null
         /// </summary>
-        internal T Get()
-        {
-            if (!File.Exists(F))
-            {
-                return null;
-            }
-            using (var db = new LiteDatabase(F))
-            {
-                return db.GetCollection<T>(typeof(T).Name).FindAll().FirstOrDefault();
-            }
-        }
+        internal T Get() => GetList().FirstOrDefault();
     }
 
     internal class Cda<T> : Bda<T> where T : class, new()
