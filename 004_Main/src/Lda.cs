@@ -35,7 +35,7 @@ namespace Main
         /// <summary>
         /// 写入；写不进时为 false
         /// </summary>
-        protected bool Try(Func<ILiteCollection<T>, bool> f)
+        private bool Try(Func<ILiteCollection<T>, bool> f)
         {
             try
             {

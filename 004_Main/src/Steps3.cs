@@ -26,7 +26,17 @@ namespace Main
         /// <summary>
         /// 保存（替换原来的记录）
         /// </summary>
-        internal bool Upone(T m) => Try(c => { c.DeleteAll(); c.Insert(m); return true; });
+        internal bool Upone(T m)
+        {
+            try
+            {
+                return Db(c => { c.DeleteAll(); c.Insert(m); return true; });
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
 
         /// <summary>
         /// 保存的记录，没有时为 null
