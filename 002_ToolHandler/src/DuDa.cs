@@ -25,7 +25,7 @@ namespace Tool.Handler
             this.dir = dir;
         }
 
-        private string Path => System.IO.Path.Combine(dir ?? Gv.Dr ?? Directory.GetCurrentDirectory(), nameof(DuDa) + ".db");
+        internal string Path => System.IO.Path.Combine(dir ?? Gv.Dr ?? Directory.GetCurrentDirectory(), nameof(DuDa) + ".db");
 
         internal List<T> GetList<T>()
         {

@@ -19,7 +19,7 @@ namespace Tool.Common
         /// <summary>
         /// 链接转Uri，无效时为null
         /// </summary>
-        internal static Uri ToUr(string u) => Uri.TryCreate(u?.Trim(), UriKind.Absolute, out var ur) ? ur : null;
+        internal static Uri ToUr(string u) => u.ToUri();
 
         /// <summary>
         /// 查询参数的各段

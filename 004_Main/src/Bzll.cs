@@ -203,7 +203,7 @@ namespace Main
         {
             Ind.Sd = Path.Combine(c.A4, c.A2);
             // The result store holds one task: the previous task's records go first.
-            FileHelper.DeleteFile(Path.Combine(Gv.Dr ?? Directory.GetCurrentDirectory(), nameof(DuDa) + ".db"));
+            FileHelper.DeleteFile(new DuDa().Path);
 
             var enc = c.A3.HasValue() ? Encoding.GetEncoding(c.A3) : Encoding.UTF8;
             var hs = new HashSet<string>(c.A1.Select(p => p.ToUri()?.Host).Where(p => p != null), Co.Sc);
