@@ -3,7 +3,6 @@
 // does nothing and says so; the accessors hand out the window's own items.
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -63,14 +62,14 @@ namespace Main
     internal class Odyn { internal static string Z() => null; }
     internal class Ope { internal static string T() => Odyn.Z(); }
 
-    /// <summary>打开路径</summary>
+    /// <summary>打开路径或链接</summary>
     internal class Cds
     {
         internal static void Ps(string path)
         {
-            if (path.HasValue() && (File.Exists(path) || Directory.Exists(path)))
+            if (path.HasValue())
             {
-                Process.Start(path);
+                ProcessHelper.Open(path, false);
             }
         }
 
