@@ -71,7 +71,7 @@ namespace Tests
 
         readonly string root = Path.Combine(Path.GetTempPath(), "b-" + Guid.NewGuid().ToString("N"));
         readonly (string, string, IMfn, bool) saved = (Gv.Dr, E.D5, Qpyi.A, Pqssh.M);
-        readonly HttpListener http = new HttpListener();
+        readonly TestSite http;
         readonly string site;
         readonly ConcurrentQueue<string> seen = new ConcurrentQueue<string>();
 
@@ -79,38 +79,29 @@ namespace Tests
         {
             Gv.Dr = Path.Combine(root, "data");
             E.D5 = Path.Combine(root, "temp");
-            var port = new Random().Next(20000, 40000);
-            site = "http://127.0.0.1:" + port + "/";
-            http.Prefixes.Add(site);
-            http.Start();
-            _ = Serve();
+            http = new TestSite(Answer);
+            site = http.Url;
         }
 
         public void Dispose()
         {
-            http.Close();
+            http.Dispose();
             (Gv.Dr, E.D5, Qpyi.A, Pqssh.M) = saved;
             if (Directory.Exists(root)) Directory.Delete(root, true);
         }
 
         // "/" sets a cookie; every page has a title and a picture; each request's path and user
         // agent are recorded.
-        async Task Serve()
+        async Task Answer(HttpListenerContext c)
         {
-            while (http.IsListening)
-            {
-                HttpListenerContext c;
-                try { c = await http.GetContextAsync(); } catch (Exception) { return; }
-                var path = c.Request.Url.AbsolutePath;
-                seen.Enqueue(path + " " + c.Request.UserAgent);
-                var body = path.EndsWith(".png") ? new byte[] { 137, 80, 78, 71, 1, 2, 3 }
-                    : Encoding.UTF8.GetBytes("<html><head><title>T" + path + "</title></head><body><img src=\"/a.png\"><a href=\"/p2\">2</a></body></html>");
-                c.Response.ContentType = path.EndsWith(".png") ? "image/png" : "text/html; charset=utf-8";
-                if (path == "/") c.Response.Headers.Add("Set-Cookie", "sid=abc; Path=/");
-                if (path == "/slow") await Task.Delay(3000);
-                c.Response.OutputStream.Write(body, 0, body.Length);
-                c.Response.Close();
-            }
+            var path = c.Request.Url.AbsolutePath;
+            seen.Enqueue(path + " " + c.Request.UserAgent);
+            var body = path.EndsWith(".png") ? new byte[] { 137, 80, 78, 71, 1, 2, 3 }
+                : Encoding.UTF8.GetBytes("<html><head><title>T" + path + "</title></head><body><img src=\"/a.png\"><a href=\"/p2\">2</a></body></html>");
+            c.Response.ContentType = path.EndsWith(".png") ? "image/png" : "text/html; charset=utf-8";
+            if (path == "/") c.Response.Headers.Add("Set-Cookie", "sid=abc; Path=/");
+            if (path == "/slow") await Task.Delay(3000);
+            c.Response.OutputStream.Write(body, 0, body.Length);
         }
 
         // Opens the window past the settings gate (Pqssh.M) and waits for the web view.

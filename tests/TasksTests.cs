@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
 using System.Threading;
@@ -92,31 +91,19 @@ namespace Tests
         };
 
         // A small site on 127.0.0.1; unknown paths are 404.
-        static HttpListener Serve(out string url)
+        static TestSite Serve(out string url)
         {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            var port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            url = "http://127.0.0.1:" + port + "/";
-            var h = new HttpListener();
-            h.Prefixes.Add(url);
-            h.Start();
-            Task.Run(() =>
+            var h = new TestSite(c =>
             {
-                while (h.IsListening)
+                if (Site.TryGetValue(c.Request.Url.AbsolutePath, out var body))
                 {
-                    HttpListenerContext c;
-                    try { c = h.GetContext(); } catch (Exception) { return; }
-                    if (Site.TryGetValue(c.Request.Url.AbsolutePath, out var body))
-                    {
-                        var b = Encoding.UTF8.GetBytes(body);
-                        c.Response.OutputStream.Write(b, 0, b.Length);
-                    }
-                    else c.Response.StatusCode = 404;
-                    c.Response.Close();
+                    var b = Encoding.UTF8.GetBytes(body);
+                    c.Response.OutputStream.Write(b, 0, b.Length);
                 }
+                else c.Response.StatusCode = 404;
+                return Task.FromResult(0);
             });
+            url = h.Url;
             return h;
         }
 

@@ -1,5 +1,8 @@
 extern alias App;
 
+using System;
+using System.Net;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace Tests
@@ -23,5 +26,19 @@ namespace Tests
         }
 
         static void Log(object s, System.Threading.ThreadExceptionEventArgs e) => Tool.Models.Loh.Lg(e.Exception);
+    }
+
+    // A test's own site on a free port of 127.0.0.1: each request is answered by the given function.
+    internal sealed class TestSite : Stubs.LocalHttp
+    {
+        readonly Func<HttpListenerContext, Task> _a;
+
+        internal TestSite(Func<HttpListenerContext, Task> a) : base(null)
+        {
+            _a = a;
+            Start();
+        }
+
+        protected override Task Answer(HttpListenerContext c) => _a(c);
     }
 }
