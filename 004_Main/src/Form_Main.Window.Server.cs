@@ -26,7 +26,7 @@ namespace Main
 
         /// <summary>
         /// 服务器配置页面. Fvpc.RegLayout hands the page to Rui.A through a hidden name (Xusuc.C8)
-        /// that can't be resolved, so the page is joined here with RegLayout's mapping.
+        /// that can't be resolved, so the page is joined here with RegLayout's mapping (Fvpc.Rg).
         /// </summary>
         internal static Yqn Yqp()
         {
@@ -46,25 +46,7 @@ namespace Main
             };
             t.A.Controls.AddRange(new Control[] { t.I, t.C, t.B, t.D, t.F, t.E, t.H, t.G, t.J, t.Q });
             t.Controls.Add(t.A);
-            Program.St(() => Rui.A(new Rgm
-            {
-                A = t.A,
-                B = t.H,
-                C = t.C,
-                D = t.F,
-                E = t.B,
-                F = t.E,
-                Li = t.I,
-                Lh = t.H,
-                Lb = t.B,
-                Ld = t.D,
-                Le = t.E,
-                Lg = t.G,
-                Lf = t,
-                Q = t.Q,
-                V = t.J,
-                Su = p => { Oen.Success(t, p, 3000); }
-            }));
+            Program.St(() => Rui.A(t.Rg()));
             return t;
         }
 

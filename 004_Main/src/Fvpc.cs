@@ -13,7 +13,12 @@ namespace Main
         /// </summary>
         internal static void RegLayout(this Yqn t)
         {
-            Xusuc.C8(new Rgm
+            Xusuc.C8(t.Rg());
+        }
+
+        internal static Rgm Rg(this Yqn t)
+        {
+            return new Rgm
             {
                 A = t.A,
                 B = t.H,
@@ -31,7 +36,7 @@ namespace Main
                 Q = t.Q,
                 V = t.J,
                 Su = p => { Oen.Success(t, p, 3000); }
-            });
+            };
         }
     }
 }
