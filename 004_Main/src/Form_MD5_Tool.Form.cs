@@ -39,11 +39,8 @@ namespace Main
             CbxEncoding.Items.AddRange(new object[] { new UTF8Encoding(false), Encoding.Default });
             CbxEncoding.SelectedIndex = 0;
             BtnRun = new Button { Text = "Run", AutoSize = true };
-            TbxMsg = new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false, Dock = DockStyle.Fill };
-            var top = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true, Padding = new Padding(6) };
-            top.Controls.AddRange(new Control[] { new Label { Text = "Folder", AutoSize = true, Anchor = AnchorStyles.Left }, TbxDir, BtnFolder, CbxEncoding, BtnRun });
-            Controls.Add(TbxMsg);
-            Controls.Add(top);
+            TbxMsg = new TextBox { ReadOnly = true };
+            Fly.A(this, TbxMsg, new Control[] { Fly.L("Folder"), TbxDir, BtnFolder, CbxEncoding, BtnRun });
             Oen.Dir(BtnFolder, TbxDir, null);
 
             var bgw = new BackgroundWorker { WorkerReportsProgress = true };

@@ -10,7 +10,7 @@ namespace Main
         /// <summary>
         /// rows 每个数组一行；msg 放在下方
         /// </summary>
-        internal static void A(UserControl self, TextBox msg, params Control[][] rows)
+        internal static void A(Control self, TextBox msg, params Control[][] rows)
         {
             var top = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true, Padding = new Padding(6) };
             foreach (var row in rows)
