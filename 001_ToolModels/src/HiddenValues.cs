@@ -1,5 +1,5 @@
 // Holders and providers of hidden values that the code reads and that stand nowhere else.
-// Each is written in its plainest form: no value is invented for it (see DESIGN.md).
+// Each is written in its plainest form: no value is invented for it (see the README, "Stand-ins").
 using System.Collections.Generic;
 
 namespace Tool.Models

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 // Holders of hidden values that this part imports with using static from Tool.Models and that stand nowhere.
-// Each is written in its plainest form: no value is invented for it (see DESIGN.md).
+// Each is written in its plainest form: no value is invented for it (see the README, "Stand-ins").
 namespace Tool.Models
 {
     internal class Mtb

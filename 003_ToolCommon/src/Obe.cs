@@ -164,7 +164,7 @@ namespace Tool.Common
         }
 
         /// <summary>
-        /// 按隐藏的名称调用成员：名称在这里读不出（见DESIGN.md），找不到成员，返回null
+        /// 按隐藏的名称调用成员：名称在这里读不出（见README的“Stand-ins”一节），找不到成员，返回null
         /// </summary>
         internal static object Wt(int[] a, object[] args = null) => null;
     }

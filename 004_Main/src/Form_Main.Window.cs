@@ -29,7 +29,7 @@ namespace Main
         internal Form_Main()
         {
             Lay();
-            // 构造：窗口的连线步骤，按 start.md 2.3 的顺序
+            // 构造：窗口的连线步骤，按 README “Start” 一节所说的顺序
             Program.St(() => Ehvq.A(this));
             Program.St(() => Ehal.A(this, Text));
             Program.St(() => Hyaz.A(this));

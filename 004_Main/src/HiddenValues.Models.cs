@@ -1,5 +1,5 @@
 // Holders of hidden values that this part imports with using static from Tool.Models and Tool.Common and that stand nowhere.
-// Each is written in its plainest form: no value is invented for it (see DESIGN.md).
+// Each is written in its plainest form: no value is invented for it (see the README, "Stand-ins").
 using System.Collections.Generic;
 
 namespace Tool.Models

@@ -6,7 +6,7 @@ namespace Main
     internal static class Program
     {
         /// <summary>
-        /// 启动：窗口之前的步骤（start.md 2.3），再打开主窗体
+        /// 启动：窗口之前的步骤，再打开主窗体
         /// </summary>
         [STAThread]
         private static void Main()

@@ -1,5 +1,5 @@
 // Stand-in for more of the DxUtility library's ObjectExt extension helpers (the author's own library, not served).
-// Written from the callers listed in the survey (external.md 2.2); each member does the work its name and callers describe.
+// Written from its callers; each member does the work its name and callers describe.
 using System;
 using System.Collections.Generic;
 using System.IO;
