@@ -20,8 +20,7 @@ namespace Main
         private void Sp(UserControl page)
         {
             page.Dock = DockStyle.Fill;
-            b.Controls.Clear();
-            b.Controls.Add(page);
+            Sw(page);
         }
 
         /// <summary>
