@@ -10,10 +10,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
-using System.Security.Cryptography;
-using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
+using DxUtility;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -52,7 +51,7 @@ namespace Stubs
                 res = new { error_code = 54000, error_msg = "PARAM_FROM_TO_OR_Q_EMPTY" };
             else if (app != _app)
                 res = new { error_code = 52003, error_msg = "UNAUTHORIZED USER" };
-            else if (!string.Equals(sign, Md5(app + q + salt + _secret), StringComparison.OrdinalIgnoreCase))
+            else if (!string.Equals(sign, (app + q + salt + _secret).ToMd5(), StringComparison.OrdinalIgnoreCase))
                 res = new { error_code = 54001, error_msg = "INVALID SIGN" };
             else
                 res = new { from, to, trans_result = q.Split('\n').Select(s => new { src = s, dst = Tr(s, to) }) };
@@ -93,12 +92,6 @@ namespace Stubs
                 d[Un(i < 0 ? part : part.Substring(0, i))] = i < 0 ? string.Empty : Un(part.Substring(i + 1));
             }
             return d;
-        }
-
-        static string Md5(string s)
-        {
-            using (var md5 = MD5.Create())
-                return string.Concat(md5.ComputeHash(Encoding.UTF8.GetBytes(s)).Select(b => b.ToString("x2")));
         }
     }
 }
