@@ -143,7 +143,7 @@ namespace Tool.Common
 
         private static bool Hr(string txt)
         {
-            return txt.IndexOf(Rawt.Wq, StringComparison.OrdinalIgnoreCase) > 0;
+            return txt.IndexOf(Rawt.Wq, StringComparison.OrdinalIgnoreCase) >= 0;
         }
 
         #endregion
