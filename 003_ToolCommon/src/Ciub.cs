@@ -16,7 +16,7 @@ namespace Tool.Common
         {
             var num = 0;
             List<T> lj = new List<T>();
-            // Each group needs at least one key with a non-empty first list, or the First calls
+            // Each group needs at least one key with a non-empty list, or the First calls
             // after the naming loop throw.
             foreach (var item in items)
             {
@@ -69,7 +69,7 @@ namespace Tool.Common
                     }
                 }
                 // 相同名称，相同url，相同格式，可以确定一个文件。
-                var w1 = item.Value.First().Value.First();
+                var w1 = item.Value.Values.First(p => p != null && p.Count > 0).First();
                 var fileName2 = w1.FileName;
                 List<string> xsa = null;
                 int i = 0;
