@@ -67,9 +67,12 @@ namespace Tool.Common
                 // If the file cannot be read or holds no rules, both maps end up empty after the
                 // clear.
                 Pxza m = Qew.Pv(ph);
-                list.Clear();
-                row.Clear();
-                Sd(m, ref list, ref row);
+                lock (list)
+                {
+                    list.Clear();
+                    row.Clear();
+                    Sd(m, ref list, ref row);
+                }
                 return;
             };
             watch.Changed += new FileSystemEventHandler(C);
