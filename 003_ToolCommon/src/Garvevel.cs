@@ -524,6 +524,7 @@ namespace Tool.Common
                 sb.Append((mc.Count > z ? string.Format(Ce.Ob, str, mc[z]) : str));
             }
             s = sb.ToString();
+            kvs.Reverse();
             foreach (var kv in kvs)
             {
                 s = s.Replace(kv.Key, kv.Value);
