@@ -90,6 +90,7 @@ namespace Tool.Common
                     if (!ds.Contains(new1))
                     {
                         np = new1;
+                        ds.Add(new1);
                         break;
                     }
                 }
