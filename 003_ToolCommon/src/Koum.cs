@@ -45,7 +45,7 @@ namespace Tool.Common
                 {
                     // The keyword lies wholly before the range, so a later keyword may still reach
                     // it.
-                    if (positionKeywordModel.Position + positionKeywordModel.Keyword.Length < keyValue.Key)
+                    if (positionKeywordModel.Position + positionKeywordModel.Keyword.Length <= keyValue.Key)
                     {
                         keywordIndex++;
                     }
