@@ -142,7 +142,7 @@ namespace Tool.Common
 
                 var sb = new System.Text.StringBuilder(t);
 
-                foreach (PositionKeywordModel<Fef> item in ls)
+                foreach (PositionKeywordModel<Fef> item in ls.OrderByDescending(p => p.Position))
                 {
                     sb.Remove(item.Position, item.Keyword.Length);
                     sb.Insert(item.Position, item.Obj.A);
