@@ -148,12 +148,13 @@ namespace Tool.Common
         private static bool D1(Ejm r, int i, out int ps)
         {
             ps = 0;
-            bool all = true;
+            bool all = false;
             int j = i + r.Keys.Length;
             for (; j < r.Chars.Length; j++)
             {
                 if (r.Rc.Contains(r.Chars[j]))
                 {
+                    all = true;
                     ps = j + 1;
                     break;
                 }
