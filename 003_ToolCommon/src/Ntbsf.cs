@@ -195,6 +195,7 @@ namespace Tool.Common
         {
             string charPool = Itvt.P;
             var oldNameNewNameDict = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            var newNames = new List<string>(rs.Count);
             Random random = new Random();
             int m = rs.Count;
             int n = 0;
@@ -237,19 +238,14 @@ namespace Tool.Common
                     if (!hs.Contains(name) && !oldNameNewNameDict.ContainsKey(name))
                     {
                         oldNameNewNameDict.Add(name, os.Key ?? string.Empty);
+                        newNames.Add(name);
                         n++;
                     }
                 }
                 len++;
             }
-            // Inverted to a map from old FileName to new name. The result lines up with rs, and a
-            // resource with no entry keeps its FileName.
-            var d = oldNameNewNameDict.ToDict(p => p.Value ?? string.Empty, p => p.Key, true);
-            return rs.Select(r =>
-            {
-                var fn = r.FileName ?? string.Empty;
-                return d.TryGetValue(fn, out string v) ? v : r.FileName ?? string.Empty;
-            }).ToList();
+            // The accepted names line up with rs, one each.
+            return newNames;
         }
 
     }
