@@ -5,6 +5,7 @@ using HtmlAgilityPack;
 using RestSharp;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Media;
 using System.Runtime.CompilerServices;
 using System.Text;
@@ -59,7 +60,7 @@ namespace Tool.Common
 				return false;
 			}
 			StringBuilder stringBuilder = new StringBuilder(s);
-			foreach (PositionKeywordModel<string> item in position)
+			foreach (PositionKeywordModel<string> item in position.OrderByDescending(p => p.Position))
 			{
 				string text = rp(item.Keyword);
 				stringBuilder.Remove(item.Position, item.Keyword.Length);
