@@ -303,7 +303,7 @@ namespace Tool.Common
                     {
                         item.Tcv = value;
                     }
-                    item.TranMeta = string.Format(item.TranMeta, item.Tcv);
+                    item.TranMeta = string.Format(item.TranMeta, item.Tcv.IsWhiteSpace() ? item.Cv : item.Tcv);
                     // Replaces the exact markup captured in Kd. text must be the serialized output
                     // Kd returned, or nothing matches.
                     text = text.Replace(item.Meta, item.TranMeta);
