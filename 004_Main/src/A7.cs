@@ -98,7 +98,7 @@ namespace Main
 		/// <param name="cs"></param>
 		internal static void A(WebView2 wv, string cs)
 		{
-			if (wv.CoreWebView2.CookieManager == null) return;
+			if (wv.CoreWebView2?.CookieManager == null) return;
 			// 先清空所有现有Cookie，确保完全替换
 			wv.CoreWebView2.CookieManager.DeleteAllCookies();
 
@@ -117,7 +117,7 @@ namespace Main
 			for (var v = 0; v < pairs.Count; v++)
 			{
 				var pr = pairs[v];
-				var k = pr.Split(new[] { Qow.Fe }, Co.Ree).ToList();
+				var k = pr.Split(new[] { Qow.Fe }, 2, Co.Ree).ToList();
 
 				// Pairs that do not split into exactly two parts are skipped.
 				if (k.Count == 2)
