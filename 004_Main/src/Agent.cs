@@ -185,7 +185,7 @@ namespace Main {
 
         internal static void NotifyWin(this UserControl uc, string msg, int time = 4000) {
             Bfm form = uc.Gp();
-            NotifyWin(msg, form.Icon, time);
+            NotifyWin(msg, form?.Icon, time);
         }
 
         internal static void NotifyWin(string msg, Icon icon = null, int time = 4000) {
@@ -196,6 +196,8 @@ namespace Main {
                 BalloonTipIcon = ToolTipIcon.Info,
                 Visible = true
             };
+            n.BalloonTipClosed += (s, e) => n.Dispose();
+            n.BalloonTipClicked += (s, e) => n.Dispose();
             n.ShowBalloonTip(time);
         }
 
@@ -424,8 +426,10 @@ namespace Main {
             }
             // Drawing errors are swallowed so a failed paint never raises out of the message loop.
             try {
-                var graphics = Graphics.FromHwnd(Handle);
-                graphics.DrawString(PlaceHolder, this.Font, new SolidBrush(Color.LightGray), 0, 1f);
+                using (var graphics = Graphics.FromHwnd(Handle))
+                using (var brush = new SolidBrush(Color.LightGray)) {
+                    graphics.DrawString(PlaceHolder, this.Font, brush, 0, 1f);
+                }
             }
             catch (Exception) {
             }
