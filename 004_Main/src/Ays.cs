@@ -63,6 +63,10 @@ namespace Main
                 var m = s.Tod<List<Mdsj>>();
                 Tcs.SetResult(m);
             }
+            catch (Exception ex)
+            {
+                Tcs.TrySetException(ex);
+            }
             finally
             {
                 // Unsubscribes after the first message, whether or not parsing succeeded.
