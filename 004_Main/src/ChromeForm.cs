@@ -241,36 +241,43 @@ namespace Main
                 // also triggers A1.
                 if (e.KeyCode == Keys.F1)
                 {
+                    e.Handled = true;
                     pm.A1.PerformClick();
                     return;
                 }
                 if (e.KeyCode == Keys.F2)
                 {
+                    e.Handled = true;
                     pm.A2.PerformClick();
                     return;
                 }
                 if (e.Control && e.KeyCode == Keys.S)
                 {
+                    e.Handled = true;
                     pm.A9.PerformClick();
                     return;
                 }
                 if (e.KeyCode == Keys.F3)
                 {
+                    e.Handled = true;
                     await FlashClick(pm.C1, pm.Cr);
                     return;
                 }
                 if (e.KeyCode == Keys.F4)
                 {
+                    e.Handled = true;
                     await FlashClick(pm.C2, pm.Cr);
                     return;
                 }
                 if (e.KeyCode == Keys.F5)
                 {
+                    e.Handled = true;
                     await FlashClick(pm.C3, pm.Cr);
                     return;
                 }
                 if (e.KeyCode == Keys.F6)
                 {
+                    e.Handled = true;
                     await FlashClick(pm.C4, pm.Cr);
                     return;
                 }
