@@ -10,6 +10,7 @@ using DxUtility;
 using Microsoft.Web.WebView2.WinForms;
 using Tool.Handler;
 using Tool.Models;
+using System.Web;
 
 namespace Main;
 
@@ -127,7 +128,7 @@ internal class Eqnb
                 continue;
             }
 
-            string str = Resources.Fetch.Replace(Kywk.H, u);
+            string str = Resources.Fetch.Replace(Kywk.H, HttpUtility.JavaScriptStringEncode(u));
             if (wv.CoreWebView2 != null)
             {
                 await wv.CoreWebView2.ExecuteScriptAsync(str);
