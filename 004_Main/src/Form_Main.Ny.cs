@@ -45,6 +45,7 @@ namespace Main
                 };
                 item.MouseLeave += async (s, e) =>
                 {
+                    isIn = false;
                     await Task.Delay(100);
                     if (!isIn)
                     {
