@@ -103,8 +103,10 @@ namespace Main
             if (ip && req.Content != null && req.Content.CanRead)
             {
                 var bs = new byte[req.Content.Length];
-                req.Content.Read(bs, 0, bs.Length);
-                plo = System.Text.Encoding.UTF8.GetString(bs);
+                int rd = 0, n;
+                while (rd < bs.Length && (n = req.Content.Read(bs, rd, bs.Length - rd)) > 0)
+                    rd += n;
+                plo = System.Text.Encoding.UTF8.GetString(bs, 0, rd);
                 if (plo != null)
                 {
                     var bsplo = System.Text.Encoding.UTF8.GetBytes(plo);
