@@ -66,10 +66,13 @@ namespace Main
                   switch (Col.TextAlign)
                   {
                      case System.Windows.Forms.HorizontalAlignment.Left:
-                        sf.Alignment = System.Drawing.StringAlignment.Far;
+                        sf.Alignment = System.Drawing.StringAlignment.Near;
                         break;
                      case System.Windows.Forms.HorizontalAlignment.Right:
-                        sf.Alignment = System.Drawing.StringAlignment.Near;
+                        sf.Alignment = System.Drawing.StringAlignment.Far;
+                        break;
+                     default:
+                        sf.Alignment = System.Drawing.StringAlignment.Center;
                         break;
                   }
 
