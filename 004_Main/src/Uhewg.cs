@@ -94,7 +94,7 @@ namespace Main
             }
             var list = new List<Mdsj>();
             var hs = new HashSet<CoreWebView2Frame>();
-            foreach (var f in ds)
+            foreach (var f in ds.ToList())
             {
                 try
                 {
