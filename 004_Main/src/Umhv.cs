@@ -88,6 +88,11 @@ namespace Main
             bw.RunWorkerCompleted += (s, e) =>
             {
                 pm.F.Text = text; //还原文案
+                if (e.Error != null)
+                {
+                    Oen.Alert(pm.T, Hgrw.Q);
+                    act?.Invoke(false);
+                }
             };
 
             //开始执行后台处理程序（DoWork事件）
