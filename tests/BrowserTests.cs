@@ -214,6 +214,15 @@ namespace Tests
             Click(pm.A6);
             for (var i = 0; i < 50 && wv.CoreWebView2.Settings.UserAgent != "ua-picked"; i++) await Task.Delay(100);
             Assert.Equal("ua-picked", wv.CoreWebView2.Settings.UserAgent);
+
+            // A hotkey pressed in the web view, which has the hotkeys too, is handled once, by
+            // the window's key preview.
+            var backs = 0;
+            pm.C1.Click += (s, e) => backs++;
+            var key = Message.Create(wv.Handle, 0x100, (IntPtr)Keys.F3, IntPtr.Zero);
+            typeof(Control).GetMethod("ProcessKeyMessage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(wv, new object[] { key });
+            await Task.Delay(300);
+            Assert.Equal(1, backs);
         });
     
 
@@ -282,6 +291,9 @@ namespace Tests
         {
             var pm = await Open(site);
             await Task.Delay(300);
+            // A value with base64 padding holds the separator; it is put back whole.
+            var cm = pm.Wv.CoreWebView2.CookieManager;
+            cm.AddOrUpdateCookie(cm.CreateCookie("tok", "YQ==", new Uri(site).Host, "/"));
             await Ihcc.C(pm);
             Directory.CreateDirectory(Path.Combine(Gv.Dr, "cache"));
             File.WriteAllText(Path.Combine(Gv.Dr, "x.tmp"), "");
@@ -293,7 +305,7 @@ namespace Tests
             Assert.False(File.Exists(Path.Combine(Gv.Dr, "x.tmp")));
             Assert.True(File.Exists(Path.Combine(Gv.Dr, "keep.txt")));
             var cks = await pm.Wv.CoreWebView2.CookieManager.GetCookiesAsync(site);
-            Assert.Equal("sid", cks.Single().Name);
+            Assert.Equal(new[] { "sid=abc", "tok=YQ==" }, cks.Select(c => c.Name + "=" + c.Value).OrderBy(c => c));
         });
 
         // With D1 set and capture on, the start page begins the crawl; each loaded page is marked
