@@ -28,11 +28,14 @@ namespace Main
             {
                 if (!string.IsNullOrEmpty(PlaceHolder) && string.IsNullOrEmpty(this.Text))
                 {
-                    Graphics g = Graphics.FromHwnd(this.Handle);
-                    // The icon is 16×16 at x = 98, so in the 120-pixel box from Jav it ends at x =
-                    // 114.
-                    g.DrawImage(Img, 98, 1, 16, 16);
-                    g.DrawString(this.PlaceHolder, this.Font, new SolidBrush(Color.LightGray), 0, 1);
+                    using (Graphics g = Graphics.FromHwnd(this.Handle))
+                    using (SolidBrush b = new SolidBrush(Color.LightGray))
+                    {
+                        // The icon is 16×16 at x = 98, so in the 120-pixel box from Jav it ends at x =
+                        // 114.
+                        g.DrawImage(Img, 98, 1, 16, 16);
+                        g.DrawString(this.PlaceHolder, this.Font, b, 0, 1);
+                    }
                 }
             }
         }
