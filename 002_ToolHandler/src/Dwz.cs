@@ -244,7 +244,7 @@ namespace Tool.Handler
             if (GlobalClass.G9 == 16)
                 return true;
 
-            Regex reg = new Regex(Ndkn.D, Co.Ic);
+            Regex reg = new Regex(Ndkn.D, Co.IgnoreCaseRegex);
 
             // Items sharing a hash take the first item's path and name. Links from 20, kind-4
             // links from 6, and names matching the pattern stay as they are.

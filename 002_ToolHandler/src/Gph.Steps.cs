@@ -48,7 +48,7 @@ namespace Tool.Handler
         /// </summary>
         internal static HashSet<string> A(Rpt rpt)
         {
-            var hs = new HashSet<string>(Co.Sc);
+            var hs = new HashSet<string>(Co.IgnoreCaseComparer);
             if (Ind.Sd.HasValue() && Directory.Exists(Ind.Sd))
             {
                 foreach (var f in Directory.GetFiles(Ind.Sd, "*", SearchOption.AllDirectories))

@@ -158,7 +158,7 @@ namespace Tool.Handler
         /// </summary>
         internal static Task<List<D6>> H(D1 data, Rpt rpt, bool ss, Cts cts, List<Eset> rds) => Task.Run(() =>
         {
-            var ex = new HashSet<string>((ss ? rds : new List<Eset>()).Select(p => p.Url).Where(p => p != null), Co.Sc);
+            var ex = new HashSet<string>((ss ? rds : new List<Eset>()).Select(p => p.Url).Where(p => p != null), Co.IgnoreCaseComparer);
             return data.A8.Where(p => p.FileName.HasValue() && !ex.Contains(p.ObjectUrl ?? string.Empty)).ToList();
         });
 

@@ -43,11 +43,11 @@ namespace Tool.Common
 
         internal static bool Ghh(string txt, out Dictionary<string, string> hds)
         {
-            R3 ??= new Regex($@"{Ceqm.Tx}", Co.Sic);
+            R3 ??= new Regex($@"{Ceqm.Tx}", Co.IgnoreCaseSinglelineRegex);
             MatchCollection mc = R3.Matches(txt);
             if (mc.Count == 0)
             {
-                R4 ??= new Regex($@"{Cnhl.R}", Co.Sic);
+                R4 ??= new Regex($@"{Cnhl.R}", Co.IgnoreCaseSinglelineRegex);
                 Match m1 = R4.Match(txt);
                 if (m1.Success)
                 {
@@ -98,7 +98,7 @@ namespace Tool.Common
 
         internal static bool Ghc(string txt, out int sc)
         {
-            R5 ??= new Regex($@"{Vjf.L}", Co.Sic);
+            R5 ??= new Regex($@"{Vjf.L}", Co.IgnoreCaseSinglelineRegex);
             Match m = R5.Match(txt);
             if (!m.Success)
             {

@@ -39,7 +39,7 @@ namespace Tool.Common
 
         private static List<string> G(string s, bool b)
         {
-            return s.Split(new char[] { Pwdo.Bn, Smvi.W5 }, Co.Ree)
+            return s.Split(new char[] { Pwdo.Bn, Smvi.W5 }, Co.RemoveEmpty)
                 .Where(p => p.HasValue())
                 .Select(p => b ? Obe.Tu(p) : p)
                 .ToList();

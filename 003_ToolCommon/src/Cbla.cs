@@ -108,13 +108,13 @@ namespace Tool.Common
 
         private static bool Gg(string txt, out string rg)
         {
-            R1 ??= new Regex($@"{Xnxp.Pq}", Co.Sic);
+            R1 ??= new Regex($@"{Xnxp.Pq}", Co.IgnoreCaseSinglelineRegex);
             return Cm1(txt, R1, out rg);
         }
 
         private static bool Gp(string txt, out string rg)
         {
-            R2 ??= new Regex($@"{Aqng.A7}", Co.Sic);
+            R2 ??= new Regex($@"{Aqng.A7}", Co.IgnoreCaseSinglelineRegex);
             return Cm1(txt, R2, out rg);
         }
 

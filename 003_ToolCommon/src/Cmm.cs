@@ -118,10 +118,10 @@ namespace Tool.Common
             return result;
         }
 
-        private static readonly Regex RegCom = new Regex(Du.Ea, Co.Sic);
+        private static readonly Regex RegCom = new Regex(Du.Ea, Co.IgnoreCaseSinglelineRegex);
 
-        private static readonly Regex RegComIf = new Regex(Du.Xn, Co.Sic);
+        private static readonly Regex RegComIf = new Regex(Du.Xn, Co.IgnoreCaseSinglelineRegex);
 
-        private static readonly Regex RegRn = new Regex(Du.Om, Co.Sic);
+        private static readonly Regex RegRn = new Regex(Du.Om, Co.IgnoreCaseSinglelineRegex);
     }
 }

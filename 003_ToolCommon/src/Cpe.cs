@@ -33,7 +33,7 @@ namespace Tool.Common
             string[] array = nb.Trim().Split(new char[]
             {
                 Kxsq.Nw
-            }, Co.Ree);
+            }, Co.RemoveEmpty);
             if (array.Length == 1)
             {
                 // On failure n1 may keep a parsed value, so check the return value first.
@@ -83,7 +83,7 @@ namespace Tool.Common
                 Jkn.V,
                 Ygu.H,
                 Watm.V
-            }.ToStr(Jtt.G), Co.Sic);
+            }.ToStr(Jtt.G), Co.IgnoreCaseSinglelineRegex);
         }
     }
 }

@@ -13,13 +13,13 @@ namespace Tool.Common
         internal static bool Gn(string l, out string u)
         {
             u = null;
-            Regex reg = new Regex(Ro.Hm, Co.Sic);
+            Regex reg = new Regex(Ro.Hm, Co.IgnoreCaseSinglelineRegex);
             Match ptm = reg.Match(l);
             if (ptm.Success)
             {
                 string key = ptm.Value;
                 // splits[1] is only the text between the first and the second occurrence of key.
-                var splits = l.Split(new string[] { key }, Co.Ree);
+                var splits = l.Split(new string[] { key }, Co.RemoveEmpty);
                 if (splits.Length > 1)
                 {
                     var value = splits[1];
@@ -43,7 +43,7 @@ namespace Tool.Common
             {
                 return "";
             }
-            Regex reg = new Regex(Fs.Uq, Co.Ic);
+            Regex reg = new Regex(Fs.Uq, Co.IgnoreCaseRegex);
             if (reg.Match(u).Success)
             {
                 // The insert position is always index 6, whatever Fs.Uq matched. Insert throws if

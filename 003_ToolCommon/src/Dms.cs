@@ -9,7 +9,7 @@ namespace Tool.Common
 {
     internal class Dms
     {
-        private static readonly Regex Ccr = new Regex(Ro.Se, Co.Sic);
+        private static readonly Regex Ccr = new Regex(Ro.Se, Co.IgnoreCaseSinglelineRegex);
 
         /// <summary>
         /// Removes every Ro.Se match, then trims Osn.Tx, Nlc.H and Ver.K from both ends. Blank

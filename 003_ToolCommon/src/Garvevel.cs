@@ -269,7 +269,7 @@ namespace Tool.Common
     internal class UrlFilePathResolver
     {
         private static readonly Regex Reg = new Regex(Znci.U);
-        private static readonly Regex RegDir = new Regex(Fs.Fc, Co.Sic);
+        private static readonly Regex RegDir = new Regex(Fs.Fc, Co.IgnoreCaseSinglelineRegex);
         internal static void Resolve(string url, out string filePath, out string fileName, string defaultName, int te, string fileHeaderName, Fze fe, string asValue, bool iwv, bool uq, Avfy pm)
         {
             // Outputs are set first so every early return leaves them defined.
@@ -453,7 +453,7 @@ namespace Tool.Common
 
     internal class TextSegmentHelper
     {
-        private static readonly Regex Reg = new Regex(Ce.Qk, Co.Sic);
+        private static readonly Regex Reg = new Regex(Ce.Qk, Co.IgnoreCaseSinglelineRegex);
         internal static string Transform(string s, List<Regex> regs, Func<string, string> func)
         {
             if (s.IsWhiteSpace())
@@ -747,7 +747,7 @@ namespace Tool.Common
                 return null;
             }
             var bi = new List<Wzkv>();
-            var dt = new HashSet<string>(Ind.C.B2 ? Co.So : Co.Sc);
+            var dt = new HashSet<string>(Ind.C.B2 ? Co.OrdinalComparer : Co.IgnoreCaseComparer);
             foreach (var st in u)
             {
                 var mh = Bya.Tr(st);
@@ -793,7 +793,7 @@ namespace Tool.Common
                 return ss;
             }
             new UrlCollector(m, dt, ss).Add(a);
-            return ss.Distinct(Co.Sc).ToList();
+            return ss.Distinct(Co.IgnoreCaseComparer).ToList();
         }
         internal static Dtm CreateMode(int e)
         {

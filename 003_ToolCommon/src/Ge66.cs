@@ -119,20 +119,20 @@ namespace Tool.Common
         /// A null comparer makes Dictionary and HashSet fall back to their default comparer, which
         /// is ordinal and case-sensitive. Otherwise lookups ignore case.
         /// </summary>
-        internal static StringComparer DictSc => Ind.C.B2 ? null : Co.Sc;
+        internal static StringComparer DictSc => Ind.C.B2 ? null : Co.IgnoreCaseComparer;
         /// <summary>
         /// Each property is evaluated per read, so a collection built before Ind.C.B2 changes keeps
         /// its old comparer. Mixing the two comparers can make the same key count as present or
         /// absent.
         /// </summary>
-        internal static StringComparer ScJs => Ind.C.B2 ? Co.So : Co.Sc;
-        internal static StringComparer ScCss => Ind.C.B2 ? Co.So : Co.Sc;
-        internal static StringComparer ScPic => Ind.C.B2 ? Co.So : Co.Sc;
-        internal static StringComparer ScBgImg => Ind.C.B2 ? Co.So : Co.Sc;
-        internal static StringComparer ScFont => Ind.C.B2 ? Co.So : Co.Sc;
-        internal static StringComparer ScFlash => Ind.C.B2 ? Co.So : Co.Sc;
-        internal static StringComparer ScFile => Ind.C.B2 ? Co.So : Co.Sc;
-        internal static StringComparer ScPage => Ind.C.B2 ? Co.So : Co.Sc;
+        internal static StringComparer ScJs => Ind.C.B2 ? Co.OrdinalComparer : Co.IgnoreCaseComparer;
+        internal static StringComparer ScCss => Ind.C.B2 ? Co.OrdinalComparer : Co.IgnoreCaseComparer;
+        internal static StringComparer ScPic => Ind.C.B2 ? Co.OrdinalComparer : Co.IgnoreCaseComparer;
+        internal static StringComparer ScBgImg => Ind.C.B2 ? Co.OrdinalComparer : Co.IgnoreCaseComparer;
+        internal static StringComparer ScFont => Ind.C.B2 ? Co.OrdinalComparer : Co.IgnoreCaseComparer;
+        internal static StringComparer ScFlash => Ind.C.B2 ? Co.OrdinalComparer : Co.IgnoreCaseComparer;
+        internal static StringComparer ScFile => Ind.C.B2 ? Co.OrdinalComparer : Co.IgnoreCaseComparer;
+        internal static StringComparer ScPage => Ind.C.B2 ? Co.OrdinalComparer : Co.IgnoreCaseComparer;
 #pragma warning restore QW2019
     }
 }

@@ -23,7 +23,7 @@ namespace Tool.Common {
             // With Pg at 1, only pages flagged by hp get the notice.
             if (Pg == 1 && !hp) { return html; }
             var ins = new System.Collections.Generic.List<int>();
-            var reg = new System.Text.RegularExpressions.Regex(Pzv.Um, Co.Sic);
+            var reg = new System.Text.RegularExpressions.Regex(Pzv.Um, Co.IgnoreCaseSinglelineRegex);
             var result = reg.Match(html);
             if (result.Success) {
                 var ix = html.IndexOf(result.Value, System.StringComparison.Ordinal);

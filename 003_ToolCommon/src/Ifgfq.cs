@@ -133,9 +133,9 @@ namespace Tool.Common
         internal static List<String> Gpt(String txt)
         {
             // Matches of Yzkd.L2 are removed first, so they cannot produce Fvtl.U1 matches.
-            Regex r2 = new Regex(Yzkd.L2, Co.Sic);
+            Regex r2 = new Regex(Yzkd.L2, Co.IgnoreCaseSinglelineRegex);
             String h = r2.Replace(txt, String.Empty);
-            Regex r = new Regex(Fvtl.U1, Co.Sic);
+            Regex r = new Regex(Fvtl.U1, Co.IgnoreCaseSinglelineRegex);
             MatchCollection mcs = r.Matches(h);
             List<String> bs = new List<string>();
             foreach (Match mh in mcs)
@@ -148,7 +148,7 @@ namespace Tool.Common
         internal static Boolean Gmt(String txt,
             out Int32 mth)
         {
-            Regex rj = new Regex(Hga.Re, Co.Sic);
+            Regex rj = new Regex(Hga.Re, Co.IgnoreCaseSinglelineRegex);
             MatchCollection mjs = rj.Matches(txt);
             // Exactly one match is required. Codes 1 and 2 mirror the method codes used in Ctad.
             if (mjs.Count != 1)
@@ -183,7 +183,7 @@ namespace Tool.Common
         {
             if (R1 is null)
             {
-                R1 = new Regex(Qxpt.C, Co.Sic);
+                R1 = new Regex(Qxpt.C, Co.IgnoreCaseSinglelineRegex);
             }
             Match mp = R1.Match(txt);
             if (mp.Success)
@@ -248,7 +248,7 @@ namespace Tool.Common
         {
             if (R3 is null)            {
                 // hearder行
-                R3 = new Regex(Yfq.Yh, Co.Sic);
+                R3 = new Regex(Yfq.Yh, Co.IgnoreCaseSinglelineRegex);
             }
             ct = null;
             MatchCollection mhs = R3.Matches(txt);
@@ -298,7 +298,7 @@ namespace Tool.Common
         {
             if (R4 is null)
             {
-                R4 = new Regex(Zdpw.Ud, Co.Sic);
+                R4 = new Regex(Zdpw.Ud, Co.IgnoreCaseSinglelineRegex);
             }
             Match m = R4.Match(txt);
             if (!m.Success)
@@ -322,7 +322,7 @@ namespace Tool.Common
             if (R3 is null)
             {
                 // hearder行
-                R3 = new Regex(Tool.Models.Msw.Ox, Co.Sic);
+                R3 = new Regex(Tool.Models.Msw.Ox, Co.IgnoreCaseSinglelineRegex);
             }
             MatchCollection mhs = R3.Matches(txt);
             if (mhs.Count == 0)
@@ -354,7 +354,7 @@ namespace Tool.Common
         {
             if (R4 is null)
             {
-                R4 = new Regex(Tool.Models.Kgq.P8, Co.Sic);
+                R4 = new Regex(Tool.Models.Kgq.P8, Co.IgnoreCaseSinglelineRegex);
             }
             Match m = R4.Match(txt);
             if (!m.Success)

@@ -125,7 +125,7 @@ namespace Tool.Common {
             var max = 0;
             rows = new List<List<string>>();
             foreach (var a in list) {
-                var ds = a.Xph.Split(new[] { Kukf.Ty }, Co.Ree).ToList();
+                var ds = a.Xph.Split(new[] { Kukf.Ty }, Co.RemoveEmpty).ToList();
                 rows.Add(ds);
                 if (ds.Count > max) { max = ds.Count; }
             }

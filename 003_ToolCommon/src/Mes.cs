@@ -41,20 +41,20 @@ namespace Tool.Common
             // case url comes back unchanged.
             if (url.IsStartsWith(Mzq.M))
             {
-                Regex reg = new Regex(Jwm.Z, Co.Ic);
+                Regex reg = new Regex(Jwm.Z, Co.IgnoreCaseRegex);
                 newUrl = reg.Replace(url, Wa.Yk);
                 return true;
             }
             if (url.IsStartsWith(Zsc.K))
             {
-                Regex reg = new Regex(Fao.Kt, Co.Ic);
+                Regex reg = new Regex(Fao.Kt, Co.IgnoreCaseRegex);
                 newUrl = reg.Replace(url, Wa.Rj);
                 return true;
             }
             // Here the regex must match. If it does not, later rules are still tried.
             if (url.IsStartsWith(Amoz.H))
             {
-                Regex reg = new Regex(Bao.N, Co.Ic);
+                Regex reg = new Regex(Bao.N, Co.IgnoreCaseRegex);
                 if (reg.IsMatch(url))
                 {
                     newUrl = reg.Replace(url, Wa.Yk);
@@ -63,7 +63,7 @@ namespace Tool.Common
             }
             if (url.IsStartsWith(Ffx.K))
             {
-                Regex reg = new Regex(Zet.Hi, Co.Ic);
+                Regex reg = new Regex(Zet.Hi, Co.IgnoreCaseRegex);
                 if (reg.IsMatch(url))
                 {
                     newUrl = reg.Replace(url, Wa.Rj);

@@ -637,7 +637,7 @@ namespace Tool.Common
             msg = null;
 
             var g1 = regTxt.Split(new char[] { Ver.K },
-                Co.Ree).Where(p => p.HasValue()).ToList();
+                Co.RemoveEmpty).Where(p => p.HasValue()).ToList();
             var g2 = new List<string>();
 
             foreach (string item in g1)

@@ -63,11 +63,11 @@ namespace Tool.Common
         /// <summary>
         /// Type 1-4 gives random names, 5 numbered, 6 prefix plus counter, 7 old name plus prefix
         /// plus random. Any other type gives one GUID per resource, not checked against hs. A null
-        /// hs becomes an empty set using Co.Sc.
+        /// hs becomes an empty set using Co.IgnoreCaseComparer.
         /// </summary>
         internal static List<string> A(List<IOb> rs, HashSet<string> hs, string et, int len, int type, string pre)
         {
-            if (hs == null) hs = new HashSet<string>(Co.Sc);
+            if (hs == null) hs = new HashSet<string>(Co.IgnoreCaseComparer);
 
             if (type >= 1 && type <= 4)
             {

@@ -46,7 +46,7 @@ namespace Tool.Common
         {
             // Lines starting with Kggeg.A are dropped, and the rest are rejoined with Chbi.P
             // before parsing.
-            String[] ss = txt.Split(new char[] { Wlydg.Hj, Bhpp.Yh }, Co.Ree);
+            String[] ss = txt.Split(new char[] { Wlydg.Hj, Bhpp.Yh }, Co.RemoveEmpty);
             List<String> sts = new List<string>();
             foreach (String s in ss)
             {

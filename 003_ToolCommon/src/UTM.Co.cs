@@ -9,15 +9,15 @@ namespace Tool.Common
     class Co
     {
         /// <summary>
-        /// Both comparers are ordinal and use no culture. Sc ignores case and So compares exactly.
+        /// Both comparers are ordinal and use no culture. IgnoreCaseComparer ignores case and OrdinalComparer compares exactly.
         /// </summary>
-        internal static readonly StringComparer Sc = StringComparer.OrdinalIgnoreCase;
-        internal static readonly StringComparer So = StringComparer.Ordinal;
+        internal static readonly StringComparer IgnoreCaseComparer = StringComparer.OrdinalIgnoreCase;
+        internal static readonly StringComparer OrdinalComparer = StringComparer.Ordinal;
         /// <summary>
         /// Singleline lets '.' match newlines, so patterns can span lines.
         /// </summary>
-        internal static readonly RegexOptions Sic = RegexOptions.IgnoreCase | RegexOptions.Singleline;
-        internal static readonly RegexOptions Ic = RegexOptions.IgnoreCase;
-        internal static readonly StringSplitOptions Ree = StringSplitOptions.RemoveEmptyEntries;
+        internal static readonly RegexOptions IgnoreCaseSinglelineRegex = RegexOptions.IgnoreCase | RegexOptions.Singleline;
+        internal static readonly RegexOptions IgnoreCaseRegex = RegexOptions.IgnoreCase;
+        internal static readonly StringSplitOptions RemoveEmpty = StringSplitOptions.RemoveEmptyEntries;
     }
 }

@@ -15,12 +15,12 @@ namespace Tool.Common
     /// </summary>
     class Usem
     {
-        private static readonly Regex Reg = new Regex(Du.Sa, Co.Sic);//匹配部分脚本标签
-        private static readonly Regex RegIns = new Regex(Tg.Go, Co.Sic);//匹配部分查询语句
-        private static readonly Regex RegMeta = new Regex(Nz.Si, Co.Sic);//匹配部分meta标签
-        private static readonly Regex RegDc = new Regex(Nz.Wp, Co.Sic);//匹配dictionary
-        private static readonly Regex RegDcd = new Regex(Nz.Uc, Co.Sic);//匹配变量为dictionary类型
-        private static readonly Regex RegJs = new Regex(Vex.Gs, Co.Sic);//匹配script、script-soure标签
+        private static readonly Regex Reg = new Regex(Du.Sa, Co.IgnoreCaseSinglelineRegex);//匹配部分脚本标签
+        private static readonly Regex RegIns = new Regex(Tg.Go, Co.IgnoreCaseSinglelineRegex);//匹配部分查询语句
+        private static readonly Regex RegMeta = new Regex(Nz.Si, Co.IgnoreCaseSinglelineRegex);//匹配部分meta标签
+        private static readonly Regex RegDc = new Regex(Nz.Wp, Co.IgnoreCaseSinglelineRegex);//匹配dictionary
+        private static readonly Regex RegDcd = new Regex(Nz.Uc, Co.IgnoreCaseSinglelineRegex);//匹配变量为dictionary类型
+        private static readonly Regex RegJs = new Regex(Vex.Gs, Co.IgnoreCaseSinglelineRegex);//匹配script、script-soure标签
 
         /// <summary>
         /// Gate read by A and D. It stays false until B(true) is called.

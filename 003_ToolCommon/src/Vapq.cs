@@ -43,7 +43,7 @@ namespace Tool.Common
 
         internal static bool Ghh(string txt, out Dictionary<string, string> hds)
         {
-            R3 ??= new Regex($@"{Ceqm.Tx}", Co.Sic);
+            R3 ??= new Regex($@"{Ceqm.Tx}", Co.IgnoreCaseSinglelineRegex);
             MatchCollection mc = R3.Matches(txt);
             if (mc.Count == 0)
             {
@@ -96,7 +96,7 @@ namespace Tool.Common
 
         internal static bool Ghl(string txt, out string ln)
         {
-            R4 ??= new Regex($@"{Yjfa.L}", Co.Sic);
+            R4 ??= new Regex($@"{Yjfa.L}", Co.IgnoreCaseSinglelineRegex);
             Match m = R4.Match(txt);
             if (!m.Success)
             {
@@ -116,7 +116,7 @@ namespace Tool.Common
 
         internal static bool Ghc(string txt, out int sc)
         {
-            R5 ??= new Regex($@"{Vjf.L}", Co.Sic);
+            R5 ??= new Regex($@"{Vjf.L}", Co.IgnoreCaseSinglelineRegex);
             Match m = R5.Match(txt);
             if (!m.Success)
             {

@@ -43,11 +43,11 @@ namespace Tool.Common
         }
 
         /// <summary>
-        /// Splits on Qarr.V with Co.Ree and drops entries without value.
+        /// Splits on Qarr.V with Co.RemoveEmpty and drops entries without value.
         /// </summary>
         internal static HashSet<string> C(string v)
         {
-            var list = v.Split(new string[] { Qarr.V }, Co.Ree).Where(p => p.HasValue());
+            var list = v.Split(new string[] { Qarr.V }, Co.RemoveEmpty).Where(p => p.HasValue());
 
             return list.ToHashSetNew();
         }

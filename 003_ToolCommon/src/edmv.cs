@@ -54,7 +54,7 @@ namespace Tool.Common
                 return null;
             }
 
-            var ks = s.Split(new char[] { Swk.A }, Co.Ree).Select(p => p.Trim()).Where(p => p.HasValue()).Distinct().ToList();
+            var ks = s.Split(new char[] { Swk.A }, Co.RemoveEmpty).Select(p => p.Trim()).Where(p => p.HasValue()).Distinct().ToList();
             if (ks.Count == 0)
             {
                 return null;

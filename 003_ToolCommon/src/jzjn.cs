@@ -45,7 +45,7 @@ namespace Tool.Common
         {
             h = null;
             string input = url;
-            Regex regex = new Regex(Ro.Sn, Co.Sic);
+            Regex regex = new Regex(Ro.Sn, Co.IgnoreCaseSinglelineRegex);
             Match match = regex.Match(input);
             if (match.Success)
             {
@@ -53,7 +53,7 @@ namespace Tool.Common
                 string[] array = url.Split(new string[1]
                 {
                     key
-                }, Co.Ree);
+                }, Co.RemoveEmpty);
                 if (array.Length > 1)
                 {
                     string text = array[1];

@@ -27,11 +27,11 @@ namespace Tool.Common
     /// </summary>
     internal class Tm
     {
-        private static readonly Regex RegDsp = new Regex(Ro.Gf, Co.Sic);
+        private static readonly Regex RegDsp = new Regex(Ro.Gf, Co.IgnoreCaseSinglelineRegex);
 
-        private static readonly Regex RegDspt = new Regex(Ro.Il, Co.Sic);
+        private static readonly Regex RegDspt = new Regex(Ro.Il, Co.IgnoreCaseSinglelineRegex);
 
-        private static readonly Regex RegDspRn = new Regex(Ro.Do, Co.Sic);
+        private static readonly Regex RegDspRn = new Regex(Ro.Do, Co.IgnoreCaseSinglelineRegex);
 
         /// <summary>
         /// Marks entries that need no translation: blank text, text that already has a translation,
@@ -210,7 +210,7 @@ namespace Tool.Common
         /// </summary>
         private static List<Tl> Rtd(ref string s, string t)
         {
-            Regex regex = new Regex(t, Co.Sic);
+            Regex regex = new Regex(t, Co.IgnoreCaseSinglelineRegex);
             MatchCollection matchCollection = regex.Matches(s);
             List<string> list = new List<string>();
             foreach (Match item in matchCollection)

@@ -106,7 +106,7 @@ namespace Main
 			if (cs.IsWhiteSpace()) return;
 
 			// 解析Cookie字符串
-			var pairs = cs.Split(new[] { Foff.A8 }, Co.Ree).ToList();
+			var pairs = cs.Split(new[] { Foff.A8 }, Co.RemoveEmpty).ToList();
 
 			// Every cookie is set on the current page host, whatever domain it came from.
 			var dm = wv.Source.Host;
@@ -117,7 +117,7 @@ namespace Main
 			for (var v = 0; v < pairs.Count; v++)
 			{
 				var pr = pairs[v];
-				var k = pr.Split(new[] { Qow.Fe }, 2, Co.Ree).ToList();
+				var k = pr.Split(new[] { Qow.Fe }, 2, Co.RemoveEmpty).ToList();
 
 				// Pairs that do not split into exactly two parts are skipped.
 				if (k.Count == 2)

@@ -206,7 +206,7 @@ namespace Main
             FileHelper.DeleteFile(new DuDa().Path);
 
             var enc = c.A3.HasValue() ? Encoding.GetEncoding(c.A3) : Encoding.UTF8;
-            var hs = new HashSet<string>(c.A1.Select(p => p.ToUri()?.Host).Where(p => p != null), Co.Sc);
+            var hs = new HashSet<string>(c.A1.Select(p => p.ToUri()?.Host).Where(p => p != null), Co.IgnoreCaseComparer);
             var tried = new HashSet<string>(c.A1, Scof.DictSc);
             var pages = new Dictionary<string, string>(Scof.DictSc);
             var res = new Dictionary<string, IOb>(Scof.DictSc);

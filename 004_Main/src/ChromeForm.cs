@@ -343,9 +343,9 @@ namespace Main
             var cks = await wv.CoreWebView2.CookieManager.GetCookiesAsync(u);
             if (cks.HasRow())
             {
-                // The set is seeded with Co.Sc, so those cookie names are excluded. A repeated
+                // The set is seeded with Co.IgnoreCaseComparer, so those cookie names are excluded. A repeated
                 // name keeps only its first occurrence.
-                var hbs = new HashSet<string>(Co.Sc);
+                var hbs = new HashSet<string>(Co.IgnoreCaseComparer);
                 var strs = new List<string>();
                 foreach (CoreWebView2Cookie item in cks)
                 {
@@ -530,7 +530,7 @@ namespace Main
             // 暗处理UA类型
             if (mh?.A2 != null)
             {
-                var Ri = new System.Text.RegularExpressions.Regex(Asl.U, Co.Sic).IsMatch(mh.A2);
+                var Ri = new System.Text.RegularExpressions.Regex(Asl.U, Co.IgnoreCaseSinglelineRegex).IsMatch(mh.A2);
                 if (Ri)
                 {
                     mh.C1 = mh.A2.IsContains(Fkg.V) ? 2 : 1;

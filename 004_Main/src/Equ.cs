@@ -53,8 +53,8 @@ class Equ
                 if (li.HasRow())
                 {
                     // Except drops lines already collected and also repeats within this file,
-                    // using the Co.Sc comparer.
-                    var lines = li.Select(p => string.Format(Vlrk.B, md.Pre, p, md.End)).ToList().Except(di, Co.Sc)
+                    // using the Co.IgnoreCaseComparer comparer.
+                    var lines = li.Select(p => string.Format(Vlrk.B, md.Pre, p, md.End)).ToList().Except(di, Co.IgnoreCaseComparer)
                         .ToList();
                     if (lines.Count != 0)
                     {
@@ -76,7 +76,7 @@ class Equ
             }
 
             d2.CreateDir();
-            var qp = di.Distinct(Co.Sc).ToList();
+            var qp = di.Distinct(Co.IgnoreCaseComparer).ToList();
             var u = 0;
             // Each output file holds at most 20000 lines. For example, 45000 lines give files 1, 2
             // and 3, because ++u starts the numbering at 1.
@@ -152,8 +152,8 @@ class Equ
                 return;
             }
 
-            // A count of zero after splitting with Co.Ree means no usable attribute was given.
-            if (m.TbxAttr.Text.Split(new[] { Stjwp.Tc }, Co.Ree).ToList().Count == 0)
+            // A count of zero after splitting with Co.RemoveEmpty means no usable attribute was given.
+            if (m.TbxAttr.Text.Split(new[] { Stjwp.Tc }, Co.RemoveEmpty).ToList().Count == 0)
             {
                 Oen.Message(self, So.Pl);
                 m.TbxAttr.Select();
@@ -163,7 +163,7 @@ class Equ
             var upe = new Upe()
             {
                 Qu = m.TbxQuery.Text.Trim(),
-                Attr = m.TbxAttr.Text.Split(new[] { Stjwp.Tc }, Co.Ree).ToList(),
+                Attr = m.TbxAttr.Text.Split(new[] { Stjwp.Tc }, Co.RemoveEmpty).ToList(),
                 Ac = m.CbxTags.Checked,
             };
 

@@ -62,7 +62,7 @@ class Euu
             // The trie is built once per run from the keywords split on Swk.A, and every file uses
             // it. All values start false.
             var biz = new DxUtility.Agorithm.TrieTreeBiz<bool>(
-                md.Word.Split(new[] { Swk.A }, Co.Ree).ToList().ToDict(p => p, p => false, true, null), false);
+                md.Word.Split(new[] { Swk.A }, Co.RemoveEmpty).ToList().ToDict(p => p, p => false, true, null), false);
             for (var i = 0; i < files.Count; i++)
             {
                 var file = files[i];
@@ -73,7 +73,7 @@ class Euu
                 if (list is not null && list.Count != 0)
                 {
                     // Except drops values already collected and repeats within this file.
-                    var lines = list.Select(p => p.A).Except(di, Co.Sc).ToList();
+                    var lines = list.Select(p => p.A).Except(di, Co.IgnoreCaseComparer).ToList();
                     if (lines.Count != 0)
                     {
                         // With Ph set, each value is turned into a URL relative to the file's path
@@ -111,7 +111,7 @@ class Euu
             }
 
             d2.CreateDir();
-            var qp = di.Distinct(Co.Sc).ToList();
+            var qp = di.Distinct(Co.IgnoreCaseComparer).ToList();
             var u = 0;
             // At most 20000 lines per file, numbered from 1.
             qp.ForBatch(20000, items => { File.WriteAllText(string.Format(Nz.Fr, d2, ++u), string.Join(Wjh.Ny, items)); });

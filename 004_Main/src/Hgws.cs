@@ -17,7 +17,7 @@ namespace Main
         static int n;
         internal static async Task Sm(Wuclo fv, WebView2 wv, Pwwh set)
         {
-            Regex r1 = new(U, Sic);
+            Regex r1 = new(U, IgnoreCaseSinglelineRegex);
             // When A2 matches U, mode 1 is forced. Otherwise a previous mode 1 falls back to 0,
             // while mode 2 is kept.
             if (r1.IsMatch(set.A2)) n = 1; else if (n == 1) n = 0;

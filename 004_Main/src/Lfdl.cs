@@ -24,7 +24,7 @@ namespace Main
 			// The list is built once and reused.
 			if (Hs != null) return Hs;
 
-			Hs = new HashSet<string>(Co.Sc) { Cxcd.A, Whzi.Ls, Fmdo.T, Hpltn.C, Cqql.J };
+			Hs = new HashSet<string>(Co.IgnoreCaseComparer) { Cxcd.A, Whzi.Ls, Fmdo.T, Hpltn.C, Cqql.J };
 
 			return Hs;
 		}
@@ -44,7 +44,7 @@ namespace Main
 			var left = Obe.Gue(url);
 			if (left.IsWhiteSpace()) return false;
 
-			// Checked unless the key from Obe.Gue is listed, compared with the Co.Sc comparer.
+			// Checked unless the key from Obe.Gue is listed, compared with the Co.IgnoreCaseComparer comparer.
 			return !(Hs ?? A()).Contains(left);
 		}
 	}

@@ -21,8 +21,8 @@ namespace Main
         static void B(Qfco pm, Wuclo fv)
         {
             pm.Scs = Ucznl.A(fv.T, true);
-            HashSet<string> us = new(Tool.Common.Ind.C.B2 ? Tool.Common.Co.So : Tool.Common.Co.Sc);
-            HashSet<string> ns = new(Tool.Common.Ind.C.B2 ? Tool.Common.Co.So : Tool.Common.Co.Sc);
+            HashSet<string> us = new(Tool.Common.Ind.C.B2 ? Tool.Common.Co.OrdinalComparer : Tool.Common.Co.IgnoreCaseComparer);
+            HashSet<string> ns = new(Tool.Common.Ind.C.B2 ? Tool.Common.Co.OrdinalComparer : Tool.Common.Co.IgnoreCaseComparer);
             // us is filled with links already stored for this host. ns collects links first seen
             // in this session.
             string ph = Tool.Common.Eivb.Gp(pm.Uri.Host);
