@@ -1,7 +1,7 @@
 // Stand-ins for the DxUtility library's root static helpers (the author's own library, not served):
 // FileHelper, DirectoryHelper, ConvertHelper, FileManager, PathHelper, Conf, ProcessHelper,
 // GuidHelper, RelativeHelper, WhileHelper, DiffHelper, EncodingByteExtension.
-// Each is written from its callers in 003_ToolCommon and 004_Main.
+// Each is written from its callers in Tool.Common and Main.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

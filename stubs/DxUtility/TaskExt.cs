@@ -1,5 +1,5 @@
 // Stand-in for the DxUtility library's DxUtility.TaskExt.TaskParallelProcessingMessages<T> (the author's own library, not served).
-// Caller: 004_Main/src/ProjectRename.cs, through ObjectExt.RunTaskParallelProcessingAsync.
+// Caller: Main/src/ProjectRename.cs, through ObjectExt.RunTaskParallelProcessingAsync.
 using System;
 
 namespace DxUtility.TaskExt

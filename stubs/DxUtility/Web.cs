@@ -1,5 +1,5 @@
 // Stand-in for the DxUtility library's DxUtility.Web.MimeTypeHelper (the author's own library, not served).
-// Caller: 003_ToolCommon/src/Ztbb.cs looks up a file's extension (with the dot) to set Content-Type.
+// Caller: Tool.Common/src/Ztbb.cs looks up a file's extension (with the dot) to set Content-Type.
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 // Stand-in for EmbedIO's IHttpResponse (the EmbedIO package is not served); only the members
-// 003_ToolCommon/src/Hpsp.cs uses, with EmbedIO's types.
+// Tool.Common/src/Hpsp.cs uses, with EmbedIO's types.
 using System.IO;
 using System.Net;
 using System.Text;

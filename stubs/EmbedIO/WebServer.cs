@@ -1,5 +1,5 @@
 // Stand-in for EmbedIO's WebServer (the EmbedIO package is not served); only the members the site
-// service (003_ToolCommon/src/Wsv.cs) uses, over System.Net.HttpListener. Each request goes to the
+// service (Tool.Common/src/Wsv.cs) uses, over System.Net.HttpListener. Each request goes to the
 // handler given to OnAny; a handler that throws gets a 500, as in EmbedIO.
 using System;
 using System.IO;

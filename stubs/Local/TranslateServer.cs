@@ -1,4 +1,4 @@
-// Stand-in for the two outside translation services that 003_ToolCommon's Ts and Tgs call (their
+// Stand-in for the two outside translation services that Tool.Common's Ts and Tgs call (their
 // hosts are hidden; a setting points the clients here). A server on 127.0.0.1 that answers in the
 // shapes the clients read (Tool.Models' Re and Gjn):
 // - a form post (q, from, to, appid, salt, sign): the app must be known and sign must be the MD5 of

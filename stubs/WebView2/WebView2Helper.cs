@@ -1,5 +1,5 @@
 // Stand-in for DxUtility's WebView2Helper (the author's own library, not served). Caller:
-// 004_Main/src/Saae.cs asks whether the WebView2 runtime is installed; the stand-in control in
+// Main/src/Saae.cs asks whether the WebView2 runtime is installed; the stand-in control in
 // this folder needs none, so it is always there.
 namespace DxUtility
 {
