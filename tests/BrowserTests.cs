@@ -223,6 +223,13 @@ namespace Tests
             typeof(Control).GetMethod("ProcessKeyMessage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(wv, new object[] { key });
             await Task.Delay(300);
             Assert.Equal(1, backs);
+
+            // Holding: leaving a page whose request never completes waits for it only so long,
+            // then goes on to the target.
+            var pending = new List<Aquy> { new Aquy { A = "1", B = wv.Source.ToString(), C = "f" } };
+            wv.NavigationStarting += (s, e) => { if (pending.Count > 0) _ = Hxz.C(pm, e, pending); };
+            Assert.True(await Nav(wv, () => wv.CoreWebView2.Navigate(site + "p2")), "held nav");
+            Assert.Equal(site + "p2", wv.Source.ToString());
         });
     
 

@@ -110,13 +110,19 @@ namespace Main
 			if (ss.Count <= 0) return;
 
 			// The navigation is cancelled, the list is polled every 200 ms until no request for
-			// the URL is pending, then the original target is requested again.
+			// the URL is pending, for 5 s at most: a request that fails or never completes is
+			// never removed, so it is dropped then. The original target is requested again.
 			e.Cancel = true;
-			while (ss.Count > 0)
+			var n = 0;
+			while (ss.Count > 0 && n++ < 25)
 			{
 				await Task.Delay(200);
 
 				ss = sws.Where(p => p.B == url).ToList();
+			}
+			lock (sws)
+			{
+				sws.RemoveAll(p => p.B == url);
 			}
 			pm.Wv.CoreWebView2.Navigate(e.Uri);
 		}
